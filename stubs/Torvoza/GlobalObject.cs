@@ -1,0 +1,18 @@
+// Stand-in for the outside Torvoza framework's global settings: only the members this library calls.
+namespace Torvoza.Common
+{
+    public class GlobalObject
+    {
+        private static string _ServiceUrl = "";
+
+        /// <summary>
+        /// Address of the back-end's services, for example http://127.0.0.1:8080/; empty keeps each
+        /// proxy's own URL.
+        /// </summary>
+        public static string ServiceUrl
+        {
+            get { return _ServiceUrl; }
+            set { _ServiceUrl = value; }
+        }
+    }
+}
