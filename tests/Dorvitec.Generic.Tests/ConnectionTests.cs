@@ -5,17 +5,37 @@ using Xunit;
 
 namespace Dorvitec.Generic.Tests
 {
+    [Collection("stand-in")]
     public class ConnectionTests
     {
+        private readonly StandIn standIn;
+
+        public ConnectionTests(StandIn standIn)
+        {
+            this.standIn = standIn;
+            standIn.Use();
+        }
+
+        [Fact]
+        public void CanConnectedIsTrueWithTheBackEndUp()
+        {
+            Assert.True(new WebServiceDorvitecBase().CanConnected());
+        }
+
+        [Fact]
+        public void CanConnectedIsFalseWithAWrongCredential()
+        {
+            WebServiceDorvitecBase.SysLoginPwd = "wrong";
+            WebServiceDorvitecBase service = new WebServiceDorvitecBase();
+
+            Assert.False(service.CanConnected());
+            Assert.Equal(-101, service.ReturnID);
+        }
+
         [Fact]
         public void CanConnectedIsFalseWhenNothingListens()
         {
-            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + port + "/";
-
+            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
             WebServiceDorvitecBase service = new WebServiceDorvitecBase();
 
             Assert.False(service.CanConnected());

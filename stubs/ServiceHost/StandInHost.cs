@@ -1,0 +1,331 @@
+// Plain stand-in for the retail back-end's SOAP services, which cannot be had: it serves every proxy
+// class of Dorvitec.Generic.dll by reflection (the URL's page names the proxy class, the SOAPAction its
+// method) and answers from accounts, registered workstations and what write operations sent.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Web.Services.Protocols;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace ServiceHost
+{
+    public class StandInHost
+    {
+        const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
+        static readonly string[] ReadVerbs = { "Get", "Is", "Exists", "Exist", "Verify", "Can", "Select", "Find", "Query", "Has", "Must", "Search" };
+        static readonly string[] WriteVerbs = { "Save", "Write", "Update", "Post", "Posted", "Ji", "Depose", "Register", "Insert", "Modify", "Change", "Set", "Copy", "Edit" };
+        static readonly string[] DeleteVerbs = { "Delete", "Remove", "Del" };
+
+        readonly HttpListener listener = new HttpListener();
+        readonly Dictionary<string, string[]> accounts = new Dictionary<string, string[]>();
+        readonly HashSet<string> clients = new HashSet<string>();
+        readonly List<object> kept = new List<object>();
+        readonly Assembly proxies = typeof(Dorvitec.Generic.WebServiceDorvitecBase).Assembly;
+
+        /// <summary>accountsFile: one account a line, account, password and name separated by tabs.</summary>
+        public StandInHost(int port, string accountsFile)
+        {
+            foreach (string line in File.ReadAllLines(accountsFile))
+            {
+                string[] parts = line.Split(new[] { '\t' }, 3);
+                if (parts.Length == 3)
+                    accounts[parts[0]] = parts;
+            }
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        System.Threading.ThreadPool.QueueUserWorkItem(_ => Handle(context));
+                    }
+                    catch (HttpListenerException) { }
+                    catch (ObjectDisposedException) { }
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Stop();
+        }
+
+        void Handle(HttpListenerContext context)
+        {
+            string body;
+            int status = 200;
+            try
+            {
+                lock (kept)
+                    body = Answer(context.Request);
+            }
+            catch (Exception ex)
+            {
+                status = 500;
+                body = Envelope(w =>
+                {
+                    w.WriteStartElement("soap", "Fault", SoapNs);
+                    w.WriteElementString("faultcode", (ex is SoapException ? "soap:Client" : "soap:Server"));
+                    w.WriteElementString("faultstring", ex.InnerException != null ? ex.InnerException.Message : ex.Message);
+                    w.WriteEndElement();
+                });
+            }
+            byte[] bytes = Encoding.UTF8.GetBytes(body);
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        string Answer(HttpListenerRequest request)
+        {
+            string page = Path.GetFileNameWithoutExtension(request.Url.AbsolutePath);
+            Type proxy = proxies.GetTypes().FirstOrDefault(t => t.Name == page && typeof(SoapHttpClientProtocol).IsAssignableFrom(t));
+            string action = (request.Headers["SOAPAction"] ?? "").Trim('"');
+            MethodInfo method = proxy == null ? null : proxy.GetMethods().FirstOrDefault(m =>
+            {
+                SoapDocumentMethodAttribute a = m.GetCustomAttribute<SoapDocumentMethodAttribute>();
+                return a != null && a.Action == action;
+            });
+            if (method == null)
+                throw new SoapException("No operation " + action + " at " + request.Url.AbsolutePath, SoapException.ClientFaultCode);
+            SoapDocumentMethodAttribute soap = method.GetCustomAttribute<SoapDocumentMethodAttribute>();
+            ParameterInfo[] parameters = method.GetParameters();
+
+            XmlDocument document = new XmlDocument();
+            document.Load(request.InputStream);
+            XmlNamespaceManager names = new XmlNamespaceManager(document.NameTable);
+            names.AddNamespace("soap", SoapNs);
+            XmlElement header = (XmlElement)document.SelectSingleNode("/soap:Envelope/soap:Header/*[local-name()='CredentialSoapHeader']", names);
+            string[] account;
+            if (header == null || !accounts.TryGetValue(Text(header, "UserName"), out account) || account[1] != Text(header, "Password"))
+                throw new SoapException("The credential names no account", SoapException.ClientFaultCode);
+
+            XmlReflectionImporter importer = new XmlReflectionImporter();
+            XmlReflectionMember[] inMembers = parameters.Where(p => !p.IsOut).Select(p => Member(p.Name, p.ParameterType, new XmlAttributes(p))).ToArray();
+            XmlMembersMapping inMapping = importer.ImportMembersMapping(string.IsNullOrEmpty(soap.RequestElementName) ? method.Name : soap.RequestElementName, soap.RequestNamespace, inMembers, true);
+            XmlElement wrapper = (XmlElement)document.SelectSingleNode("/soap:Envelope/soap:Body/*", names);
+            object[] inValues = (object[])XmlSerializer.FromMappings(new XmlMapping[] { inMapping })[0].Deserialize(new XmlNodeReader(wrapper));
+
+            Dictionary<string, object> args = new Dictionary<string, object>();
+            for (int i = 0, j = 0; i < parameters.Length; i++)
+                args[parameters[i].Name] = parameters[i].IsOut ? null : inValues[j++];
+            object result = Run(method, args);
+
+            List<XmlReflectionMember> outMembers = new List<XmlReflectionMember>();
+            List<object> outValues = new List<object>();
+            if (method.ReturnType != typeof(void))
+            {
+                outMembers.Add(Member(method.Name + "Result", method.ReturnType, new XmlAttributes(method.ReturnTypeCustomAttributes)));
+                outValues.Add(result);
+            }
+            foreach (ParameterInfo p in parameters.Where(p => p.ParameterType.IsByRef))
+            {
+                outMembers.Add(Member(p.Name, p.ParameterType, new XmlAttributes(p)));
+                outValues.Add(args[p.Name]);
+            }
+            XmlMembersMapping outMapping = importer.ImportMembersMapping(string.IsNullOrEmpty(soap.ResponseElementName) ? method.Name + "Response" : soap.ResponseElementName, soap.ResponseNamespace, outMembers.ToArray(), true);
+            XmlSerializer outSerializer = XmlSerializer.FromMappings(new XmlMapping[] { outMapping })[0];
+            return Envelope(w => outSerializer.Serialize(w, outValues.ToArray()));
+        }
+
+        static XmlReflectionMember Member(string name, Type type, XmlAttributes attributes)
+        {
+            return new XmlReflectionMember { MemberName = name, MemberType = type.IsByRef ? type.GetElementType() : type, XmlAttributes = attributes };
+        }
+
+        static string Text(XmlElement element, string name)
+        {
+            XmlNode node = element.SelectSingleNode("*[local-name()='" + name + "']");
+            return node == null ? "" : node.InnerText;
+        }
+
+        static string Envelope(Action<XmlWriter> writeBody)
+        {
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(text, new XmlWriterSettings { Encoding = Encoding.UTF8 }))
+            {
+                w.WriteStartElement("soap", "Envelope", SoapNs);
+                w.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
+                w.WriteAttributeString("xmlns", "xsd", null, "http://www.w3.org/2001/XMLSchema");
+                w.WriteStartElement("soap", "Body", SoapNs);
+                writeBody(w);
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            return text.ToString();
+        }
+
+        /// <summary>The operation's behaviour: accounts and workstations, else keep, remove or look up.</summary>
+        object Run(MethodInfo method, Dictionary<string, object> args)
+        {
+            Type type = method.ReturnType;
+            List<KeyValuePair<string, string>> strings = args.Where(a => a.Value is string && (string)a.Value != "" && a.Key != "returnMessage")
+                .Select(a => new KeyValuePair<string, string>(a.Key, (string)a.Value)).ToList();
+            object result = null;
+            if (args.ContainsKey("returnId")) args["returnId"] = 1;
+            if (args.ContainsKey("returnMessage")) args["returnMessage"] = "";
+
+            if (method.Name == "AuthAccount")
+            {
+                string[] account;
+                bool listed = accounts.TryGetValue((string)args["accountNo"] ?? "", out account) && account[1] == (string)args["pwd"];
+                args["returnId"] = listed ? 1 : 0;
+                args["returnMessage"] = listed ? "" : "Wrong account or password";
+                return listed ? account[2] : null;
+            }
+            if (method.Name == "VerifyAuth")
+                return true;
+            if (method.Name == "RegisterClient")
+            {
+                clients.Add((string)args["clientID"]);
+                return null;
+            }
+            if (method.Name == "VerifyClient")
+            {
+                bool known = clients.Contains((string)args["clientID"] ?? "");
+                args["msg"] = known ? "Registered" : "Not registered";
+                return known;
+            }
+
+            string verb = Verb(method.Name);
+            if (WriteVerbs.Contains(verb))
+            {
+                string firstKey = null;
+                foreach (object value in args.Values.SelectMany(v => v is Array && !(v is byte[]) ? ((Array)v).Cast<object>() : new[] { v }))
+                {
+                    if (value == null || value is string || value.GetType().IsValueType || value is byte[])
+                        continue;
+                    string key = Key(value);
+                    if (key != null)
+                        kept.RemoveAll(o => o.GetType() == value.GetType() && Key(o) == key);
+                    kept.Add(value);
+                    firstKey = firstKey ?? key;
+                }
+                if (type == typeof(string)) result = firstKey ?? "";
+                else if (type == typeof(bool)) result = true;
+            }
+            else if (DeleteVerbs.Contains(verb))
+            {
+                int removed = kept.RemoveAll(o => Key(o) != null && strings.Any(s => s.Value == Key(o)));
+                if (type == typeof(bool)) result = removed > 0;
+            }
+            else
+            {
+                List<object> found = kept.Where(o => Matches(o, strings)).ToList();
+                if (type == typeof(bool))
+                    result = kept.Any(o => Matches(o, strings) && (strings.Count == 0 || strings.Any(s => Member(o, s.Key) != null)));
+                else if (type.IsArray && type != typeof(byte[]))
+                {
+                    object[] items = found.Where(o => type.GetElementType().IsInstanceOfType(o)).ToArray();
+                    Array array = Array.CreateInstance(type.GetElementType(), items.Length);
+                    items.CopyTo(array, 0);
+                    result = array;
+                }
+                else if (type == typeof(DataSet) || type == typeof(byte[]))
+                {
+                    DataSet data = Data(found);
+                    if (type == typeof(DataSet)) result = data;
+                    else
+                    {
+                        MemoryStream zipped = new MemoryStream();
+                        using (System.IO.Compression.GZipStream zip = new System.IO.Compression.GZipStream(zipped, System.IO.Compression.CompressionMode.Compress))
+                            data.WriteXml(zip, XmlWriteMode.WriteSchema);
+                        result = zipped.ToArray();
+                    }
+                }
+                else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal) || type == typeof(double))
+                    result = Convert.ChangeType(found.Count, type);
+                else if (type != typeof(void) && !type.IsValueType && type != typeof(string))
+                    result = found.FirstOrDefault(o => type.IsInstanceOfType(o));
+            }
+            if (result == null && type.IsValueType && type != typeof(void))
+                result = Activator.CreateInstance(type);
+            return result;
+        }
+
+        /// <summary>The first word of the name that is a verb: SaveShopSales, VipAddValueSave, IsPostedShopSales.</summary>
+        static string Verb(string name)
+        {
+            foreach (System.Text.RegularExpressions.Match word in System.Text.RegularExpressions.Regex.Matches(name, "[A-Z][a-z]*"))
+                if (ReadVerbs.Contains(word.Value) || WriteVerbs.Contains(word.Value) || DeleteVerbs.Contains(word.Value))
+                    return word.Value;
+            return "";
+        }
+
+        /// <summary>The first string member named ...Id, ...ID or ...No; a DataSet's name.</summary>
+        static string Key(object o)
+        {
+            if (o is DataSet) return ((DataSet)o).DataSetName;
+            MemberInfo key = o.GetType().GetMembers(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(m => Value(o, m) is string && (m.Name.EndsWith("Id") || m.Name.EndsWith("ID") || m.Name.EndsWith("No")));
+            return key == null ? null : (string)Value(o, key);
+        }
+
+        static MemberInfo Member(object o, string name)
+        {
+            return o.GetType().GetMember(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+                .FirstOrDefault(m => m is PropertyInfo || m is FieldInfo);
+        }
+
+        static object Value(object o, MemberInfo m)
+        {
+            PropertyInfo p = m as PropertyInfo;
+            FieldInfo f = m as FieldInfo;
+            if (p != null && p.GetIndexParameters().Length == 0 && p.CanRead) return p.GetValue(o, null);
+            return f != null ? f.GetValue(o) : null;
+        }
+
+        /// <summary>Each string argument named as a member of o (or "id", the key) must equal it.</summary>
+        static bool Matches(object o, List<KeyValuePair<string, string>> strings)
+        {
+            foreach (KeyValuePair<string, string> s in strings)
+            {
+                MemberInfo m = Member(o, s.Key);
+                if (m != null && Value(o, m) is string && (string)Value(o, m) != s.Value)
+                    return false;
+                if (m == null && s.Key.Equals("id", StringComparison.OrdinalIgnoreCase) && Key(o) != s.Value)
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>The kept DataSets' tables and one table per kept type.</summary>
+        static DataSet Data(List<object> found)
+        {
+            DataSet data = new DataSet("Data");
+            foreach (DataSet set in found.OfType<DataSet>())
+                foreach (DataTable table in set.Tables)
+                {
+                    DataTable copy = table.Copy();
+                    if (data.Tables.Contains(copy.TableName)) copy.TableName += data.Tables.Count;
+                    data.Tables.Add(copy);
+                }
+            foreach (IGrouping<Type, object> group in found.Where(o => !(o is DataSet)).GroupBy(o => o.GetType()))
+            {
+                DataTable table = data.Tables.Add(data.Tables.Contains(group.Key.Name) ? group.Key.Name + data.Tables.Count : group.Key.Name);
+                List<PropertyInfo> columns = group.Key.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string)).ToList();
+                foreach (PropertyInfo p in columns)
+                    table.Columns.Add(p.Name, p.PropertyType.IsEnum ? typeof(string) : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+                foreach (object o in group)
+                    table.Rows.Add(columns.Select(p => p.PropertyType.IsEnum ? p.GetValue(o, null).ToString() : p.GetValue(o, null) ?? DBNull.Value).ToArray());
+            }
+            return data;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Dorvitec.Generic.Tests
+{
+    /// <summary>The stand-in back-end on a free local port, with one listed account, for all tests.</summary>
+    public class StandIn : IDisposable
+    {
+        public const string Account = "001";
+        public const string Password = "secret";
+        public const string AccountName = "Head office";
+
+        private readonly ServiceHost.StandInHost host;
+
+        public StandIn()
+        {
+            Port = FreePort();
+            string accounts = Path.GetTempFileName();
+            File.WriteAllText(accounts, Account + "\t" + Password + "\t" + AccountName + "\n");
+            host = new ServiceHost.StandInHost(Port, accounts);
+            host.Start();
+        }
+
+        public int Port { get; private set; }
+
+        /// <summary>Points the library at the stand-in with the listed account.</summary>
+        public void Use()
+        {
+            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + Port + "/";
+            WebServiceDorvitecBase.SysLoginName = Account;
+            WebServiceDorvitecBase.SysLoginPwd = Password;
+        }
+
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            host.Stop();
+        }
+    }
+
+    [CollectionDefinition("stand-in")]
+    public class StandInCollection : ICollectionFixture<StandIn> { }
+}
