@@ -11,10 +11,6 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorvitecGenericSoap", Namespace="http://www.obrazo.cn/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class DorvitecGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetBalancePriceByRetailAsync(string customer_id, string goods_no, string colorID, string glong, string gsize, int returnId, string returnMessage) {
@@ -332,9 +328,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistsModuleOperationCompleted(object arg) {
-            if ((this.IsExistsModuleCompleted != null)) {
+            if ((this.dc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsModuleCompleted(this, new IsExistsModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dc(this, new IsExistsModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +372,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetGoodsInfoByBarcodeOperationCompleted(object arg) {
-            if ((this.GetGoodsInfoByBarcodeCompleted != null)) {
+            if ((this.dd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGoodsInfoByBarcodeCompleted(this, new GetGoodsInfoByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dd(this, new GetGoodsInfoByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +410,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDealeReturnBalancePriceOperationCompleted(object arg) {
-            if ((this.GetDealeReturnBalancePriceCompleted != null)) {
+            if ((this.de != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDealeReturnBalancePriceCompleted(this, new GetDealeReturnBalancePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.de(this, new GetDealeReturnBalancePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +444,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetWebAddressOperationCompleted(object arg) {
-            if ((this.GetWebAddressCompleted != null)) {
+            if ((this.df != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWebAddressCompleted(this, new GetWebAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.df(this, new GetWebAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +481,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetStaticStockZipDataByCustomerOperationCompleted(object arg) {
-            if ((this.GetStaticStockZipDataByCustomerCompleted != null)) {
+            if ((this.dg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStaticStockZipDataByCustomerCompleted(this, new GetStaticStockZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dg(this, new GetStaticStockZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +518,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetStaticPriceZipDataByCustomerOperationCompleted(object arg) {
-            if ((this.GetStaticPriceZipDataByCustomerCompleted != null)) {
+            if ((this.dh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStaticPriceZipDataByCustomerCompleted(this, new GetStaticPriceZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dh(this, new GetStaticPriceZipDataByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

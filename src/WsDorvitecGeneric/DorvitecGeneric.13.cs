@@ -9,10 +9,6 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorvitecGenericSoap", Namespace="http://www.retail-service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class DorvitecGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -47,9 +43,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSendSaleSmsMessageOperationCompleted(object arg) {
-            if ((this.SendSaleSmsMessageCompleted != null)) {
+            if ((this.ea != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendSaleSmsMessageCompleted(this, new SendSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ea(this, new SendSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,9 +81,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBillMaxIdByCustomerIDOperationCompleted(object arg) {
-            if ((this.GetBillMaxIdByCustomerIDCompleted != null)) {
+            if ((this.eb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBillMaxIdByCustomerIDCompleted(this, new GetBillMaxIdByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eb(this, new GetBillMaxIdByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +121,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDiscountTicketDiscountOperationCompleted(object arg) {
-            if ((this.GetDiscountTicketDiscountCompleted != null)) {
+            if ((this.ec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDiscountTicketDiscountCompleted(this, new GetDiscountTicketDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ec(this, new GetDiscountTicketDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +165,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnUseLogOperationCompleted(object arg) {
-            if ((this.UseLogCompleted != null)) {
+            if ((this.ed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UseLogCompleted(this, new UseLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ed(this, new UseLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +203,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetPriceByBatchOperationCompleted(object arg) {
-            if ((this.GetPriceByBatchCompleted != null)) {
+            if ((this.ee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPriceByBatchCompleted(this, new GetPriceByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ee(this, new GetPriceByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

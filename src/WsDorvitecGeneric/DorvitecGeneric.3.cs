@@ -8,10 +8,6 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorvitecGenericSoap", Namespace="http://www.shopsuite.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class DorvitecGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>

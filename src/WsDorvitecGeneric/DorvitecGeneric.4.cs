@@ -6,14 +6,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using Dorvitec.Generic.Entity;
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorvitecGenericSoap", Namespace="http://service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class DorvitecGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

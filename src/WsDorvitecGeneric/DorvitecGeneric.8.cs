@@ -26,9 +26,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// a handler is attached.
         /// </summary>
         private void OnGetCustomerListByCustomerGroupForMoveIOOperationCompleted(object arg) {
-            if ((this.GetCustomerListByCustomerGroupForMoveIOCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerListByCustomerGroupForMoveIOCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new Dorvitec.Generic.WsDorvitecGeneric.GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,11 +101,11 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
             // A handler is needed at the moment the call completes. If none is attached, the
             // result and any error are dropped without notice, and a handler attached afterwards
             // never sees that call.
-            if ((this.GetGoodsInfoByBarcodeExCompleted != null)) {
+            if ((this.al != null)) {
                 // The cast holds because InvokeAsync always completes its callback with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGoodsInfoByBarcodeExCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetGoodsInfoByBarcodeByModeOperationCompleted(object arg) {
-            if ((this.GetGoodsInfoByBarcodeByModeCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGoodsInfoByBarcodeByModeCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsPostedOperationCompleted(object arg) {
-            if ((this.IsPostedCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsPostedCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new Dorvitec.Generic.WsDorvitecGeneric.IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,12 +236,12 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveDataSetOperationCompleted(object arg) {
-            if ((this.SaveDataSetCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // SaveDataSet returns nothing, so the plain AsyncCompletedEventArgs carries only
                 // the error, the cancelled flag and the user state. There is no Results array to
                 // read.
-                this.SaveDataSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnWriteCustomerUnfinishedOperationCompleted(object arg) {
-            if ((this.WriteCustomerUnfinishedCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WriteCustomerUnfinishedCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new Dorvitec.Generic.WsDorvitecGeneric.WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnCanDeleteBaseOperationCompleted(object arg) {
-            if ((this.CanDeleteBaseCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CanDeleteBaseCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new Dorvitec.Generic.WsDorvitecGeneric.CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBaseDataSetOperationCompleted(object arg) {
-            if ((this.GetBaseDataSetCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBaseDataSetCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBaseDataSetByIDOperationCompleted(object arg) {
-            if ((this.GetBaseDataSetByIDCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBaseDataSetByIDCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveBaseOperationCompleted(object arg) {
-            if ((this.SaveBaseCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveBaseCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetInitModuleDataSetOperationCompleted(object arg) {
-            if ((this.GetInitModuleDataSetCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetInitModuleDataSetCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new Dorvitec.Generic.WsDorvitecGeneric.GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveDictOperationCompleted(object arg) {
-            if ((this.SaveDictCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveDictCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDictListOperationCompleted(object arg) {
-            if ((this.GetDictListCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDictListCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDictBrandListOperationCompleted(object arg) {
-            if ((this.GetDictBrandListCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDictBrandListCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,17 +7,13 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorvitecGenericSoap", Namespace="http://www.vendor.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Property[]))]
     public partial class DorvitecGeneric : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnDemoOperationCompleted(object arg) {
-            if ((this.DemoCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DemoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -53,9 +49,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistObjectOperationCompleted(object arg) {
-            if ((this.IsExistObjectCompleted != null)) {
+            if ((this.br != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistObjectCompleted(this, new IsExistObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new IsExistObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +87,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistGoodsOperationCompleted(object arg) {
-            if ((this.IsExistGoodsCompleted != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistGoodsCompleted(this, new IsExistGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new IsExistGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +125,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistBarcodeOperationCompleted(object arg) {
-            if ((this.IsExistBarcodeCompleted != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistBarcodeCompleted(this, new IsExistBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new IsExistBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +161,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetRightAddListEx3OperationCompleted(object arg) {
-            if ((this.GetRightAddListEx3Completed != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRightAddListEx3Completed(this, new GetRightAddListEx3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new GetRightAddListEx3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +199,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistColumnOperationCompleted(object arg) {
-            if ((this.IsExistColumnCompleted != null)) {
+            if ((this.bv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistColumnCompleted(this, new IsExistColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new IsExistColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +235,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetPasswordHistoryMaxBuildDateOperationCompleted(object arg) {
-            if ((this.GetPasswordHistoryMaxBuildDateCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPasswordHistoryMaxBuildDateCompleted(this, new GetPasswordHistoryMaxBuildDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new GetPasswordHistoryMaxBuildDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +273,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnVerifyPasswordHistoryOperationCompleted(object arg) {
-            if ((this.VerifyPasswordHistoryCompleted != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyPasswordHistoryCompleted(this, new VerifyPasswordHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new VerifyPasswordHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +311,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetUnitPriceByRetailOperationCompleted(object arg) {
-            if ((this.GetUnitPriceByRetailCompleted != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnitPriceByRetailCompleted(this, new GetUnitPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new GetUnitPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +347,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetMaxCheckBillIdOperationCompleted(object arg) {
-            if ((this.GetMaxCheckBillIdCompleted != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMaxCheckBillIdCompleted(this, new GetMaxCheckBillIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new GetMaxCheckBillIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +383,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsLockedOperationCompleted(object arg) {
-            if ((this.IsLockedCompleted != null)) {
+            if ((this.cb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsLockedCompleted(this, new IsLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new IsLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +421,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetPriceByRetailOperationCompleted(object arg) {
-            if ((this.GetPriceByRetailCompleted != null)) {
+            if ((this.cc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPriceByRetailCompleted(this, new GetPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cc(this, new GetPriceByRetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
