@@ -1,9 +1,5 @@
 namespace Dorvitec.Generic.DalvaRel {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.obrazo.cn/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

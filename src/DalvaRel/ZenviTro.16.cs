@@ -2,10 +2,6 @@ namespace Dorvitec.Generic.DalvaRel {
     #pragma warning disable 1591
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://erp.example/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
@@ -466,9 +462,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerBarcodeAllStockByUserOperationCompleted(object arg) {
-            if ((this.GetCustomerBarcodeAllStockByUserCompleted != null)) {
+            if ((this.li != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerBarcodeAllStockByUserCompleted(this, new GetCustomerBarcodeAllStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.li(this, new GetCustomerBarcodeAllStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +506,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupBarcodeAllStockByCustomerOperationCompleted(object arg) {
-            if ((this.GetCustomerGroupBarcodeAllStockByCustomerCompleted != null)) {
+            if ((this.lj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerGroupBarcodeAllStockByCustomerCompleted(this, new GetCustomerGroupBarcodeAllStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lj(this, new GetCustomerGroupBarcodeAllStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -9,10 +9,6 @@ namespace Dorvitec.Generic.DalvaRel {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.shopvendor.example/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
@@ -44,9 +40,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonDataByDeliveryIDOperationCompleted(object arg) {
-            if ((this.GetCartonDataByDeliveryIDCompleted != null)) {
+            if ((this.lx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCartonDataByDeliveryIDCompleted(this, new GetCartonDataByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lx(this, new GetCartonDataByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +76,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonNoByDeliveryIDOperationCompleted(object arg) {
-            if ((this.GetCartonNoByDeliveryIDCompleted != null)) {
+            if ((this.ly != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCartonNoByDeliveryIDCompleted(this, new GetCartonNoByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ly(this, new GetCartonNoByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +112,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsSPromoContentByCustomerOperationCompleted(object arg) {
-            if ((this.IsExistsSPromoContentByCustomerCompleted != null)) {
+            if ((this.lz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsSPromoContentByCustomerCompleted(this, new IsExistsSPromoContentByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lz(this, new IsExistsSPromoContentByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +150,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsGoodsDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.IsExistsGoodsDataSetByTimestampCompleted != null)) {
+            if ((this.ma != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsGoodsDataSetByTimestampCompleted(this, new IsExistsGoodsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ma(this, new IsExistsGoodsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +188,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsBarcodeDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.IsExistsBarcodeDataSetByTimestampCompleted != null)) {
+            if ((this.mb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsBarcodeDataSetByTimestampCompleted(this, new IsExistsBarcodeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mb(this, new IsExistsBarcodeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +224,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIDByManualIDOperationCompleted(object arg) {
-            if ((this.GetCheckIDByManualIDCompleted != null)) {
+            if ((this.mc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckIDByManualIDCompleted(this, new GetCheckIDByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mc(this, new GetCheckIDByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +264,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCStockOperationCompleted(object arg) {
-            if ((this.GetCStockCompleted != null)) {
+            if ((this.md != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCStockCompleted(this, new GetCStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.md(this, new GetCStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +300,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonIDByDeliveryIDOperationCompleted(object arg) {
-            if ((this.GetCartonIDByDeliveryIDCompleted != null)) {
+            if ((this.me != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCartonIDByDeliveryIDCompleted(this, new GetCartonIDByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.me(this, new GetCartonIDByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +338,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsRightCustOperationCompleted(object arg) {
-            if ((this.IsExistsRightCustCompleted != null)) {
+            if ((this.mf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsRightCustCompleted(this, new IsExistsRightCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mf(this, new IsExistsRightCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

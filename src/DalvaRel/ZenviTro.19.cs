@@ -167,9 +167,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetBuisnessManDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetBuisnessManDataSetByTimestampCompleted != null)) {
+            if ((this.od != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBuisnessManDataSetByTimestampCompleted(this, new GetBuisnessManDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.od(this, new GetBuisnessManDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictSizeDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetDictSizeDataSetByTimestampCompleted != null)) {
+            if ((this.oe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDictSizeDataSetByTimestampCompleted(this, new GetDictSizeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oe(this, new GetDictSizeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictWeatherDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetDictWeatherDataSetByTimestampCompleted != null)) {
+            if ((this.of != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDictWeatherDataSetByTimestampCompleted(this, new GetDictWeatherDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.of(this, new GetDictWeatherDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetOptionsDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetOptionsDataSetByTimestampCompleted != null)) {
+            if ((this.og != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOptionsDataSetByTimestampCompleted(this, new GetOptionsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.og(this, new GetOptionsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRetailPaymentDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetRetailPaymentDataSetByTimestampCompleted != null)) {
+            if ((this.oh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRetailPaymentDataSetByTimestampCompleted(this, new GetRetailPaymentDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oh(this, new GetRetailPaymentDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckLogDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetCheckLogDataSetByTimestampCompleted != null)) {
+            if ((this.oi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckLogDataSetByTimestampCompleted(this, new GetCheckLogDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oi(this, new GetCheckLogDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictColorDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.GetDictColorDataSetByTimestampCompleted != null)) {
+            if ((this.oj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDictColorDataSetByTimestampCompleted(this, new GetDictColorDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oj(this, new GetDictColorDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRightDataSetByCustomerIDOperationCompleted(object arg) {
-            if ((this.GetRightDataSetByCustomerIDCompleted != null)) {
+            if ((this.ol != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRightDataSetByCustomerIDCompleted(this, new GetRightDataSetByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ol(this, new GetRightDataSetByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRightDataSetByUserNoOperationCompleted(object arg) {
-            if ((this.GetRightDataSetByUserNoCompleted != null)) {
+            if ((this.om != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRightDataSetByUserNoCompleted(this, new GetRightDataSetByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.om(this, new GetRightDataSetByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualIdOperationCompleted(object arg) {
-            if ((this.IsExistsShopSalesByManualIdCompleted != null)) {
+            if ((this.oo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsShopSalesByManualIdCompleted(this, new IsExistsShopSalesByManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oo(this, new IsExistsShopSalesByManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ namespace Dorvitec.Generic.DalvaRel {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.obrazo.cn/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void IsExistsShopSalesByManualId2Async(string manualId, string Customer_ID, int returnId, string returnMessage, object userState) {
@@ -25,9 +21,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualId2OperationCompleted(object arg) {
-            if ((this.IsExistsShopSalesByManualId2Completed != null)) {
+            if ((this.op != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsShopSalesByManualId2Completed(this, new IsExistsShopSalesByManualId2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.op(this, new IsExistsShopSalesByManualId2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +58,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualIdExOperationCompleted(object arg) {
-            if ((this.IsExistsShopSalesByManualIdExCompleted != null)) {
+            if ((this.oq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsShopSalesByManualIdExCompleted(this, new IsExistsShopSalesByManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oq(this, new IsExistsShopSalesByManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +93,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualId2ExOperationCompleted(object arg) {
-            if ((this.IsExistsShopSalesByManualId2ExCompleted != null)) {
+            if ((this.os != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsShopSalesByManualId2ExCompleted(this, new IsExistsShopSalesByManualId2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.os(this, new IsExistsShopSalesByManualId2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +128,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckGoodsRecCountOperationCompleted(object arg) {
-            if ((this.GetCheckGoodsRecCountCompleted != null)) {
+            if ((this.ot != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckGoodsRecCountCompleted(this, new GetCheckGoodsRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ot(this, new GetCheckGoodsRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +163,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckDetailRecCountOperationCompleted(object arg) {
-            if ((this.GetCheckDetailRecCountCompleted != null)) {
+            if ((this.ou != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckDetailRecCountCompleted(this, new GetCheckDetailRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ou(this, new GetCheckDetailRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +196,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetNotExistsUserNoOperationCompleted(object arg) {
-            if ((this.GetNotExistsUserNoCompleted != null)) {
+            if ((this.ov != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNotExistsUserNoCompleted(this, new GetNotExistsUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ov(this, new GetNotExistsUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +231,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionListOperationCompleted(object arg) {
-            if ((this.GetPromotionListCompleted != null)) {
+            if ((this.ow != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPromotionListCompleted(this, new GetPromotionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ow(this, new GetPromotionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +264,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionListByCustomerIDOperationCompleted(object arg) {
-            if ((this.GetPromotionListByCustomerIDCompleted != null)) {
+            if ((this.ox != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPromotionListByCustomerIDCompleted(this, new GetPromotionListByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ox(this, new GetPromotionListByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +301,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionDetailListOperationCompleted(object arg) {
-            if ((this.GetPromotionDetailListCompleted != null)) {
+            if ((this.oy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPromotionDetailListCompleted(this, new GetPromotionDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oy(this, new GetPromotionDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +342,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipConsumeOperationCompleted(object arg) {
-            if ((this.GetVipConsumeCompleted != null)) {
+            if ((this.oz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipConsumeCompleted(this, new GetVipConsumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oz(this, new GetVipConsumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +375,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIntegralAmountOperationCompleted(object arg) {
-            if ((this.GetCheckIntegralAmountCompleted != null)) {
+            if ((this.pa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckIntegralAmountCompleted(this, new GetCheckIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pa(this, new GetCheckIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +408,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIntegralAmountByManualIDOperationCompleted(object arg) {
-            if ((this.GetCheckIntegralAmountByManualIDCompleted != null)) {
+            if ((this.pb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCheckIntegralAmountByManualIDCompleted(this, new GetCheckIntegralAmountByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pb(this, new GetCheckIntegralAmountByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +447,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipInfoOperationCompleted(object arg) {
-            if ((this.GetVipInfoCompleted != null)) {
+            if ((this.pc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipInfoCompleted(this, new GetVipInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pc(this, new GetVipInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +488,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipInfoByUserNoOperationCompleted(object arg) {
-            if ((this.GetVipInfoByUserNoCompleted != null)) {
+            if ((this.pd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipInfoByUserNoCompleted(this, new GetVipInfoByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd(this, new GetVipInfoByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

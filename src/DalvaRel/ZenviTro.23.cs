@@ -1,8 +1,4 @@
 namespace Dorvitec.Generic.DalvaRel {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.obrazo.cn/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void IsExistsVipByMobileTel2Async(string mobileTel, int telType, int returnId, string returnMessage, object userState){
@@ -17,9 +13,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByMobileTel2OperationCompleted(object arg) {
-            if ((this.IsExistsVipByMobileTel2Completed != null)) {
+            if ((this.qd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsVipByMobileTel2Completed(this, new IsExistsVipByMobileTel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qd(this, new IsExistsVipByMobileTel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +50,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByTelOperationCompleted(object arg) {
-            if ((this.IsExistsVipByTelCompleted != null)) {
+            if ((this.qe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsVipByTelCompleted(this, new IsExistsVipByTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qe(this, new IsExistsVipByTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +87,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByVipAndTelOperationCompleted(object arg) {
-            if ((this.IsExistsVipByVipAndTelCompleted != null)) {
+            if ((this.qf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsVipByVipAndTelCompleted(this, new IsExistsVipByVipAndTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qf(this, new IsExistsVipByVipAndTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +120,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsCanceledVipByIdOperationCompleted(object arg) {
-            if ((this.IsCanceledVipByIdCompleted != null)) {
+            if ((this.qg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsCanceledVipByIdCompleted(this, new IsCanceledVipByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qg(this, new IsCanceledVipByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +155,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByPasswordOperationCompleted(object arg) {
-            if ((this.IsExistsVipByPasswordCompleted != null)) {
+            if ((this.qh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsExistsVipByPasswordCompleted(this, new IsExistsVipByPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qh(this, new IsExistsVipByPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +189,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnChangeVipPasswordOperationCompleted(object arg) {
-            if ((this.ChangeVipPasswordCompleted != null)) {
+            if ((this.qi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ChangeVipPasswordCompleted(this, new ChangeVipPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qi(this, new ChangeVipPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +230,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnExchangeVipOperationCompleted(object arg) {
-            if ((this.ExchangeVipCompleted != null)) {
+            if ((this.qj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExchangeVipCompleted(this, new ExchangeVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qj(this, new ExchangeVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +270,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnVerifyVipOperationCompleted(object arg) {
-            if ((this.VerifyVipCompleted != null)) {
+            if ((this.qk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyVipCompleted(this, new VerifyVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qk(this, new VerifyVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +302,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarSaveOperationCompleted(object arg) {
-            if ((this.ReCallBarSaveCompleted != null)) {
+            if ((this.ql != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReCallBarSaveCompleted(this, new ReCallBarSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ql(this, new ReCallBarSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +335,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarFindOperationCompleted(object arg) {
-            if ((this.ReCallBarFindCompleted != null)) {
+            if ((this.qm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReCallBarFindCompleted(this, new ReCallBarFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qm(this, new ReCallBarFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +368,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarSelectByVipOperationCompleted(object arg) {
-            if ((this.ReCallBarSelectByVipCompleted != null)) {
+            if ((this.qn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReCallBarSelectByVipCompleted(this, new ReCallBarSelectByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qn(this, new ReCallBarSelectByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +401,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarDeleteByVipOperationCompleted(object arg) {
-            if ((this.ReCallBarDeleteByVipCompleted != null)) {
+            if ((this.qo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReCallBarDeleteByVipCompleted(this, new ReCallBarDeleteByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qo(this, new ReCallBarDeleteByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +434,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarDeleteByCallIDOperationCompleted(object arg) {
-            if ((this.ReCallBarDeleteByCallIDCompleted != null)) {
+            if ((this.qp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReCallBarDeleteByCallIDCompleted(this, new ReCallBarDeleteByCallIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qp(this, new ReCallBarDeleteByCallIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +467,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerAddressListOperationCompleted(object arg) {
-            if ((this.GetCustomerAddressListCompleted != null)) {
+            if ((this.qq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerAddressListCompleted(this, new GetCustomerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qq(this, new GetCustomerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

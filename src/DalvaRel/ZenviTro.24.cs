@@ -14,9 +14,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// for the typed event arguments to index.
         /// </summary>
         private void OnGetShopReturnNoticeForSizeHorizontalOperationCompleted(object arg) {
-            if ((this.GetShopReturnNoticeForSizeHorizontalCompleted != null)) {
+            if ((this.qr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopReturnNoticeForSizeHorizontalCompleted(this, new GetShopReturnNoticeForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qr(this, new GetShopReturnNoticeForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace Dorvitec.Generic.DalvaRel {
         private void OnSPromoApplySaveOperationCompleted(object arg) {
             // If no handler is attached when the call completes, the result, including any error,
             // is dropped without notice. Subscribe before calling the Async method.
-            if ((this.SPromoApplySaveCompleted != null)) {
+            if ((this.qs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SPromoApplySaveCompleted(this, new SPromoApplySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qs(this, new SPromoApplySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// same way as the synchronous method does.
         /// </summary>
         private void OnSPromoApplyFindOperationCompleted(object arg) {
-            if ((this.SPromoApplyFindCompleted != null)) {
+            if ((this.qt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SPromoApplyFindCompleted(this, new SPromoApplyFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qt(this, new SPromoApplyFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSPromoApplySelectByIDOperationCompleted(object arg) {
-            if ((this.SPromoApplySelectByIDCompleted != null)) {
+            if ((this.qu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SPromoApplySelectByIDCompleted(this, new SPromoApplySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qu(this, new SPromoApplySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSPromoApplyDeleteByIDOperationCompleted(object arg) {
-            if ((this.SPromoApplyDeleteByIDCompleted != null)) {
+            if ((this.qv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SPromoApplyDeleteByIDCompleted(this, new SPromoApplyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qv(this, new SPromoApplyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetIntegralAmountOperationCompleted(object arg) {
-            if ((this.GetIntegralAmountCompleted != null)) {
+            if ((this.qw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetIntegralAmountCompleted(this, new GetIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qw(this, new GetIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipAmountByVipOperationCompleted(object arg) {
-            if ((this.GetVipAmountByVipCompleted != null)) {
+            if ((this.qx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipAmountByVipCompleted(this, new GetVipAmountByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qx(this, new GetVipAmountByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipIntegralByVipOperationCompleted(object arg) {
-            if ((this.GetVipIntegralByVipCompleted != null)) {
+            if ((this.qy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipIntegralByVipCompleted(this, new GetVipIntegralByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qy(this, new GetVipIntegralByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipIntegralByCheckOperationCompleted(object arg) {
-            if ((this.GetVipIntegralByCheckCompleted != null)) {
+            if ((this.qz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVipIntegralByCheckCompleted(this, new GetVipIntegralByCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qz(this, new GetVipIntegralByCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesDetailOperationCompleted(object arg) {
-            if ((this.GetShopSalesDetailCompleted != null)) {
+            if ((this.ra != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopSalesDetailCompleted(this, new GetShopSalesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ra(this, new GetShopSalesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesListForExchangeOperationCompleted(object arg) {
-            if ((this.GetShopSalesListForExchangeCompleted != null)) {
+            if ((this.rb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopSalesListForExchangeCompleted(this, new GetShopSalesListForExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rb(this, new GetShopSalesListForExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesListForExchange2OperationCompleted(object arg) {
-            if ((this.GetShopSalesListForExchange2Completed != null)) {
+            if ((this.rc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopSalesListForExchange2Completed(this, new GetShopSalesListForExchange2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rc(this, new GetShopSalesListForExchange2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsBirthdayByVipOperationCompleted(object arg) {
-            if ((this.IsBirthdayByVipCompleted != null)) {
+            if ((this.rd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsBirthdayByVipCompleted(this, new IsBirthdayByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rd(this, new IsBirthdayByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -588,9 +588,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPackQuantityOperationCompleted(object arg) {
-            if ((this.GetPackQuantityCompleted != null)) {
+            if ((this.re != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPackQuantityCompleted(this, new GetPackQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.re(this, new GetPackQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -629,9 +629,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// As with every handler here, if no subscriber is attached, the receipt setting is lost.
         /// </summary>
         private void OnIsPrintPosSmallBillOperationCompleted(object arg) {
-            if ((this.IsPrintPosSmallBillCompleted != null)) {
+            if ((this.rf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsPrintPosSmallBillCompleted(this, new IsPrintPosSmallBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rf(this, new IsPrintPosSmallBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,10 +8,6 @@ namespace Dorvitec.Generic.DalvaRel {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.obrazo.cn/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
@@ -43,9 +39,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopBalanceOperationCompleted(object arg) {
-            if ((this.SaveShopBalanceCompleted != null)) {
+            if ((this.rt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopBalanceCompleted(this, new SaveShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rt(this, new SaveShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +75,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceListOperationCompleted(object arg) {
-            if ((this.GetShopBalanceListCompleted != null)) {
+            if ((this.ru != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopBalanceListCompleted(this, new GetShopBalanceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ru(this, new GetShopBalanceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +111,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceContainsDetailOperationCompleted(object arg) {
-            if ((this.GetShopBalanceContainsDetailCompleted != null)) {
+            if ((this.rv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopBalanceContainsDetailCompleted(this, new GetShopBalanceContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rv(this, new GetShopBalanceContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +150,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopBalanceOperationCompleted(object arg) {
-            if ((this.PostedShopBalanceCompleted != null)) {
+            if ((this.rw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PostedShopBalanceCompleted(this, new PostedShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rw(this, new PostedShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +188,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopStocktake2OperationCompleted(object arg) {
-            if ((this.SaveShopStocktake2Completed != null)) {
+            if ((this.rx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopStocktake2Completed(this, new SaveShopStocktake2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rx(this, new SaveShopStocktake2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +224,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopStocktakeOperationCompleted(object arg) {
-            if ((this.SaveShopStocktakeCompleted != null)) {
+            if ((this.ry != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopStocktakeCompleted(this, new SaveShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ry(this, new SaveShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +260,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeListOperationCompleted(object arg) {
-            if ((this.GetShopStocktakeListCompleted != null)) {
+            if ((this.rz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopStocktakeListCompleted(this, new GetShopStocktakeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rz(this, new GetShopStocktakeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +296,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeContainsDetailOperationCompleted(object arg) {
-            if ((this.GetShopStocktakeContainsDetailCompleted != null)) {
+            if ((this.sa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopStocktakeContainsDetailCompleted(this, new GetShopStocktakeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sa(this, new GetShopStocktakeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +335,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopStocktakeOperationCompleted(object arg) {
-            if ((this.PostedShopStocktakeCompleted != null)) {
+            if ((this.sb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PostedShopStocktakeCompleted(this, new PostedShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sb(this, new PostedShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +375,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsShopPdTimesExistsOperationCompleted(object arg) {
-            if ((this.IsShopPdTimesExistsCompleted != null)) {
+            if ((this.sc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsShopPdTimesExistsCompleted(this, new IsShopPdTimesExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sc(this, new IsShopPdTimesExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +411,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeDateListOperationCompleted(object arg) {
-            if ((this.GetShopStocktakeDateListCompleted != null)) {
+            if ((this.sd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopStocktakeDateListCompleted(this, new GetShopStocktakeDateListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sd(this, new GetShopStocktakeDateListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +451,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeSummaryOperationCompleted(object arg) {
-            if ((this.GetShopStocktakeSummaryCompleted != null)) {
+            if ((this.se != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopStocktakeSummaryCompleted(this, new GetShopStocktakeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.se(this, new GetShopStocktakeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +496,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnUpdateShopStocktakeToStockOperationCompleted(object arg) {
-            if ((this.UpdateShopStocktakeToStockCompleted != null)) {
+            if ((this.sf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateShopStocktakeToStockCompleted(this, new UpdateShopStocktakeToStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sf(this, new UpdateShopStocktakeToStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,9 +532,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopReturnNoticeOperationCompleted(object arg) {
-            if ((this.SaveShopReturnNoticeCompleted != null)) {
+            if ((this.sg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopReturnNoticeCompleted(this, new SaveShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sg(this, new SaveShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -59,12 +59,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// the event, the result is dropped without notice.
         /// </summary>
         private void OnGetShopReturnNoticeListForShopReturnOperationCompleted(object arg) {
-            if ((this.GetShopReturnNoticeListForShopReturnCompleted != null)) {
+            if ((this.sh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged. A handler should check
                 // Error and Cancelled before reading the results, since the results are not filled
                 // on failure.
-                this.GetShopReturnNoticeListForShopReturnCompleted(this, new GetShopReturnNoticeListForShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sh(this, new GetShopReturnNoticeListForShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -100,9 +100,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
 
         private void OnGetShopReturnNoticeListOperationCompleted(object arg) {
-            if ((this.GetShopReturnNoticeListCompleted != null)) {
+            if ((this.si != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopReturnNoticeListCompleted(this, new GetShopReturnNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.si(this, new GetShopReturnNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
        
@@ -140,9 +140,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
 
         private void OnGetShopReturnNoticeContainsDetailOperationCompleted(object arg) {
-            if ((this.GetShopReturnNoticeContainsDetailCompleted != null)) {
+            if ((this.sj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopReturnNoticeContainsDetailCompleted(this, new GetShopReturnNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sj(this, new GetShopReturnNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,11 +181,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopReturnNoticeOperationCompleted(object arg) {
-            if ((this.PostedShopReturnNoticeCompleted != null)) {
+            if ((this.sk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args get the whole Results array. For this void method, index 0 there
                 // is the status code, not a return value.
-                this.PostedShopReturnNoticeCompleted(this, new PostedShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sk(this, new PostedShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,11 +222,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopOrdersOperationCompleted(object arg) {
-            if ((this.SaveShopOrdersCompleted != null)) {
+            if ((this.sl != null)) {
                 // The casts from Results happen later, in the event args accessors, so a bad reply
                 // shows up when the handler reads the result, not here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopOrdersCompleted(this, new SaveShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sl(this, new SaveShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,11 +257,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListOperationCompleted(object arg) {
-            if ((this.GetShopOrdersListCompleted != null)) {
+            if ((this.sm != null)) {
                 // This is the same forwarding as for the other operations. The list inside Results
                 // may be null on failure.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopOrdersListCompleted(this, new GetShopOrdersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sm(this, new GetShopOrdersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListForDelivery12OperationCompleted(object arg) {
-            if ((this.GetShopOrdersListForDelivery12Completed != null)) {
+            if ((this.sn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopOrdersListForDelivery12Completed(this, new GetShopOrdersListForDelivery12CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sn(this, new GetShopOrdersListForDelivery12CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListForDelivery122OperationCompleted(object arg) {
-            if ((this.GetShopOrdersListForDelivery122Completed != null)) {
+            if ((this.so != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopOrdersListForDelivery122Completed(this, new GetShopOrdersListForDelivery122CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.so(this, new GetShopOrdersListForDelivery122CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersContainsDetailOperationCompleted(object arg) {
-            if ((this.GetShopOrdersContainsDetailCompleted != null)) {
+            if ((this.sp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopOrdersContainsDetailCompleted(this, new GetShopOrdersContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sp(this, new GetShopOrdersContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,11 +407,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopOrdersOperationCompleted(object arg) {
-            if ((this.PostedShopOrdersCompleted != null)) {
+            if ((this.sq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with PostedShopReturnNotice, Results holds only the status code and the
                 // message, at indexes 0 and 1.
-                this.PostedShopOrdersCompleted(this, new PostedShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sq(this, new PostedShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveSalesManOperationCompleted(object arg) {
-            if ((this.SaveSalesManCompleted != null)) {
+            if ((this.sr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveSalesManCompleted(this, new SaveSalesManCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sr(this, new SaveSalesManCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetSalesManListByFilterOperationCompleted(object arg) {
-            if ((this.GetSalesManListByFilterCompleted != null)) {
+            if ((this.ss != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesManListByFilterCompleted(this, new GetSalesManListByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ss(this, new GetSalesManListByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -515,9 +515,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveCustomerVipOperationCompleted(object arg) {
-            if ((this.SaveCustomerVipCompleted != null)) {
+            if ((this.st != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveCustomerVipCompleted(this, new SaveCustomerVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.st(this, new SaveCustomerVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveCustomerVip2OperationCompleted(object arg) {
-            if ((this.SaveCustomerVip2Completed != null)) {
+            if ((this.su != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveCustomerVip2Completed(this, new SaveCustomerVip2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.su(this, new SaveCustomerVip2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

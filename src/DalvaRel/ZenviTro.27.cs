@@ -10,8 +10,6 @@ using System.Xml.Serialization;
 
 namespace Dorvitec.Generic.DalvaRel
 {
-    [WebServiceBinding(Name = "ZenviTroSoap", Namespace = "http://www.service-host.example/")]
-    [GeneratedCode("System.Web.Services", "4.0.30319.18408"), DebuggerStepThrough, DesignerCategory("code")]
     public partial class ZenviTro : SoapHttpClientProtocol
     {
         public void GetCustomerVipListByFilterAsync(string userNo, CustomerVipFilter filter, int returnId, string returnMessage)
@@ -34,10 +32,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetCustomerVipListByFilterOperationCompleted(object arg)
         {
-            if (this.GetCustomerVipListByFilterCompleted != null)
+            if (this.sv != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.GetCustomerVipListByFilterCompleted(this, new GetCustomerVipListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sv(this, new GetCustomerVipListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetCustomerVipListByFilter2", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -74,10 +72,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetCustomerVipListByFilter2OperationCompleted(object arg)
         {
-            if (this.GetCustomerVipListByFilter2Completed != null)
+            if (this.sw != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.GetCustomerVipListByFilter2Completed(this, new GetCustomerVipListByFilter2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sw(this, new GetCustomerVipListByFilter2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetVipGradeList", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -110,10 +108,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetVipGradeListOperationCompleted(object arg)
         {
-            if (this.GetVipGradeListCompleted != null)
+            if (this.sx != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.GetVipGradeListCompleted(this, new GetVipGradeListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sx(this, new GetVipGradeListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/SaveTokenCoil", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -148,10 +146,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnSaveTokenCoilOperationCompleted(object arg)
         {
-            if (this.SaveTokenCoilCompleted != null)
+            if (this.sy != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.SaveTokenCoilCompleted(this, new SaveTokenCoilCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sy(this, new SaveTokenCoilCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetTokenCoilListByFilter", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -186,10 +184,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetTokenCoilListByFilterOperationCompleted(object arg)
         {
-            if (this.GetTokenCoilListByFilterCompleted != null)
+            if (this.sz != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.GetTokenCoilListByFilterCompleted(this, new GetTokenCoilListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sz(this, new GetTokenCoilListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetTokenCoil", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

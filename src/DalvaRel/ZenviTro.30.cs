@@ -668,9 +668,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// attached.
         /// </summary>
         private void OnShopSalesSelectByIDOperationCompleted(object arg) {
-            if ((this.ShopSalesSelectByIDCompleted != null)) {
+            if ((this.uy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShopSalesSelectByIDCompleted(this, new ShopSalesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uy(this, new ShopSalesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,13 +70,13 @@ namespace Dorvitec.Generic.DalvaRel {
         /// the result and any error are dropped without notice.
         /// </summary>
         private void OnIsExistsShopSalesExOperationCompleted(object arg) {
-            if ((this.IsExistsShopSalesExCompleted != null)) {
+            if ((this.vo != null)) {
                 // The framework passes InvokeCompletedEventArgs as the callback state. Results
                 // holds the same layout as the synchronous results array.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error, cancelled flag and userState are passed through unchanged, so a
                 // subscriber should check Error and Cancelled before reading the results.
-                this.IsExistsShopSalesExCompleted(this, new IsExistsShopSalesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vo(this, new IsExistsShopSalesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +127,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// If there are no subscribers, the completed result is discarded.
         /// </summary>
         private void OnGetPosCompleteRateOperationCompleted(object arg) {
-            if ((this.GetPosCompleteRateCompleted != null)) {
+            if ((this.vp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPosCompleteRateCompleted(this, new GetPosCompleteRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vp(this, new GetPosCompleteRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The completed event is raised only when a handler is attached.
         /// </summary>
         private void OnGetQueryShopSalesListOperationCompleted(object arg) {
-            if ((this.GetQueryShopSalesListCompleted != null)) {
+            if ((this.vq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetQueryShopSalesListCompleted(this, new GetQueryShopSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vq(this, new GetQueryShopSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Results are forwarded untouched to GetQueryShopSalesList2Completed subscribers.
         /// </summary>
         private void OnGetQueryShopSalesList2OperationCompleted(object arg) {
-            if ((this.GetQueryShopSalesList2Completed != null)) {
+            if ((this.vr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetQueryShopSalesList2Completed(this, new GetQueryShopSalesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vr(this, new GetQueryShopSalesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Nothing happens unless a handler is subscribed.
         /// </summary>
         private void OnGetQueryShopSalesList2ExOperationCompleted(object arg) {
-            if ((this.GetQueryShopSalesList2ExCompleted != null)) {
+            if ((this.vs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetQueryShopSalesList2ExCompleted(this, new GetQueryShopSalesList2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vs(this, new GetQueryShopSalesList2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// 1 of Results.
         /// </summary>
         private void OnPostedShopSalesOperationCompleted(object arg) {
-            if ((this.PostedShopSalesCompleted != null)) {
+            if ((this.vt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PostedShopSalesCompleted(this, new PostedShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vt(this, new PostedShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The result is dropped if no handler is attached.
         /// </summary>
         private void OnGetShopSalesListForRePrintOperationCompleted(object arg) {
-            if ((this.GetShopSalesListForRePrintCompleted != null)) {
+            if ((this.vu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopSalesListForRePrintCompleted(this, new GetShopSalesListForRePrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vu(this, new GetShopSalesListForRePrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The completed event is raised only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptContainsDetailOperationCompleted(object arg) {
-            if ((this.GetShopAcceptContainsDetailCompleted != null)) {
+            if ((this.vv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptContainsDetailCompleted(this, new GetShopAcceptContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vv(this, new GetShopAcceptContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Nothing is raised without a subscriber.
         /// </summary>
         private void OnGetShopAcceptOperationCompleted(object arg) {
-            if ((this.GetShopAcceptCompleted != null)) {
+            if ((this.vw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptCompleted(this, new GetShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vw(this, new GetShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Results are forwarded only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptDetail2OperationCompleted(object arg) {
-            if ((this.GetShopAcceptDetail2Completed != null)) {
+            if ((this.vx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptDetail2Completed(this, new GetShopAcceptDetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vx(this, new GetShopAcceptDetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The completed event is raised only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptDetail2AllOperationCompleted(object arg) {
-            if ((this.GetShopAcceptDetail2AllCompleted != null)) {
+            if ((this.GetShopAcceptDetail2AllCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptDetail2AllCompleted(this, new GetShopAcceptDetail2AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopAcceptDetail2AllCompletedEvent(this, new GetShopAcceptDetail2AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +569,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Nothing is raised without a subscriber.
         /// </summary>
         private void OnGetShopAcceptDetail3OperationCompleted(object arg) {
-            if ((this.GetShopAcceptDetail3Completed != null)) {
+            if ((this.GetShopAcceptDetail3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptDetail3Completed(this, new GetShopAcceptDetail3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopAcceptDetail3CompletedEvent(this, new GetShopAcceptDetail3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,9 +611,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Results are forwarded only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptListOperationCompleted(object arg) {
-            if ((this.GetShopAcceptListCompleted != null)) {
+            if ((this.GetShopAcceptListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShopAcceptListCompleted(this, new GetShopAcceptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopAcceptListCompletedEvent(this, new GetShopAcceptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -652,9 +652,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The save result is lost if no handler is subscribed.
         /// </summary>
         private void OnSaveShopAcceptOperationCompleted(object arg) {
-            if ((this.SaveShopAcceptCompleted != null)) {
+            if ((this.SaveShopAcceptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveShopAcceptCompleted(this, new SaveShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveShopAcceptCompletedEvent(this, new SaveShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

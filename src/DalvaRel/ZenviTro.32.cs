@@ -36,9 +36,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// is attached.
         /// </summary>
         private void OnPostedShopAcceptOperationCompleted(object arg) {
-            if ((this.PostedShopAcceptCompleted != null)) {
+            if ((this.PostedShopAcceptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PostedShopAcceptCompleted(this, new PostedShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PostedShopAcceptCompletedEvent(this, new PostedShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,11 +102,11 @@ namespace Dorvitec.Generic.DalvaRel {
         private void OnGetDeliveryListForWarehouseAcceptOperationCompleted(object arg) {
             // With no subscriber the result, including any error, is dropped silently. Attach the
             // handler before starting the call.
-            if ((this.GetDeliveryListForWarehouseAcceptCompleted != null)) {
+            if ((this.GetDeliveryListForWarehouseAcceptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. Reading the
                 // results of a failed or cancelled call from the args is up to the args class.
-                this.GetDeliveryListForWarehouseAcceptCompleted(this, new GetDeliveryListForWarehouseAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryListForWarehouseAcceptCompletedEvent(this, new GetDeliveryListForWarehouseAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryListForWarehouseAccept2OperationCompleted(object arg) {
-            if ((this.GetDeliveryListForWarehouseAccept2Completed != null)) {
+            if ((this.GetDeliveryListForWarehouseAccept2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryListForWarehouseAccept2Completed(this, new GetDeliveryListForWarehouseAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryListForWarehouseAccept2CompletedEvent(this, new GetDeliveryListForWarehouseAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryListForShopAcceptOperationCompleted(object arg) {
-            if ((this.GetDeliveryListForShopAcceptCompleted != null)) {
+            if ((this.GetDeliveryListForShopAcceptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryListForShopAcceptCompleted(this, new GetDeliveryListForShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryListForShopAcceptCompletedEvent(this, new GetDeliveryListForShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryListForShopAccept2OperationCompleted(object arg) {
-            if ((this.GetDeliveryListForShopAccept2Completed != null)) {
+            if ((this.GetDeliveryListForShopAccept2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryListForShopAccept2Completed(this, new GetDeliveryListForShopAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryListForShopAccept2CompletedEvent(this, new GetDeliveryListForShopAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -268,9 +268,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryListOperationCompleted(object arg) {
-            if ((this.GetDeliveryListCompleted != null)) {
+            if ((this.GetDeliveryListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryListCompleted(this, new GetDeliveryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryListCompletedEvent(this, new GetDeliveryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryOperationCompleted(object arg) {
-            if ((this.GetDeliveryCompleted != null)) {
+            if ((this.GetDeliveryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryCompleted(this, new GetDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryCompletedEvent(this, new GetDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDeliveryContainsDetailOperationCompleted(object arg) {
-            if ((this.GetDeliveryContainsDetailCompleted != null)) {
+            if ((this.GetDeliveryContainsDetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeliveryContainsDetailCompleted(this, new GetDeliveryContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeliveryContainsDetailCompletedEvent(this, new GetDeliveryContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnDeliveryGetReceiptUnitOperationCompleted(object arg) {
-            if ((this.DeliveryGetReceiptUnitCompleted != null)) {
+            if ((this.DeliveryGetReceiptUnitCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeliveryGetReceiptUnitCompleted(this, new DeliveryGetReceiptUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeliveryGetReceiptUnitCompletedEvent(this, new DeliveryGetReceiptUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetWarehouseStockByGoodsOperationCompleted(object arg) {
-            if ((this.GetWarehouseStockByGoodsCompleted != null)) {
+            if ((this.GetWarehouseStockByGoodsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarehouseStockByGoodsCompleted(this, new GetWarehouseStockByGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseStockByGoodsCompletedEvent(this, new GetWarehouseStockByGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockByGoodsOperationCompleted(object arg) {
-            if ((this.GetCustomerStockByGoodsCompleted != null)) {
+            if ((this.GetCustomerStockByGoodsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerStockByGoodsCompleted(this, new GetCustomerStockByGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerStockByGoodsCompletedEvent(this, new GetCustomerStockByGoodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +512,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockByGoodsExOperationCompleted(object arg) {
-            if ((this.GetCustomerStockByGoodsExCompleted != null)) {
+            if ((this.GetCustomerStockByGoodsExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerStockByGoodsExCompleted(this, new GetCustomerStockByGoodsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerStockByGoodsExCompletedEvent(this, new GetCustomerStockByGoodsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetWarehouseStockByUser2OperationCompleted(object arg) {
-            if ((this.GetWarehouseStockByUser2Completed != null)) {
+            if ((this.GetWarehouseStockByUser2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarehouseStockByUser2Completed(this, new GetWarehouseStockByUser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseStockByUser2CompletedEvent(this, new GetWarehouseStockByUser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

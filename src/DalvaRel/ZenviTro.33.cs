@@ -6,16 +6,12 @@ namespace Dorvitec.Generic.DalvaRel {
     using System.ComponentModel;
     using System.Data;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.obrazo.cn/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetWarehouseStockByUser3OperationCompleted(object arg) {
-            if ((this.GetWarehouseStockByUser3Completed != null)) {
+            if ((this.GetWarehouseStockByUser3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarehouseStockByUser3Completed(this, new GetWarehouseStockByUser3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseStockByUser3CompletedEvent(this, new GetWarehouseStockByUser3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -48,9 +44,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetWarehouseStockByUserOperationCompleted(object arg) {
-            if ((this.GetWarehouseStockByUserCompleted != null)) {
+            if ((this.GetWarehouseStockByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarehouseStockByUserCompleted(this, new GetWarehouseStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseStockByUserCompletedEvent(this, new GetWarehouseStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,9 +81,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupStockByCustomer2OperationCompleted(object arg) {
-            if ((this.GetCustomerGroupStockByCustomer2Completed != null)) {
+            if ((this.GetCustomerGroupStockByCustomer2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerGroupStockByCustomer2Completed(this, new GetCustomerGroupStockByCustomer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerGroupStockByCustomer2CompletedEvent(this, new GetCustomerGroupStockByCustomer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +118,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupStockByCustomer2ExOperationCompleted(object arg) {
-            if ((this.GetCustomerGroupStockByCustomer2ExCompleted != null)) {
+            if ((this.GetCustomerGroupStockByCustomer2ExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerGroupStockByCustomer2ExCompleted(this, new GetCustomerGroupStockByCustomer2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerGroupStockByCustomer2ExCompletedEvent(this, new GetCustomerGroupStockByCustomer2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +155,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockByCustomer2OperationCompleted(object arg) {
-            if ((this.GetCustomerStockByCustomer2Completed != null)) {
+            if ((this.GetCustomerStockByCustomer2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerStockByCustomer2Completed(this, new GetCustomerStockByCustomer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerStockByCustomer2CompletedEvent(this, new GetCustomerStockByCustomer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +192,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockByCustomer2ExOperationCompleted(object arg) {
-            if ((this.GetCustomerStockByCustomer2ExCompleted != null)) {
+            if ((this.GetCustomerStockByCustomer2ExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerStockByCustomer2ExCompleted(this, new GetCustomerStockByCustomer2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerStockByCustomer2ExCompletedEvent(this, new GetCustomerStockByCustomer2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +229,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockByUser2OperationCompleted(object arg) {
-            if ((this.GetCustomerStockByUser2Completed != null)) {
+            if ((this.GetCustomerStockByUser2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerStockByUser2Completed(this, new GetCustomerStockByUser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerStockByUser2CompletedEvent(this, new GetCustomerStockByUser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

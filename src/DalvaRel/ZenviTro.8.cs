@@ -7,10 +7,6 @@ namespace Dorvitec.Generic.DalvaRel {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenviTroSoap", Namespace="http://www.service.example/")]
     public partial class ZenviTro : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
