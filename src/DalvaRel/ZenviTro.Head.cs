@@ -2008,17 +2008,6 @@ namespace Dorvitec.Generic.DalvaRel {
     public delegate void WriteVipPasswordsCompletedEventHandler(object sender, WriteVipPasswordsCompletedEventArgs e);
     
     /// <remarks/>
-    public partial class AsyncCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal AsyncCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-    }
-    
-    /// <remarks/>
     public partial class ChangeVipPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;

@@ -1903,17 +1903,6 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
     public delegate void saveCustomerDataSetExCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
     /// <remarks/>
-    public partial class AsyncCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal AsyncCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-    }
-    
-    /// <remarks/>
     public partial class CanDeleteBaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;

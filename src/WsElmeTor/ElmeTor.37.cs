@@ -6,10 +6,6 @@ namespace Dorvitec.Generic.WsElmeTor {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetGoodsSizeListCompletedEventHandler GetGoodsSizeListCompleted;
         public event GetGoodsSizeListExCompletedEventHandler GetGoodsSizeListExCompleted;

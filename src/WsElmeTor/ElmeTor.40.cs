@@ -8,10 +8,6 @@ using System.Xml.Serialization;
 
 namespace Dorvitec.Generic.WsElmeTor
 {
-    [GeneratedCode("System.Web.Services", "4.0.30319.18408")]
-    [DebuggerStepThrough]
-    [DesignerCategory("code")]
-    [WebServiceBinding(Name = "ElmeTorSoap", Namespace = "http://tempuri.org/")]
     public partial class ElmeTor : SoapHttpClientProtocol
     {
         public event DeliveryJiZhangCompletedEventHandler DeliveryJiZhangCompleted;

@@ -1,8 +1,4 @@
 namespace Dorvitec.Generic.WsElmeTor {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event CreditShortSaveCompletedEventHandler CreditShortSaveCompleted;
         

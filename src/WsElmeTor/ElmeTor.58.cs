@@ -9,10 +9,6 @@ namespace Dorvitec.Generic.WsElmeTor {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -34,9 +30,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSortingDataOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSortingDataCompleted != null)) {
+            if ((this.SmartOweSortingSelectSortingDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSortingDataCompleted(this, new SmartOweSortingSelectSortingDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSortingDataCompletedEvent(this, new SmartOweSortingSelectSortingDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +71,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSortingDataExOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSortingDataExCompleted != null)) {
+            if ((this.SmartOweSortingSelectSortingDataExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSortingDataExCompleted(this, new SmartOweSortingSelectSortingDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSortingDataExCompletedEvent(this, new SmartOweSortingSelectSortingDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +110,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSortingDataForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSortingDataForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartOweSortingSelectSortingDataForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSortingDataForCustomerHorizontalCompleted(this, new SmartOweSortingSelectSortingDataForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSortingDataForCustomerHorizontalCompletedEvent(this, new SmartOweSortingSelectSortingDataForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +151,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSortingDataForCustomerHorizontalExOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSortingDataForCustomerHorizontalExCompleted != null)) {
+            if ((this.SmartOweSortingSelectSortingDataForCustomerHorizontalExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSortingDataForCustomerHorizontalExCompleted(this, new SmartOweSortingSelectSortingDataForCustomerHorizontalExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSortingDataForCustomerHorizontalExCompletedEvent(this, new SmartOweSortingSelectSortingDataForCustomerHorizontalExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +192,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSaveOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSaveCompleted != null)) {
+            if ((this.SmartOweSortingSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +237,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSaveForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSaveForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartOweSortingSaveForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSaveForCustomerHorizontalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSaveForCustomerHorizontalCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +268,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSmartSortingListOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSmartSortingListCompleted != null)) {
+            if ((this.SmartOweSortingSelectSmartSortingListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSmartSortingListCompleted(this, new SmartOweSortingSelectSmartSortingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSmartSortingListCompletedEvent(this, new SmartOweSortingSelectSmartSortingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +299,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSelectSmartSortingByIDOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSelectSmartSortingByIDCompleted != null)) {
+            if ((this.SmartOweSortingSelectSmartSortingByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSelectSmartSortingByIDCompleted(this, new SmartOweSortingSelectSmartSortingByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSelectSmartSortingByIDCompletedEvent(this, new SmartOweSortingSelectSmartSortingByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +328,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingDeleteByIDOperationCompleted(object arg) {
-            if ((this.SmartOweSortingDeleteByIDCompleted != null)) {
+            if ((this.SmartOweSortingDeleteByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingDeleteByIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingDeleteByIDCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +356,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingGetNewBillNoOperationCompleted(object arg) {
-            if ((this.SmartOweSortingGetNewBillNoCompleted != null)) {
+            if ((this.SmartOweSortingGetNewBillNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingGetNewBillNoCompleted(this, new SmartOweSortingGetNewBillNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingGetNewBillNoCompletedEvent(this, new SmartOweSortingGetNewBillNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +386,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSaveSmartSortingOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSaveSmartSortingCompleted != null)) {
+            if ((this.SmartOweSortingSaveSmartSortingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSaveSmartSortingCompleted(this, new SmartOweSortingSaveSmartSortingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSaveSmartSortingCompletedEvent(this, new SmartOweSortingSaveSmartSortingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +418,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartOweSortingSaveSmartSortingForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartOweSortingSaveSmartSortingForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartOweSortingSaveSmartSortingForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartOweSortingSaveSmartSortingForCustomerHorizontalCompleted(this, new SmartOweSortingSaveSmartSortingForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartOweSortingSaveSmartSortingForCustomerHorizontalCompletedEvent(this, new SmartOweSortingSaveSmartSortingForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,10 +9,6 @@ namespace Dorvitec.Generic.WsElmeTor {
     
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -40,9 +36,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetCreditInformationOperationCompleted(object arg) {
-            if ((this.SmartSortingGetCreditInformationCompleted != null)) {
+            if ((this.SmartSortingGetCreditInformationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetCreditInformationCompleted(this, new SmartSortingGetCreditInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetCreditInformationCompletedEvent(this, new SmartSortingGetCreditInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +67,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetCreditInformationByBatchOperationCompleted(object arg) {
-            if ((this.SmartSortingGetCreditInformationByBatchCompleted != null)) {
+            if ((this.SmartSortingGetCreditInformationByBatchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetCreditInformationByBatchCompleted(this, new SmartSortingGetCreditInformationByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetCreditInformationByBatchCompletedEvent(this, new SmartSortingGetCreditInformationByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +110,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetGoodsInformationForCustomerOperationCompleted(object arg) {
-            if ((this.SmartSortingGetGoodsInformationForCustomerCompleted != null)) {
+            if ((this.SmartSortingGetGoodsInformationForCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetGoodsInformationForCustomerCompleted(this, new SmartSortingGetGoodsInformationForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetGoodsInformationForCustomerCompletedEvent(this, new SmartSortingGetGoodsInformationForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +145,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetGoodsInformationBatchForCustomerOperationCompleted(object arg) {
-            if ((this.SmartSortingGetGoodsInformationBatchForCustomerCompleted != null)) {
+            if ((this.SmartSortingGetGoodsInformationBatchForCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetGoodsInformationBatchForCustomerCompleted(this, new SmartSortingGetGoodsInformationBatchForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetGoodsInformationBatchForCustomerCompletedEvent(this, new SmartSortingGetGoodsInformationBatchForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +178,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingSelectSortingDataOperationCompleted(object arg) {
-            if ((this.SmartSortingSelectSortingDataCompleted != null)) {
+            if ((this.SmartSortingSelectSortingDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingSelectSortingDataCompleted(this, new SmartSortingSelectSortingDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingSelectSortingDataCompletedEvent(this, new SmartSortingSelectSortingDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +209,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetCreditInformationForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartSortingGetCreditInformationForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartSortingGetCreditInformationForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetCreditInformationForCustomerHorizontalCompleted(this, new SmartSortingGetCreditInformationForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetCreditInformationForCustomerHorizontalCompletedEvent(this, new SmartSortingGetCreditInformationForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +250,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetGoodsInformationForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartSortingGetGoodsInformationForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartSortingGetGoodsInformationForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetGoodsInformationForCustomerHorizontalCompleted(this, new SmartSortingGetGoodsInformationForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetGoodsInformationForCustomerHorizontalCompletedEvent(this, new SmartSortingGetGoodsInformationForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +285,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetGoodsInformationBatchForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompleted(this, new SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompletedEvent(this, new SmartSortingGetGoodsInformationBatchForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +320,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingSelectSortingDataForCustomerHorizontalOperationCompleted(object arg) {
-            if ((this.SmartSortingSelectSortingDataForCustomerHorizontalCompleted != null)) {
+            if ((this.SmartSortingSelectSortingDataForCustomerHorizontalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingSelectSortingDataForCustomerHorizontalCompleted(this, new SmartSortingSelectSortingDataForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingSelectSortingDataForCustomerHorizontalCompletedEvent(this, new SmartSortingSelectSortingDataForCustomerHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +351,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetCreditInformationForMultipleCustomerOperationCompleted(object arg) {
-            if ((this.SmartSortingGetCreditInformationForMultipleCustomerCompleted != null)) {
+            if ((this.SmartSortingGetCreditInformationForMultipleCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetCreditInformationForMultipleCustomerCompleted(this, new SmartSortingGetCreditInformationForMultipleCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetCreditInformationForMultipleCustomerCompletedEvent(this, new SmartSortingGetCreditInformationForMultipleCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +382,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingGetCreditInformationForMultipleOrdersOperationCompleted(object arg) {
-            if ((this.SmartSortingGetCreditInformationForMultipleOrdersCompleted != null)) {
+            if ((this.SmartSortingGetCreditInformationForMultipleOrdersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingGetCreditInformationForMultipleOrdersCompleted(this, new SmartSortingGetCreditInformationForMultipleOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingGetCreditInformationForMultipleOrdersCompletedEvent(this, new SmartSortingGetCreditInformationForMultipleOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +422,9 @@ namespace Dorvitec.Generic.WsElmeTor {
         }
         
         private void OnSmartSortingSaveOperationCompleted(object arg) {
-            if ((this.SmartSortingSaveCompleted != null)) {
+            if ((this.SmartSortingSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartSortingSaveCompleted(this, new SmartSortingSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartSortingSaveCompletedEvent(this, new SmartSortingSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

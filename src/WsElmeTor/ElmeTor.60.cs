@@ -47,36 +47,6 @@ namespace Dorvitec.Generic.WsElmeTor
         /// they run on the synchronization context that was current when the call started. In a
         /// WinForms client that is the UI thread, if the call starts there.
         /// </summary>
-        public event RGBlackListSaveDataCompletedEventHandler RGBlackListSaveDataCompleted;
-
-        public event RightGetUserAllRightCompletedEventHandler RightGetUserAllRightCompleted;
-
-        public event GetRightDataSetCompletedEventHandler GetRightDataSetCompleted;
-
-        public event HasSuperPowerRightCompletedEventHandler HasSuperPowerRightCompleted;
-
-        public event SalesPlanFindCompletedEventHandler SalesPlanFindCompleted;
-
-        public event SalesPlanSelectByIDCompletedEventHandler SalesPlanSelectByIDCompleted;
-
-        public event SalesPlanDeleteByIDCompletedEventHandler SalesPlanDeleteByIDCompleted;
-
-        public event SalesPlanSaveCompletedEventHandler SalesPlanSaveCompleted;
-
-        public event SalesPlanPostCompletedEventHandler SalesPlanPostCompleted;
-
-        public event SalesPlanGetSalesPlanTempletListCompletedEventHandler SalesPlanGetSalesPlanTempletListCompleted;
-
-        public event SalesPlanTempletFindCompletedEventHandler SalesPlanTempletFindCompleted;
-
-        public event SalesPlanSelectSalesPlanTempletCompletedEventHandler SalesPlanSelectSalesPlanTempletCompleted;
-
-        public event SalesPlanDeleteSalesPlanTempletCompletedEventHandler SalesPlanDeleteSalesPlanTempletCompleted;
-
-        public event SalesPlanSaveSalesPlanTempletCompletedEventHandler SalesPlanSaveSalesPlanTempletCompleted;
-
-        public event ScalarSmartOweSortingSelectSortingDataCompletedEventHandler ScalarSmartOweSortingSelectSortingDataCompleted;
-
         /// <summary>
         /// The header is taken from the member named CredentialSoapHeaderValue and bound by that
         /// string only. Renaming the member compiles but fails at runtime. The header must be

@@ -35,34 +35,6 @@ namespace Dorvitec.Generic.WsElmeTor
 
         private SendOrPostCallback GetShopReturnNoticeListForWarehouseAcceptOperationCompleted;
 
-        public event GetPaymentForSizeHorizontal2CompletedEventHandler GetPaymentForSizeHorizontal2Completed;
-
-        public event SavePaymentCompletedEventHandler SavePaymentCompleted;
-
-        public event GetPaymentListCompletedEventHandler GetPaymentListCompleted;
-
-        public event GetPaymentContainsDetailCompletedEventHandler GetPaymentContainsDetailCompleted;
-
-        public event PostedPaymentCompletedEventHandler PostedPaymentCompleted;
-
-        public event ChargesGetPrintDataCompletedEventHandler ChargesGetPrintDataCompleted;
-
-        public event GetChargesForSizeHorizontalCompletedEventHandler GetChargesForSizeHorizontalCompleted;
-
-        public event GetChargesForSizeHorizontal2CompletedEventHandler GetChargesForSizeHorizontal2Completed;
-
-        public event SaveChargesCompletedEventHandler SaveChargesCompleted;
-
-        public event GetChargesListCompletedEventHandler GetChargesListCompleted;
-
-        public event GetChargesContainsDetailCompletedEventHandler GetChargesContainsDetailCompleted;
-
-        public event PostedChargesCompletedEventHandler PostedChargesCompleted;
-
-        public event GetSupplyListCompletedEventHandler GetSupplyListCompleted;
-
-        public event GetShopReturnNoticeListForWarehouseAcceptCompletedEventHandler GetShopReturnNoticeListForWarehouseAcceptCompleted;
-
         #region GetPaymentForSizeHorizontal2
 
         [SoapHeader("CredentialSoapHeaderValue")]

@@ -1,8 +1,4 @@
 namespace Dorvitec.Generic.WsElmeTor {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
 	public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
 		
 		/// <summary>
@@ -11,9 +7,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		/// CheckWorkIsOffDutyCompleted, the result is dropped without any error.
 		/// </summary>
 		private void OnCheckWorkIsOffDutyOperationCompleted(object arg) {
-			if ((this.CheckWorkIsOffDutyCompleted != null)) {
+			if ((this.CheckWorkIsOffDutyCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CheckWorkIsOffDutyCompleted(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CheckWorkIsOffDutyCompletedEvent(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -70,9 +66,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		/// and reading Result in that state throws.
 		/// </summary>
 		private void OnCheckWorkGetCheckWorkDataOperationCompleted(object arg) {
-			if ((this.CheckWorkGetCheckWorkDataCompleted != null)) {
+			if ((this.CheckWorkGetCheckWorkDataCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CheckWorkGetCheckWorkDataCompleted(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CheckWorkGetCheckWorkDataCompletedEvent(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -105,9 +101,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCheckWorkGetCheckWorkDataForEmployeeOperationCompleted(object arg) {
-			if ((this.CheckWorkGetCheckWorkDataForEmployeeCompleted != null)) {
+			if ((this.CheckWorkGetCheckWorkDataForEmployeeCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CheckWorkGetCheckWorkDataForEmployeeCompleted(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CheckWorkGetCheckWorkDataForEmployeeCompletedEvent(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -137,9 +133,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnColumnRulesSelectByIDOperationCompleted(object arg) {
-			if ((this.ColumnRulesSelectByIDCompleted != null)) {
+			if ((this.ColumnRulesSelectByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ColumnRulesSelectByIDCompleted(this, new ColumnRulesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ColumnRulesSelectByIDCompletedEvent(this, new ColumnRulesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -168,9 +164,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPaySelectByIDOperationCompleted(object arg) {
-			if ((this.CommissionPaySelectByIDCompleted != null)) {
+			if ((this.CommissionPaySelectByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPaySelectByIDCompleted(this, new CommissionPaySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPaySelectByIDCompletedEvent(this, new CommissionPaySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -203,9 +199,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPayDeleteByIDOperationCompleted(object arg) {
-			if ((this.CommissionPayDeleteByIDCompleted != null)) {
+			if ((this.CommissionPayDeleteByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPayDeleteByIDCompleted(this, new CommissionPayDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPayDeleteByIDCompletedEvent(this, new CommissionPayDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -236,9 +232,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPayPostOperationCompleted(object arg) {
-			if ((this.CommissionPayPostCompleted != null)) {
+			if ((this.CommissionPayPostCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPayPostCompleted(this, new CommissionPayPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPayPostCompletedEvent(this, new CommissionPayPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -279,9 +275,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPaySaveOperationCompleted(object arg) {
-			if ((this.CommissionPaySaveCompleted != null)) {
+			if ((this.CommissionPaySaveCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPaySaveCompleted(this, new CommissionPaySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPaySaveCompletedEvent(this, new CommissionPaySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -311,9 +307,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPayFindOperationCompleted(object arg) {
-			if ((this.CommissionPayFindCompleted != null)) {
+			if ((this.CommissionPayFindCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPayFindCompleted(this, new CommissionPayFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPayFindCompletedEvent(this, new CommissionPayFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -346,9 +342,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPayGetUnpaidCommissionIODataOperationCompleted(object arg) {
-			if ((this.CommissionPayGetUnpaidCommissionIODataCompleted != null)) {
+			if ((this.CommissionPayGetUnpaidCommissionIODataCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPayGetUnpaidCommissionIODataCompleted(this, new CommissionPayGetUnpaidCommissionIODataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPayGetUnpaidCommissionIODataCompletedEvent(this, new CommissionPayGetUnpaidCommissionIODataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -377,9 +373,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPolicySelectByIDOperationCompleted(object arg) {
-			if ((this.CommissionPolicySelectByIDCompleted != null)) {
+			if ((this.CommissionPolicySelectByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicySelectByIDCompleted(this, new CommissionPolicySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicySelectByIDCompletedEvent(this, new CommissionPolicySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -409,9 +405,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPolicyDeleteByIDOperationCompleted(object arg) {
-			if ((this.CommissionPolicyDeleteByIDCompleted != null)) {
+			if ((this.CommissionPolicyDeleteByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicyDeleteByIDCompleted(this, new CommissionPolicyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicyDeleteByIDCompletedEvent(this, new CommissionPolicyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -441,9 +437,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPolicyPostOperationCompleted(object arg) {
-			if ((this.CommissionPolicyPostCompleted != null)) {
+			if ((this.CommissionPolicyPostCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicyPostCompleted(this, new CommissionPolicyPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicyPostCompletedEvent(this, new CommissionPolicyPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -473,9 +469,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPolicyCancelOperationCompleted(object arg) {
-			if ((this.CommissionPolicyCancelCompleted != null)) {
+			if ((this.CommissionPolicyCancelCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicyCancelCompleted(this, new CommissionPolicyCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicyCancelCompletedEvent(this, new CommissionPolicyCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -516,9 +512,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		}
 		
 		private void OnCommissionPolicyCancelCustomerOperationCompleted(object arg) {
-			if ((this.CommissionPolicyCancelCustomerCompleted != null)) {
+			if ((this.CommissionPolicyCancelCustomerCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicyCancelCustomerCompleted(this, new CommissionPolicyCancelCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicyCancelCustomerCompletedEvent(this, new CommissionPolicyCancelCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -557,9 +553,9 @@ namespace Dorvitec.Generic.WsElmeTor {
 		/// string.
 		/// </summary>
 		private void OnCommissionPolicySaveOperationCompleted(object arg) {
-			if ((this.CommissionPolicySaveCompleted != null)) {
+			if ((this.CommissionPolicySaveCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.CommissionPolicySaveCompleted(this, new CommissionPolicySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CommissionPolicySaveCompletedEvent(this, new CommissionPolicySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

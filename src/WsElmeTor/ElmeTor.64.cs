@@ -1,9 +1,5 @@
 namespace Dorvitec.Generic.WsElmeTor {
     /// <remarks/>
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="ElmeTorSoap", Namespace="http://tempuri.org/")]
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void CartonSearchAsync(byte[] dsBtFindCondition, object userState) {
