@@ -1253,7 +1253,7 @@ namespace Dorvitec.Generic
         #region 缓存VIP
         public bool IsBirthdayByVip(string vip)
         {
-            Dorvitec.LocalBusiness.CustomerVip cs = new CustomerVip();
+            Dorvitec.LocalBusiness.CustomerVip cs = new Dorvitec.LocalBusiness.CustomerVip();
             DataTable dt = cs.GetCustomerVip(vip);
             // The check uses the local clock of the POS machine.
             DateTime to = DateTime.Now;

@@ -4,6 +4,7 @@ namespace Torvoza.Common
     public class GlobalObject
     {
         private static string _ServiceUrl = "";
+        private static string _ShopID = "";
 
         /// <summary>
         /// Address of the back-end's services, for example http://127.0.0.1:8080/; empty keeps each
@@ -13,6 +14,15 @@ namespace Torvoza.Common
         {
             get { return _ServiceUrl; }
             set { _ServiceUrl = value; }
+        }
+    
+        /// <summary>
+        /// The current shop (customer ID) of this point of sale.
+        /// </summary>
+        public static string ShopID
+        {
+            get { return _ShopID; }
+            set { _ShopID = value; }
         }
     }
 }
