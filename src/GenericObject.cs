@@ -4,10 +4,35 @@ using System.Data;
 namespace Dorvitec.Generic
 {
     /// <summary>
-    /// 通用方法：类型转换
+    /// 通用方法：设置及类型转换
     /// </summary>
     public class GenericObject
     {
+        private static bool _IsOffline = false;
+        private static bool _IsHasTimestampColumn = false;
+
+        /// <summary>离线模式：不连接服务器，只使用本地数据库</summary>
+        public static bool IsOffline
+        {
+            get { return _IsOffline; }
+            set { _IsOffline = value; }
+        }
+
+        /// <summary>本地数据库已同步(有时间戳列)：查询先取本地数据</summary>
+        public static bool IsHasTimestampColumn
+        {
+            get { return _IsHasTimestampColumn; }
+            set { _IsHasTimestampColumn = value; }
+        }
+
+        /// <summary>去掉首尾空格，null仍为null</summary>
+        public static string StringTrim(string value)
+        {
+            if (value == null)
+                return null;
+            return value.Trim();
+        }
+
         /// <summary>转换为String类型，null及DBNull为空串，去掉首尾空格</summary>
         public static string ConvertToString(object value)
         {

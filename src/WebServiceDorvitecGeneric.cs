@@ -1973,7 +1973,7 @@ namespace Dorvitec.Generic
 			
 			if (this.CanConnected())
 			{
-				return this.wsDorvitecGeneric.GetFreightMode(ref this._ReturnID, ref this._ReturnMessage);
+				return this.wsDorvitecGeneric.GetFreightCorp(ref this._ReturnID, ref this._ReturnMessage);
 			}
 			return null;
 		}

@@ -487,6 +487,18 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.erpservice.example/GetFreightCorp", RequestNamespace="http://www.erpservice.example/", ResponseNamespace="http://www.erpservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] GetFreightCorp(ref int returnId, ref string returnMessage) {
+            object[] results = this.Invoke("GetFreightCorp", new object[] {
+                        returnId,
+                        returnMessage});
+            returnId = ((int)(results[1]));
+            returnMessage = ((string)(results[2]));
+            return ((string[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.erpservice.example/GetFreightMode", RequestNamespace="http://www.erpservice.example/", ResponseNamespace="http://www.erpservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetFreightMode(ref int returnId, ref string returnMessage) {
             object[] results = this.Invoke("GetFreightMode", new object[] {

@@ -5,6 +5,8 @@ namespace Torvoza.Common
     {
         private static string _ServiceUrl = "";
         private static string _ShopID = "";
+        private static string _DatabaseFile = "";
+        private static VersionMode _VersionMode = VersionMode.DorvitecVersion;
 
         /// <summary>
         /// Address of the back-end's services, for example http://127.0.0.1:8080/; empty keeps each
@@ -24,5 +26,28 @@ namespace Torvoza.Common
             get { return _ShopID; }
             set { _ShopID = value; }
         }
+    
+        /// <summary>
+        /// Which product version runs; options are read from the back-end in DorvitecVersion.
+        /// </summary>
+        public static VersionMode VersionMode
+        {
+            get { return _VersionMode; }
+            set { _VersionMode = value; }
+        }
+
+        /// <summary>
+        /// SQLite file that the data agents (Torvoza.Fgs.Agent) read goods and customers from.
+        /// </summary>
+        public static string DatabaseFile
+        {
+            get { return _DatabaseFile; }
+            set { _DatabaseFile = value; }
+        }
+    }
+
+    public enum VersionMode
+    {
+        DorvitecVersion
     }
 }

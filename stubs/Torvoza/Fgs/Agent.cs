@@ -1,0 +1,69 @@
+// Stand-in for the outside Torvoza framework's data agents: goods and customer rows read from the
+// SQLite file that GlobalObject.DatabaseFile names (the shop's local store will do).
+using System.Data;
+using Mono.Data.Sqlite;
+
+namespace Torvoza.Fgs.Agent
+{
+    public class Goods
+    {
+        /// <summary>
+        /// The goods rows of goodsId, loaded into dataTable (a new table when null); a non-empty
+        /// filter keeps the rows that match it (DataTable.Select syntax).
+        /// </summary>
+        public static DataTable Select(string goodsId, DataTable dataTable, string filter)
+        {
+            return Query("SELECT * FROM Goods WHERE Goods_No = @p0", new object[] { goodsId }, dataTable, filter);
+        }
+
+        /// <summary>
+        /// As Select(goodsId, ...), with DpPriceByRetail: the goods price column that the
+        /// customer's DpPriceType names, else UnitPrice.
+        /// </summary>
+        public static DataTable Select(string goodsId, string customerId, DataTable dataTable, string filter)
+        {
+            return Query("SELECT g.*, CASE c.DpPriceType WHEN 'DpPrice2' THEN g.DpPrice2 WHEN 'DpPrice3' THEN g.DpPrice3 ELSE g.UnitPrice END AS DpPriceByRetail " +
+                "FROM Goods g LEFT JOIN Customer c ON c.Customer_Id = @p1 WHERE g.Goods_No = @p0", new object[] { goodsId, customerId }, dataTable, filter);
+        }
+
+        internal static DataTable Query(string sql, object[] values, DataTable dataTable, string filter)
+        {
+            DataTable result = dataTable ?? new DataTable();
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Torvoza.Common.GlobalObject.DatabaseFile))
+            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                using (SqliteDataReader reader = command.ExecuteReader())
+                    result.Load(reader);
+            }
+            if (!string.IsNullOrEmpty(filter))
+                foreach (DataRow row in result.Select("NOT (" + filter + ")"))
+                    row.Delete();
+            result.AcceptChanges();
+            return result;
+        }
+    }
+
+    public class Customer
+    {
+        /// <summary>
+        /// The customers that userId may edit (RightCust.EditRight) whose Sort is one of the
+        /// comma-separated sorts.
+        /// </summary>
+        public static DataTable SelectDataByEditRight(string userId, string sorts)
+        {
+            string[] sortList = sorts.Split(',');
+            object[] values = new object[sortList.Length + 1];
+            string[] names = new string[sortList.Length];
+            values[0] = userId;
+            for (int i = 0; i < sortList.Length; i++)
+            {
+                values[i + 1] = sortList[i].Trim();
+                names[i] = "@p" + (i + 1);
+            }
+            return Goods.Query("SELECT c.* FROM Customer c JOIN RightCust r ON r.Customer_ID = c.Customer_Id WHERE r.UserNo = @p0 AND r.EditRight = 1 AND c.Sort IN (" + string.Join(", ", names) + ")", values, null, "");
+        }
+    }
+}
