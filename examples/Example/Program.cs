@@ -33,6 +33,11 @@ namespace Example
             auth.RegisterClient("1", workstation, "Example workstation", "", Environment.MachineName);
             string message = "";
             Console.WriteLine("VerifyClient " + workstation + ": " + auth.VerifyClient(workstation, ref message) + " (" + message + ")");
+
+            WebServiceDorvitecGeneric generic = new WebServiceDorvitecGeneric();
+            generic.SaveGoods(new Dorvitec.Generic.WsDorvitecGeneric.Goods { GoodsId = "EX-1", GoodsName = "Example boot" }, new string[0], new string[0]);
+            foreach (Dorvitec.Generic.WsDorvitecGeneric.Goods goods in generic.GetGoodsListByFilter(new Dorvitec.Generic.WsDorvitecGeneric.GoodsFilter()))
+                Console.WriteLine("Goods: " + goods.GoodsId + " " + goods.GoodsName);
             return 0;
         }
     }

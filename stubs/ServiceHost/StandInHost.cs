@@ -27,6 +27,7 @@ namespace ServiceHost
         readonly Dictionary<string, string[]> accounts = new Dictionary<string, string[]>();
         readonly HashSet<string> clients = new HashSet<string>();
         readonly List<object> kept = new List<object>();
+        readonly DataSet records = new DataSet("Records");
         readonly Assembly proxies = typeof(Dorvitec.Generic.WebServiceDorvitecBase).Assembly;
 
         /// <summary>accountsFile: one account a line, account, password and name separated by tabs.</summary>
@@ -62,6 +63,13 @@ namespace ServiceHost
         public void Stop()
         {
             listener.Stop();
+        }
+
+        /// <summary>Keeps an object as a write operation would, for what the back-end already holds.</summary>
+        public void Keep(object value)
+        {
+            lock (kept)
+                kept.Add(value);
         }
 
         void Handle(HttpListenerContext context)
@@ -178,6 +186,8 @@ namespace ServiceHost
             List<KeyValuePair<string, string>> strings = args.Where(a => a.Value is string && (string)a.Value != "" && a.Key != "returnMessage")
                 .Select(a => new KeyValuePair<string, string>(a.Key, (string)a.Value)).ToList();
             object result = null;
+            Dictionary<string, string> values = args.Where(a => a.Value != null && a.Key != "returnId" && a.Key != "returnMessage" && (a.Value is string || a.Value.GetType().IsValueType))
+                .ToDictionary(a => a.Key, a => a.Value is DateTime ? ((DateTime)a.Value).ToString("yyyy-MM-dd") : a.Value.ToString());
             if (args.ContainsKey("returnId")) args["returnId"] = 1;
             if (args.ContainsKey("returnMessage")) args["returnMessage"] = "";
 
@@ -217,19 +227,31 @@ namespace ServiceHost
                     kept.Add(value);
                     firstKey = firstKey ?? key;
                 }
+                if (firstKey == null && !args.Values.Any(v => v != null && !(v is string) && !v.GetType().IsValueType))
+                    Record(method.Name, values);
                 if (type == typeof(string)) result = firstKey ?? "";
                 else if (type == typeof(bool)) result = true;
             }
             else if (DeleteVerbs.Contains(verb))
             {
                 int removed = kept.RemoveAll(o => Key(o) != null && strings.Any(s => s.Value == Key(o)));
+                foreach (DataRow row in Rows(method.Name, values))
+                {
+                    row.Table.Rows.Remove(row);
+                    removed++;
+                }
                 if (type == typeof(bool)) result = removed > 0;
             }
             else
             {
                 List<object> found = kept.Where(o => Matches(o, strings)).ToList();
+                List<DataRow> rows = Rows(method.Name, values);
                 if (type == typeof(bool))
-                    result = kept.Any(o => Matches(o, strings) && (strings.Count == 0 || strings.Any(s => Member(o, s.Key) != null)));
+                    result = rows.Count > 0 || kept.Any(o => Matches(o, strings) && (strings.Count == 0 || strings.Any(s => Member(o, s.Key) != null)));
+                else if (type == typeof(string[]))
+                    result = rows.Select(r => Rest(r, values)).Where(v => v != null).ToArray();
+                else if (type == typeof(string))
+                    result = rows.Select(r => Rest(r, values)).FirstOrDefault(v => v != null);
                 else if (type.IsArray && type != typeof(byte[]))
                 {
                     object[] items = found.Where(o => type.GetElementType().IsInstanceOfType(o)).ToArray();
@@ -240,6 +262,14 @@ namespace ServiceHost
                 else if (type == typeof(DataSet) || type == typeof(byte[]))
                 {
                     DataSet data = Data(found);
+                    foreach (IGrouping<DataTable, DataRow> group in rows.GroupBy(r => r.Table))
+                    {
+                        DataTable table = data.Tables.Add(data.Tables.Contains(group.Key.TableName) ? group.Key.TableName + data.Tables.Count : group.Key.TableName);
+                        foreach (DataColumn column in group.Key.Columns)
+                            table.Columns.Add(column.ColumnName);
+                        foreach (DataRow row in group)
+                            table.Rows.Add(row.ItemArray);
+                    }
                     if (type == typeof(DataSet)) result = data;
                     else
                     {
@@ -250,13 +280,61 @@ namespace ServiceHost
                     }
                 }
                 else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal) || type == typeof(double))
-                    result = Convert.ChangeType(found.Count, type);
+                    result = Convert.ChangeType(found.Count + rows.Count, type);
                 else if (type != typeof(void) && !type.IsValueType && type != typeof(string))
                     result = found.FirstOrDefault(o => type.IsInstanceOfType(o));
             }
             if (result == null && type.IsValueType && type != typeof(void))
                 result = Activator.CreateInstance(type);
             return result;
+        }
+
+        /// <summary>
+        /// What an operation is about: its name less verbs, List and what follows By or For
+        /// (SaveMode, IsExistsMode and GetModeList are all about Mode).
+        /// </summary>
+        static string Subject(string name)
+        {
+            string subject = "";
+            foreach (System.Text.RegularExpressions.Match word in System.Text.RegularExpressions.Regex.Matches(name, "[A-Z][a-z]*"))
+            {
+                if (word.Value == "By" || word.Value == "For") break;
+                if (!ReadVerbs.Contains(word.Value) && !WriteVerbs.Contains(word.Value) && !DeleteVerbs.Contains(word.Value) && word.Value != "List")
+                    subject += word.Value;
+            }
+            return subject;
+        }
+
+        /// <summary>Keeps the plain arguments of a write that sent no object, as a row of its subject's table.</summary>
+        void Record(string operation, Dictionary<string, string> values)
+        {
+            string subject = Subject(operation);
+            DataTable table = records.Tables.Contains(subject) ? records.Tables[subject] : records.Tables.Add(subject);
+            foreach (string name in values.Keys.Where(n => !table.Columns.Contains(n)))
+                table.Columns.Add(name);
+            foreach (DataRow same in Rows(operation, values).Where(r => values.All(v => r[v.Key].ToString() == v.Value)).ToList())
+                table.Rows.Remove(same);
+            DataRow row = table.NewRow();
+            foreach (KeyValuePair<string, string> value in values)
+                row[value.Key] = value.Value;
+            table.Rows.Add(row);
+        }
+
+        /// <summary>The kept rows of the operation's subject whose columns match the arguments of the same name.</summary>
+        List<DataRow> Rows(string operation, Dictionary<string, string> values)
+        {
+            string subject = Subject(operation);
+            if (!records.Tables.Contains(subject))
+                return new List<DataRow>();
+            DataTable table = records.Tables[subject];
+            return table.Rows.Cast<DataRow>().Where(r => values.All(v => !table.Columns.Contains(v.Key) || r[v.Key].ToString() == v.Value)).ToList();
+        }
+
+        /// <summary>A row's first value that the read did not send: GetModeList answers the modes.</summary>
+        static string Rest(DataRow row, Dictionary<string, string> values)
+        {
+            DataColumn column = row.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => !values.ContainsKey(c.ColumnName));
+            return column == null || row.IsNull(column) ? null : (string)row[column];
         }
 
         /// <summary>The first word of the name that is a verb: SaveShopSales, VipAddValueSave, IsPostedShopSales.</summary>
@@ -283,6 +361,11 @@ namespace ServiceHost
                 .FirstOrDefault(m => m is PropertyInfo || m is FieldInfo);
         }
 
+        static Type MemberType(MemberInfo m)
+        {
+            return m is PropertyInfo ? ((PropertyInfo)m).PropertyType : ((FieldInfo)m).FieldType;
+        }
+
         static object Value(object o, MemberInfo m)
         {
             PropertyInfo p = m as PropertyInfo;
@@ -297,7 +380,7 @@ namespace ServiceHost
             foreach (KeyValuePair<string, string> s in strings)
             {
                 MemberInfo m = Member(o, s.Key);
-                if (m != null && Value(o, m) is string && (string)Value(o, m) != s.Value)
+                if (m != null && MemberType(m) == typeof(string) && (string)Value(o, m) != s.Value)
                     return false;
                 if (m == null && s.Key.Equals("id", StringComparison.OrdinalIgnoreCase) && Key(o) != s.Value)
                     return false;

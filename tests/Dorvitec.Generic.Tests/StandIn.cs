@@ -24,9 +24,17 @@ namespace Dorvitec.Generic.Tests
 
         public int Port { get; private set; }
 
-        /// <summary>Points the library at the stand-in with the listed account.</summary>
+        /// <summary>Seeds the stand-in with what the back-end already holds.</summary>
+        public void Keep(object value)
+        {
+            host.Keep(value);
+        }
+
+        /// <summary>Points the library at the stand-in with the listed account, online.</summary>
         public void Use()
         {
+            GenericObject.IsOffline = false;
+            GenericObject.IsHasTimestampColumn = false;
             Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + Port + "/";
             WebServiceDorvitecBase.SysLoginName = Account;
             WebServiceDorvitecBase.SysLoginPwd = Password;

@@ -1,5 +1,5 @@
 // Stand-in for the outside Torvoza framework's language manager: module strings read from
-// Languages.txt beside this assembly.
+// Languages.txt in the program's folder.
 using System.Data;
 using System.IO;
 
@@ -14,7 +14,7 @@ namespace Torvoza.Eip
         /// </summary>
         public static DataTable GetLanguage(string moduleId)
         {
-            string[] lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(LanguageManager).Assembly.Location), "Languages.txt"));
+            string[] lines = File.ReadAllLines(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Languages.txt"));
             string[] header = lines[0].Split('\t');
             DataTable table = new DataTable(moduleId);
             for (int i = 1; i < header.Length; i++)
