@@ -145,7 +145,7 @@ namespace Dorvitec.Generic{
 		public WsElmeTor.	Arrival  GetArrivalContainsDetail(string arrivalId)
 		{
 			if(this.CanConnected()==false) return(null);
-			Arrival arrivalInfo = Warehouse.GetArrivalContainsDetail(arrivalId,ref _ReturnID,ref _ReturnMessage);
+			WsElmeTor.Arrival arrivalInfo = Warehouse.GetArrivalContainsDetail(arrivalId,ref _ReturnID,ref _ReturnMessage);
 
 			return(arrivalInfo);
 
@@ -527,72 +527,72 @@ namespace Dorvitec.Generic{
 		}
 		#endregion
 		#region 横联打印：鞋类数量表方式
-		public DataSet GetDeliveryForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetDeliveryForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetDeliveryForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
-		public DataSet GetDeliveryForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetDeliveryForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return (Warehouse.GetDeliveryForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetPureceiptForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetPureceiptForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPureceiptForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 		
-		public DataSet GetPureceiptForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetPureceiptForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPureceiptForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
 		
 		
 		
-		public DataSet GetPureturnForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetPureturnForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPureturnForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 		
-		public DataSet GetPureturnForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetPureturnForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPureturnForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
 		
-		public DataSet GetBalanceForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetBalanceForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetBalanceForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 		
-		public DataSet GetBalanceForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetBalanceForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetBalanceForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetStocktakeForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetStocktakeForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetStocktakeForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetStocktakeForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetStocktakeForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetStocktakeForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetChargesForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetChargesForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetChargesForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetChargesForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetChargesForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetChargesForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}
-		public DataSet GetPaymentForSizeHorizontal(string billId, OrderType orderType)
+		public DataSet GetPaymentForSizeHorizontal(string billId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPaymentForSizeHorizontal(billId,orderType,ref _ReturnID,ref _ReturnMessage));
 		}
 
-		public DataSet GetPaymentForSizeHorizontal2(string billId, string userId, OrderType orderType)
+		public DataSet GetPaymentForSizeHorizontal2(string billId, string userId, WsElmeTor.OrderType orderType)
 		{
 			return(Warehouse.GetPaymentForSizeHorizontal2(billId,userId,orderType, ref _ReturnID,ref _ReturnMessage));
 		}

@@ -7779,6 +7779,8 @@ namespace Dorvitec.Generic.DalvaRel {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.retailservice.example/")]
     public partial class Delivery {
         
+        private string deliveryIdField;
+        
         private BillDetail3[] billDetail3Field;
         
         private BillDetail2[] billDetail2Field;
@@ -7786,8 +7788,6 @@ namespace Dorvitec.Generic.DalvaRel {
         private string cartonIdField;
         
         private string customerAbbrevField;
-        
-        private string deliveryIdField;
         
         private string sortingIdField;
         
@@ -7814,6 +7814,16 @@ namespace Dorvitec.Generic.DalvaRel {
         private string manualIdField;
         
         private string remarkField;
+        
+        /// <remarks/>
+        public string DeliveryId {
+            get {
+                return this.deliveryIdField;
+            }
+            set {
+                this.deliveryIdField = value;
+            }
+        }
         
         /// <remarks/>
         public BillDetail3[] BillDetail3 {
@@ -7852,16 +7862,6 @@ namespace Dorvitec.Generic.DalvaRel {
             }
             set {
                 this.customerAbbrevField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string DeliveryId {
-            get {
-                return this.deliveryIdField;
-            }
-            set {
-                this.deliveryIdField = value;
             }
         }
         

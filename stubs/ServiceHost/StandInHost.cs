@@ -246,8 +246,11 @@ namespace ServiceHost
             {
                 List<object> found = kept.Where(o => Matches(o, strings)).ToList();
                 List<DataRow> rows = Rows(method.Name, values);
+                string subject = Subject(method.Name);
+                int narrowed = found.Count(o => (strings.Count == 0 || strings.Any(a => Member(o, a.Key) != null))
+                    && (o.GetType().Name == subject || !kept.Any(k => k.GetType().Name == subject)));
                 if (type == typeof(bool))
-                    result = rows.Count > 0 || kept.Any(o => Matches(o, strings) && (strings.Count == 0 || strings.Any(s => Member(o, s.Key) != null)));
+                    result = rows.Count > 0 || narrowed > 0;
                 else if (type == typeof(string[]))
                     result = rows.Select(r => Rest(r, values)).Where(v => v != null).ToArray();
                 else if (type == typeof(string))
@@ -270,6 +273,9 @@ namespace ServiceHost
                         foreach (DataRow row in group)
                             table.Rows.Add(row.ItemArray);
                     }
+                    if (data.Tables.Cast<DataTable>().Any(t => strings.Any(a => a.Value == t.TableName)))
+                        foreach (DataTable table in data.Tables.Cast<DataTable>().Where(t => !strings.Any(a => a.Value == t.TableName)).ToList())
+                            data.Tables.Remove(table);
                     if (type == typeof(DataSet)) result = data;
                     else
                     {
@@ -280,7 +286,7 @@ namespace ServiceHost
                     }
                 }
                 else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal) || type == typeof(double))
-                    result = Convert.ChangeType(found.Count + rows.Count, type);
+                    result = Convert.ChangeType(narrowed + rows.Count, type);
                 else if (type != typeof(void) && !type.IsValueType && type != typeof(string))
                     result = found.FirstOrDefault(o => type.IsInstanceOfType(o));
             }
@@ -355,10 +361,11 @@ namespace ServiceHost
             return key == null ? null : (string)Value(o, key);
         }
 
+        /// <summary>The member named as the argument, case and underscores aside (purchaseId, Purchase_ID).</summary>
         static MemberInfo Member(object o, string name)
         {
-            return o.GetType().GetMember(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
-                .FirstOrDefault(m => m is PropertyInfo || m is FieldInfo);
+            return o.GetType().GetMembers(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(m => (m is PropertyInfo || m is FieldInfo) && string.Equals(m.Name.Replace("_", ""), name.Replace("_", ""), StringComparison.OrdinalIgnoreCase));
         }
 
         static Type MemberType(MemberInfo m)
