@@ -38,6 +38,10 @@ namespace Example
             generic.SaveGoods(new Dorvitec.Generic.WsDorvitecGeneric.Goods { GoodsId = "EX-1", GoodsName = "Example boot" }, new string[0], new string[0]);
             foreach (Dorvitec.Generic.WsDorvitecGeneric.Goods goods in generic.GetGoodsListByFilter(new Dorvitec.Generic.WsDorvitecGeneric.GoodsFilter()))
                 Console.WriteLine("Goods: " + goods.GoodsId + " " + goods.GoodsName);
+
+            WebServiceZenviTro shop = new WebServiceZenviTro();
+            string salesId = shop.SaveShopSales(new Dorvitec.Generic.DalvaRel.ShopSales { SalesId = "EX-S1", CustomerId = "S1", SalesDate = DateTime.Today });
+            Console.WriteLine("Shop sale " + salesId + " saved, found again: " + shop.IsExistsShopSales(salesId));
             return 0;
         }
     }

@@ -245,9 +245,10 @@ namespace ServiceHost
             else
             {
                 List<object> found = kept.Where(o => Matches(o, strings)).ToList();
+                List<object> single = kept.Where(o => Matches(o, strings, true)).ToList();
                 List<DataRow> rows = Rows(method.Name, values);
                 string subject = Subject(method.Name);
-                int narrowed = found.Count(o => (strings.Count == 0 || strings.Any(a => Member(o, a.Key) != null))
+                int narrowed = single.Count(o => (strings.Count == 0 || strings.Any(a => Member(o, a.Key) != null) || ByKey(o, strings))
                     && (o.GetType().Name == subject || !kept.Any(k => k.GetType().Name == subject)));
                 if (type == typeof(bool))
                     result = rows.Count > 0 || narrowed > 0;
@@ -288,7 +289,7 @@ namespace ServiceHost
                 else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal) || type == typeof(double))
                     result = Convert.ChangeType(narrowed + rows.Count, type);
                 else if (type != typeof(void) && !type.IsValueType && type != typeof(string))
-                    result = found.FirstOrDefault(o => type.IsInstanceOfType(o));
+                    result = single.FirstOrDefault(o => type.IsInstanceOfType(o));
             }
             if (result == null && type.IsValueType && type != typeof(void))
                 result = Activator.CreateInstance(type);
@@ -326,13 +327,15 @@ namespace ServiceHost
             table.Rows.Add(row);
         }
 
-        /// <summary>The kept rows of the operation's subject whose columns match the arguments of the same name.</summary>
+        /// <summary>The kept rows of the operation's subject whose columns match the arguments of the same name (none when no argument names a column).</summary>
         List<DataRow> Rows(string operation, Dictionary<string, string> values)
         {
             string subject = Subject(operation);
             if (!records.Tables.Contains(subject))
                 return new List<DataRow>();
             DataTable table = records.Tables[subject];
+            if (values.Count > 0 && !values.Keys.Any(table.Columns.Contains))
+                return new List<DataRow>();
             return table.Rows.Cast<DataRow>().Where(r => values.All(v => !table.Columns.Contains(v.Key) || r[v.Key].ToString() == v.Value)).ToList();
         }
 
@@ -381,9 +384,15 @@ namespace ServiceHost
             return f != null ? f.GetValue(o) : null;
         }
 
-        /// <summary>Each string argument named as a member of o (or "id", the key) must equal it.</summary>
-        static bool Matches(object o, List<KeyValuePair<string, string>> strings)
+        /// <summary>
+        /// Each string argument named as a member of o (or "id", the key) must equal it; for a
+        /// single answer, when no argument names a member, one of them must be o's key
+        /// (IsExistsShopSales(billId)).
+        /// </summary>
+        static bool Matches(object o, List<KeyValuePair<string, string>> strings, bool byKey = false)
         {
+            if (byKey && strings.Count > 0 && !strings.Any(s => Member(o, s.Key) != null || s.Key.Equals("id", StringComparison.OrdinalIgnoreCase)))
+                return ByKey(o, strings);
             foreach (KeyValuePair<string, string> s in strings)
             {
                 MemberInfo m = Member(o, s.Key);
@@ -393,6 +402,11 @@ namespace ServiceHost
                     return false;
             }
             return true;
+        }
+
+        static bool ByKey(object o, List<KeyValuePair<string, string>> strings)
+        {
+            return Key(o) != null && strings.Any(s => s.Value == Key(o));
         }
 
         /// <summary>The kept DataSets' tables and one table per kept type.</summary>
