@@ -217,6 +217,7 @@ namespace ServiceHost
             if (WriteVerbs.Contains(verb))
             {
                 string firstKey = null;
+                int written = 0;
                 foreach (object value in args.Values.SelectMany(v => v is Array && !(v is byte[]) ? ((Array)v).Cast<object>() : new[] { v }))
                 {
                     if (value == null || value is string || value.GetType().IsValueType || value is byte[])
@@ -225,12 +226,24 @@ namespace ServiceHost
                     if (key != null)
                         kept.RemoveAll(o => o.GetType() == value.GetType() && Key(o) == key);
                     kept.Add(value);
+                    written++;
                     firstKey = firstKey ?? key;
                 }
-                if (firstKey == null && !args.Values.Any(v => v != null && !(v is string) && !v.GetType().IsValueType))
-                    Record(method.Name, values);
+                if (written == 0)
+                {
+                    // SaveLong(string[] longs) keeps a row for each length.
+                    KeyValuePair<string, object> list = args.FirstOrDefault(a => a.Value is string[]);
+                    foreach (string item in list.Value == null ? new string[] { null } : (string[])list.Value)
+                    {
+                        Dictionary<string, string> row = new Dictionary<string, string>(values);
+                        if (item != null) row[list.Key] = item;
+                        Record(method.Name, row);
+                        written++;
+                    }
+                }
                 if (type == typeof(string)) result = firstKey ?? "";
                 else if (type == typeof(bool)) result = true;
+                else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal)) result = Convert.ChangeType(written, type);
             }
             else if (DeleteVerbs.Contains(verb))
             {
@@ -241,6 +254,7 @@ namespace ServiceHost
                     removed++;
                 }
                 if (type == typeof(bool)) result = removed > 0;
+                else if (type == typeof(int) || type == typeof(long) || type == typeof(decimal)) result = Convert.ChangeType(removed, type);
             }
             else
             {
