@@ -35,7 +35,7 @@ namespace Dorvitec.Generic.Tests
         [Fact]
         public void CanConnectedIsFalseWhenNothingListens()
         {
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
+            StandIn.BackEndDown();
             WebServiceDorvitecBase service = new WebServiceDorvitecBase();
 
             Assert.False(service.CanConnected());

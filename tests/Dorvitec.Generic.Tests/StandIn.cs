@@ -40,6 +40,23 @@ namespace Dorvitec.Generic.Tests
             WebServiceDorvitecBase.SysLoginPwd = Password;
         }
 
+        /// <summary>Points the library at a local port where nothing listens.</summary>
+        public static void BackEndDown()
+        {
+            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + FreePort() + "/";
+        }
+
+        /// <summary>A DataSet with one table of one Value column.</summary>
+        public static System.Data.DataSet Data(string dataSetName, string tableName, params string[] values)
+        {
+            System.Data.DataSet ds = new System.Data.DataSet(dataSetName);
+            System.Data.DataTable table = ds.Tables.Add(tableName);
+            table.Columns.Add("Value");
+            foreach (string value in values)
+                table.Rows.Add(value);
+            return ds;
+        }
+
         public static int FreePort()
         {
             System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);

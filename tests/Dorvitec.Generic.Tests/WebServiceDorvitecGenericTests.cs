@@ -21,11 +21,6 @@ namespace Dorvitec.Generic.Tests
             LocalStore.Exec("INSERT INTO Goods (Goods_No, Goods_Name, Size_Class, UnitPrice, DpPrice2) VALUES ('G1', 'Boot', 'SC', 99.5, 89)");
         }
 
-        private static void BackEndDown()
-        {
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
-        }
-
         [Fact]
         public void BaseDataSetsAndModes()
         {
@@ -47,7 +42,7 @@ namespace Dorvitec.Generic.Tests
             Assert.True(ws.IsExistsMode("Retail"));
             Assert.False(ws.IsExistsMode("Barter"));
 
-            BackEndDown();
+            StandIn.BackEndDown();
             Assert.Null(ws.GetBaseDataSet());
             Assert.Equal(-102, ws.ReturnID);
             Assert.False(ws.IsExistsMode("Retail"));
@@ -127,7 +122,7 @@ namespace Dorvitec.Generic.Tests
             Assert.True(ws.VerifyUser("U1", "new"));
             Assert.Equal("U1", WebServiceDorvitecBase.SysLoginName);
 
-            BackEndDown();
+            StandIn.BackEndDown();
             Assert.Null(ws.GetRightAddList("U1"));
             Assert.Equal(-102, ws.ReturnID);
         }

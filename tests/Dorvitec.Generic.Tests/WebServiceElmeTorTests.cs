@@ -16,16 +16,6 @@ namespace Dorvitec.Generic.Tests
             standIn.Use();
         }
 
-        private static DataSet Table(string dataSetName, string tableName, params string[] values)
-        {
-            DataSet ds = new DataSet(dataSetName);
-            DataTable table = ds.Tables.Add(tableName);
-            table.Columns.Add("Value");
-            foreach (string value in values)
-                table.Rows.Add(value);
-            return ds;
-        }
-
         [Fact]
         public void PurchaseReceiptsWithArrivalsAndDeliveriesForAccept()
         {
@@ -71,15 +61,15 @@ namespace Dorvitec.Generic.Tests
             Assert.Equal(2, ws.GetStocktakeList(new StocktakeFilter()).Length);
             Assert.Equal(new DateTime(2026, 12, 1), ws.GetStocktakeContainsDetail("ST1").StocktakeDate);
             Assert.Null(ws.GetStocktakeContainsDetail("ST9"));
-            Assert.NotNull(ws.GetStocktakeSummary("W1", "2026-12-01", Table("Goods", "StocktakeGoods", "G1")));
+            Assert.NotNull(ws.GetStocktakeSummary("W1", "2026-12-01", StandIn.Data("Goods", "StocktakeGoods", "G1")));
             ws.PostedStocktake("ST1", "U1", true);
             ws.UpdateStockByWarehouse("W1", "2026-12-01");
             ws.SaveHStockByWarehouse("W1", "2026-12-01");
             ws.DeleteHStockByWarehouse("W1", "2026-12-01");
-            ws.UpdateStocktakeToStock("W1", "2026-12-01", false, Table("Goods", "StocktakeGoods", "G1"), "U1", true);
+            ws.UpdateStocktakeToStock("W1", "2026-12-01", false, StandIn.Data("Goods", "StocktakeGoods", "G1"), "U1", true);
             Assert.Equal(1, ws.ReturnID);
 
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
+            StandIn.BackEndDown();
             ws.SaveHStockByWarehouse("W1", "2026-12-02");
             Assert.Equal(-102, ws.ReturnID);
             Assert.Null(ws.GetStocktakeDateList("W1"));
@@ -154,8 +144,8 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceElmeTor ws = new WebServiceElmeTor();
 
-            ws.SaveCustomerAccount(Table("C1", "Receivable", "100"), "2026-12-31");
-            ws.SaveCustomerAccount(Table("C2", "Receivable2", "50"), "2026-12-31");
+            ws.SaveCustomerAccount(StandIn.Data("C1", "Receivable", "100"), "2026-12-31");
+            ws.SaveCustomerAccount(StandIn.Data("C2", "Receivable2", "50"), "2026-12-31");
             Assert.Equal("100", ws.GetCustomerAccount("C1", "2026-12-01", "2026-12-31", true).Tables["Receivable"].Rows[0][0]);
             Assert.NotNull(ws.GetCustomerAccountDetail("C1", "2026-12-01", "2026-12-31"));
             ws.DeleteCustomerAccount("C1", "2026-12-31");
@@ -171,7 +161,7 @@ namespace Dorvitec.Generic.Tests
         public void SingleTableDataIsUnzipped()
         {
             WebServiceElmeTor ws = new WebServiceElmeTor();
-            ws.SaveCustomerAccount(Table("Colours", "DictColor", "Black", "White"), "2026-12-31");
+            ws.SaveCustomerAccount(StandIn.Data("Colours", "DictColor", "Black", "White"), "2026-12-31");
 
             DataTable table = ws.GetSingleTableData("DictColor");
             Assert.Equal("DictColor", table.TableName);

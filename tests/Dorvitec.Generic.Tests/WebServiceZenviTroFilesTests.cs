@@ -16,16 +16,6 @@ namespace Dorvitec.Generic.Tests
             standIn.Use();
         }
 
-        private static DataSet Data(string name, params string[] values)
-        {
-            DataSet ds = new DataSet(name);
-            DataTable table = ds.Tables.Add(name + "Table");
-            table.Columns.Add("Value");
-            foreach (string value in values)
-                table.Rows.Add(value);
-            return ds;
-        }
-
         [Fact]
         public void WarehouseAndSalesmanFiles()
         {
@@ -67,7 +57,7 @@ namespace Dorvitec.Generic.Tests
             Assert.NotNull(ws.GetVipIntegral("YV1"));
             Assert.NotNull(ws.GetVipConsume("YV1", "", "", DateTime.Today.AddDays(-7), DateTime.Today));
 
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
+            StandIn.BackEndDown();
             Assert.Null(ws.GetVipGradeList());
             Assert.Null(ws.GetVipIntegral("YV1"));
         }
@@ -106,7 +96,7 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
             WebServiceElmeTor warehouse = new WebServiceElmeTor();
-            warehouse.SaveCustomerAccount(Data("Options", "GetRetailPriceType=1"), "2026-12-31");
+            warehouse.SaveCustomerAccount(StandIn.Data("Options", "OptionsTable", "GetRetailPriceType=1"), "2026-12-31");
 
             Assert.NotNull(DorvitecZip.ZIP.DecompressDS(ws.GetGoodsDataSetByTimestamp(0)).Tables["OptionsTable"]);
             Assert.NotNull(DorvitecZip.ZIP.DecompressDS(ws.GetBarcodeDataSetByTimestamp(0)));
@@ -124,15 +114,15 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
 
-            Assert.Equal("YP1", ws.SPromoApplySave(Data("YP1", "10% off"), false));
-            ws.SPromoApplySave(Data("YP2", "20% off"), false);
+            Assert.Equal("YP1", ws.SPromoApplySave(StandIn.Data("YP1", "YP1Table", "10% off"), false));
+            ws.SPromoApplySave(StandIn.Data("YP2", "YP2Table", "20% off"), false);
             Assert.Equal("10% off", ws.SPromoApplySelectByID("YP1").Tables["YP1Table"].Rows[0][0]);
-            Assert.NotNull(ws.SPromoApplyFind(Data("Find")).Tables["YP2Table"]);
+            Assert.NotNull(ws.SPromoApplyFind(StandIn.Data("Find", "FindTable")).Tables["YP2Table"]);
             Assert.Equal(1, ws.SPromoApplyDeleteByID("YP1"));
             Assert.Equal(0, ws.SPromoApplyDeleteByID("YP1"));
             Assert.Null(ws.SPromoApplySelectByID("YP1").Tables["YP1Table"]);
-            Assert.NotNull(ws.GetPromotionList("YS1", Data("Goods", "G1")));
-            Assert.NotNull(ws.GetPromotionDetailList("YS1", Data("Goods", "G1"), Data("Promo")));
+            Assert.NotNull(ws.GetPromotionList("YS1", StandIn.Data("Goods", "GoodsTable", "G1")));
+            Assert.NotNull(ws.GetPromotionDetailList("YS1", StandIn.Data("Goods", "GoodsTable", "G1"), StandIn.Data("Promo", "PromoTable")));
         }
 
         [Fact]
@@ -140,7 +130,7 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
 
-            Assert.Equal("YB1", ws.ScBackstoreSave(Data("YB1", "label"), false, "YB1"));
+            Assert.Equal("YB1", ws.ScBackstoreSave(StandIn.Data("YB1", "YB1Table", "label"), false, "YB1"));
             Assert.NotNull(ws.ScBackstoreSelectByID("YB1").Tables["YB1Table"]);
             Assert.Equal(1, ws.ScBackstorePost("YB1", "U1", true));
             Assert.True(ws.ScBackstoreDeleteByID("YB1") > 0);
@@ -160,20 +150,20 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
 
-            Assert.Equal("YD1", ws.DressingSave(Data("YD1", "10:00"), false, "YD1"));
+            Assert.Equal("YD1", ws.DressingSave(StandIn.Data("YD1", "YD1Table", "10:00"), false, "YD1"));
             Assert.Equal(1, ws.DressingDeleteByID("YD1"));
-            Assert.Equal("YE1", ws.CustomerVipExSave(Data("YE1", "photo"), false, "YE1", false));
+            Assert.Equal("YE1", ws.CustomerVipExSave(StandIn.Data("YE1", "YE1Table", "photo"), false, "YE1", false));
             Assert.NotNull(ws.CustomerVipExSelectByID("YE1").Tables["YE1Table"]);
             Assert.Equal(1, ws.CustomerVipExDeleteByID("YE1"));
             Assert.Equal(0, ws.CustomerVipExDeleteByID("YE1"));
-            Assert.Equal("YK1", ws.MarketPlaceOrderSave(Data("YK1", "order"), false, "YK1", "U1"));
+            Assert.Equal("YK1", ws.MarketPlaceOrderSave(StandIn.Data("YK1", "YK1Table", "order"), false, "YK1", "U1"));
             Assert.NotNull(ws.MarketPlaceOrderSelectByID("YK1").Tables["YK1Table"]);
-            Assert.Equal("YQ1", ws.EmulantSave(Data("YQ1", "try-on"), false, "YQ1", "U1"));
-            Assert.Equal("YH1", ws.ChargesExSave(Data("YH1", "rent"), false, "YH1", "U1"));
+            Assert.Equal("YQ1", ws.EmulantSave(StandIn.Data("YQ1", "YQ1Table", "try-on"), false, "YQ1", "U1"));
+            Assert.Equal("YH1", ws.ChargesExSave(StandIn.Data("YH1", "YH1Table", "rent"), false, "YH1", "U1"));
             Assert.Equal(1, ws.ChargesExDeleteByID("YH1", "U1"));
             Assert.NotNull(ws.GetBillList("U1", null, null, null, null, new BillFilter()));
 
-            Assert.Equal("YI1", ws.SaveShopInByCarton(new ShopAccept { AcceptId = "YI1" }, Data("YCarton", "box 1")));
+            Assert.Equal("YI1", ws.SaveShopInByCarton(new ShopAccept { AcceptId = "YI1" }, StandIn.Data("YCarton", "YCartonTable", "box 1")));
             Assert.NotNull(ws.GetCartonNoByDeliveryID("YCarton").Tables["YCartonTable"]);
             Assert.NotNull(ws.GetCartonDataByDeliveryID("YCarton"));
         }

@@ -16,23 +16,8 @@ namespace Dorvitec.Generic.Tests
             standIn.Use();
         }
 
-        private static void BackEndDown()
-        {
-            Torvoza.Common.GlobalObject.ServiceUrl = "http://127.0.0.1:" + StandIn.FreePort() + "/";
-        }
-
         private static BillDetail2[] NoDetail2 = new BillDetail2[0];
         private static BillDetail3[] NoDetail3 = new BillDetail3[0];
-
-        private static DataSet Goods(params string[] goodsIds)
-        {
-            DataSet ds = new DataSet("Goods");
-            DataTable table = ds.Tables.Add("Goods");
-            table.Columns.Add("Goods_No");
-            foreach (string goodsId in goodsIds)
-                table.Rows.Add(goodsId);
-            return ds;
-        }
 
         [Fact]
         public void ShopSalesSavedFoundAndListed()
@@ -52,7 +37,7 @@ namespace Dorvitec.Generic.Tests
             Assert.NotNull(ws.GetPosPayment("S1", "2026-12-01"));
             Assert.NotNull(ws.GetShopSalesListForExchange("ZS1", DateTime.Today, true));
 
-            BackEndDown();
+            StandIn.BackEndDown();
             Assert.Null(ws.SaveShopSales(new ShopSales { SalesId = "ZS3" }));
             Assert.False(ws.IsExistsShopSales("ZS1"));
         }
@@ -115,9 +100,9 @@ namespace Dorvitec.Generic.Tests
             Assert.Equal("ZK1", ws.SaveShopStocktake(new ShopStocktake { BillDetail2 = NoDetail2, BillDetail3 = NoDetail3, StocktakeId = "ZK1", CustomerId = "S1", PdTimes = "1" }));
             Assert.Equal("1", ws.GetShopStocktakeContainsDetail("ZK1").PdTimes);
             Assert.Contains(ws.GetShopStocktakeList(new ShopStocktakeFilter()), s => s.StocktakeId == "ZK1");
-            Assert.NotNull(ws.GetShopStocktakeSummary("S1", "2026-12-01", Goods("G1")));
+            Assert.NotNull(ws.GetShopStocktakeSummary("S1", "2026-12-01", StandIn.Data("Goods", "Goods", "G1")));
             Assert.NotNull(ws.GetShopStocktakeDateList("S1"));
-            ws.UpdateShopStocktakeToStock("S1", "2026-12-01", false, Goods("G1"), "U1", true);
+            ws.UpdateShopStocktakeToStock("S1", "2026-12-01", false, StandIn.Data("Goods", "Goods", "G1"), "U1", true);
             Assert.Equal(1, ws.ReturnID);
         }
 
@@ -131,7 +116,7 @@ namespace Dorvitec.Generic.Tests
             LocalStore.Exec("INSERT INTO DictSize (Size_Class, Size, FieldName) VALUES ('SC', '38', 'S1')");
             LocalStore.Exec("INSERT INTO PdStockDetail (AutoID, PdStockID, PdStockGoodsID, ColorID, Long, S1) VALUES (1, 'ZL1', 'L1', '01', 'L', 4)");
             WebServiceZenviTro ws = new WebServiceZenviTro();
-            BackEndDown();
+            StandIn.BackEndDown();
 
             ShopStocktake stocktake = ws.GetShopStocktakeContainsDetail("ZL1");
             Assert.Equal("2", stocktake.PdTimes);
@@ -187,7 +172,7 @@ namespace Dorvitec.Generic.Tests
             Assert.NotNull(ws.GetShopSalesForSizeVertical("ZH1", OrderType.Desc).Tables["ShopSales"]);
             Assert.NotNull(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Asc));
 
-            BackEndDown();
+            StandIn.BackEndDown();
             Assert.Null(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Asc));
             Assert.Equal(-102, ws.ReturnID);
         }
