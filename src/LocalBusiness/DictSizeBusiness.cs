@@ -18,7 +18,7 @@ namespace Dorvitec.LocalBusiness
         public int GetMaxSizeCount()
         {
             object count = LocalDatabase.Scalar("SELECT MAX(n) FROM (SELECT COUNT(*) AS n FROM DictSize GROUP BY Size_Class)");
-            return count == null || count == DBNull.Value ? 0 : Convert.ToInt32(count);
+            return Dorvitec.Generic.GenericObject.ConvertToInt(count);
         }
     }
 }

@@ -53,10 +53,9 @@ namespace Dorvitec.LocalBusiness
             DataTable goods = GetGoods(goodsId);
             if (goods.Rows.Count == 0)
                 return 0;
-            object priceType = LocalDatabase.Scalar("SELECT DpPriceType FROM Customer WHERE Customer_Id = @p0", customerId);
-            string column = priceType == null || priceType == DBNull.Value || !goods.Columns.Contains(priceType.ToString().Trim()) ? "UnitPrice" : priceType.ToString().Trim();
-            object price = goods.Rows[0][column];
-            return price == DBNull.Value ? 0 : Convert.ToDecimal(price);
+            string priceType = Dorvitec.Generic.GenericObject.ConvertToString(LocalDatabase.Scalar("SELECT DpPriceType FROM Customer WHERE Customer_Id = @p0", customerId));
+            string column = goods.Columns.Contains(priceType) ? priceType : "UnitPrice";
+            return Dorvitec.Generic.GenericObject.ConvertToDecimal(goods.Rows[0][column]);
         }
     }
 }
