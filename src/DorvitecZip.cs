@@ -9,13 +9,20 @@ namespace DorvitecZip
     /// </summary>
     public class ZIP
     {
-        /// <summary>解压服务器传来的数据集</summary>
+        /// <summary>解压服务器传来的数据集，解不开时返回null</summary>
         public static DataSet DecompressDS(byte[] data)
         {
             DataSet ds = new DataSet();
-            using (GZipStream zip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
+            try
             {
-                ds.ReadXml(zip, XmlReadMode.ReadSchema);
+                using (GZipStream zip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
+                {
+                    ds.ReadXml(zip, XmlReadMode.ReadSchema);
+                }
+            }
+            catch (System.Exception e) when (e is IOException || e is InvalidDataException || e is System.Xml.XmlException)
+            {
+                return null;
             }
             return ds;
         }

@@ -8021,6 +8021,246 @@ namespace Dorvitec.Generic.DalvaRel {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.retailservice.example/")]
     public partial class Purchase {
+        
+        private ObjectState objectStateField;
+        
+        private BillDetail3[] billDetail3Field;
+        
+        private BillDetail2[] billDetail2Field;
+        
+        private string supply_AbvField;
+        
+        private string userNameField;
+        
+        private string postedUserNameField;
+        
+        private string purchase_IDField;
+        
+        private string supply_NoField;
+        
+        private System.DateTime purch_DateField;
+        
+        private System.DateTime modi_DateField;
+        
+        private bool flagField;
+        
+        private string manual_IDField;
+        
+        private string remarkField;
+        
+        private string operatorField;
+        
+        private bool postedField;
+        
+        private string postUserField;
+        
+        private System.DateTime postedDateField;
+        
+        private System.DateTime input_DateField;
+        
+        private string user_Define_IDField;
+        
+        private string kindField;
+        
+        /// <remarks/>
+        public ObjectState ObjectState {
+            get {
+                return this.objectStateField;
+            }
+            set {
+                this.objectStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BillDetail3[] BillDetail3 {
+            get {
+                return this.billDetail3Field;
+            }
+            set {
+                this.billDetail3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BillDetail2[] BillDetail2 {
+            get {
+                return this.billDetail2Field;
+            }
+            set {
+                this.billDetail2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Supply_Abv {
+            get {
+                return this.supply_AbvField;
+            }
+            set {
+                this.supply_AbvField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostedUserName {
+            get {
+                return this.postedUserNameField;
+            }
+            set {
+                this.postedUserNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Purchase_ID {
+            get {
+                return this.purchase_IDField;
+            }
+            set {
+                this.purchase_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Supply_No {
+            get {
+                return this.supply_NoField;
+            }
+            set {
+                this.supply_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Purch_Date {
+            get {
+                return this.purch_DateField;
+            }
+            set {
+                this.purch_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Modi_Date {
+            get {
+                return this.modi_DateField;
+            }
+            set {
+                this.modi_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Flag {
+            get {
+                return this.flagField;
+            }
+            set {
+                this.flagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Manual_ID {
+            get {
+                return this.manual_IDField;
+            }
+            set {
+                this.manual_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Posted {
+            get {
+                return this.postedField;
+            }
+            set {
+                this.postedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostUser {
+            get {
+                return this.postUserField;
+            }
+            set {
+                this.postUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime PostedDate {
+            get {
+                return this.postedDateField;
+            }
+            set {
+                this.postedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Input_Date {
+            get {
+                return this.input_DateField;
+            }
+            set {
+                this.input_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string User_Define_ID {
+            get {
+                return this.user_Define_IDField;
+            }
+            set {
+                this.user_Define_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8048,6 +8288,30 @@ namespace Dorvitec.Generic.DalvaRel {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.retailservice.example/")]
     public partial class Warehouse {
+        
+        private string warehouse_NoField;
+        
+        private string warehouse_NaField;
+        
+        /// <remarks/>
+        public string Warehouse_No {
+            get {
+                return this.warehouse_NoField;
+            }
+            set {
+                this.warehouse_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Warehouse_Na {
+            get {
+                return this.warehouse_NaField;
+            }
+            set {
+                this.warehouse_NaField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8146,10 +8410,13 @@ namespace Dorvitec.Generic.DalvaRel {
     public enum OrderType {
         
         /// <remarks/>
-        Asc,
+        Company,
         
         /// <remarks/>
-        Desc,
+        Customer,
+        
+        /// <remarks/>
+        Supply,
     }
     
     /// <remarks/>

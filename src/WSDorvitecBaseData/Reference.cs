@@ -251,6 +251,30 @@ namespace Dorvitec.Generic.WSDorvitecBaseData {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.myregent.cn/")]
     public partial class Color {
+        
+        private string colorIdField;
+        
+        private string colorNameField;
+        
+        /// <remarks/>
+        public string ColorId {
+            get {
+                return this.colorIdField;
+            }
+            set {
+                this.colorIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ColorName {
+            get {
+                return this.colorNameField;
+            }
+            set {
+                this.colorNameField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -269,6 +293,42 @@ namespace Dorvitec.Generic.WSDorvitecBaseData {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.myregent.cn/")]
     public partial class GoodsColorEx {
+        
+        private string goods_NoField;
+        
+        private string colorIdField;
+        
+        private string colorNameField;
+        
+        /// <remarks/>
+        public string Goods_No {
+            get {
+                return this.goods_NoField;
+            }
+            set {
+                this.goods_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ColorId {
+            get {
+                return this.colorIdField;
+            }
+            set {
+                this.colorIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ColorName {
+            get {
+                return this.colorNameField;
+            }
+            set {
+                this.colorNameField = value;
+            }
+        }
     }
     
     /// <remarks/>

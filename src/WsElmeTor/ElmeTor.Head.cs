@@ -7225,6 +7225,270 @@ namespace Dorvitec.Generic.WsElmeTor {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class Payment {
+        
+        private string abbrevField;
+        
+        private string userNameField;
+        
+        private string postedUserNameField;
+        
+        private string payment_NoField;
+        
+        private string customer_IDField;
+        
+        private System.DateTime received_DateField;
+        
+        private decimal amountField;
+        
+        private string payment1Field;
+        
+        private string remarksField;
+        
+        private string operatorField;
+        
+        private bool postedField;
+        
+        private string postUserField;
+        
+        private string billNoField;
+        
+        private System.DateTime input_DateField;
+        
+        private string manual_IDField;
+        
+        private string deliveryIDField;
+        
+        private string accountsField;
+        
+        private string bankField;
+        
+        private string accountsNameField;
+        
+        private System.DateTime postedDateField;
+        
+        private string currencyField;
+        
+        private string fundTypeField;
+        
+        /// <remarks/>
+        public string Abbrev {
+            get {
+                return this.abbrevField;
+            }
+            set {
+                this.abbrevField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostedUserName {
+            get {
+                return this.postedUserNameField;
+            }
+            set {
+                this.postedUserNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Payment_No {
+            get {
+                return this.payment_NoField;
+            }
+            set {
+                this.payment_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Customer_ID {
+            get {
+                return this.customer_IDField;
+            }
+            set {
+                this.customer_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Received_Date {
+            get {
+                return this.received_DateField;
+            }
+            set {
+                this.received_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Payment1 {
+            get {
+                return this.payment1Field;
+            }
+            set {
+                this.payment1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Remarks {
+            get {
+                return this.remarksField;
+            }
+            set {
+                this.remarksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Posted {
+            get {
+                return this.postedField;
+            }
+            set {
+                this.postedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostUser {
+            get {
+                return this.postUserField;
+            }
+            set {
+                this.postUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string BillNo {
+            get {
+                return this.billNoField;
+            }
+            set {
+                this.billNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Input_Date {
+            get {
+                return this.input_DateField;
+            }
+            set {
+                this.input_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Manual_ID {
+            get {
+                return this.manual_IDField;
+            }
+            set {
+                this.manual_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveryID {
+            get {
+                return this.deliveryIDField;
+            }
+            set {
+                this.deliveryIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Accounts {
+            get {
+                return this.accountsField;
+            }
+            set {
+                this.accountsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Bank {
+            get {
+                return this.bankField;
+            }
+            set {
+                this.bankField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string AccountsName {
+            get {
+                return this.accountsNameField;
+            }
+            set {
+                this.accountsNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime PostedDate {
+            get {
+                return this.postedDateField;
+            }
+            set {
+                this.postedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Currency {
+            get {
+                return this.currencyField;
+            }
+            set {
+                this.currencyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FundType {
+            get {
+                return this.fundTypeField;
+            }
+            set {
+                this.fundTypeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -7234,6 +7498,270 @@ namespace Dorvitec.Generic.WsElmeTor {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class PuReNotice {
+        
+        private ObjectState objectStateField;
+        
+        private BillDetail3[] billDetail3Field;
+        
+        private BillDetail2[] billDetail2Field;
+        
+        private string supply_AbvField;
+        
+        private string warehouse_NaField;
+        
+        private string userNameField;
+        
+        private string postedUserNameField;
+        
+        private string puReNoticeIDField;
+        
+        private string warehouse_NoField;
+        
+        private System.DateTime esti_DateField;
+        
+        private string operatorField;
+        
+        private string remarkField;
+        
+        private string purchase_IDField;
+        
+        private string pureturnIDField;
+        
+        private bool postedField;
+        
+        private string postUserField;
+        
+        private System.DateTime postedDateField;
+        
+        private string modi_DateField;
+        
+        private string manual_IDField;
+        
+        private string supply_NoField;
+        
+        private System.DateTime input_DateField;
+        
+        private string receiptModeField;
+        
+        /// <remarks/>
+        public ObjectState ObjectState {
+            get {
+                return this.objectStateField;
+            }
+            set {
+                this.objectStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BillDetail3[] BillDetail3 {
+            get {
+                return this.billDetail3Field;
+            }
+            set {
+                this.billDetail3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BillDetail2[] BillDetail2 {
+            get {
+                return this.billDetail2Field;
+            }
+            set {
+                this.billDetail2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Supply_Abv {
+            get {
+                return this.supply_AbvField;
+            }
+            set {
+                this.supply_AbvField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Warehouse_Na {
+            get {
+                return this.warehouse_NaField;
+            }
+            set {
+                this.warehouse_NaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostedUserName {
+            get {
+                return this.postedUserNameField;
+            }
+            set {
+                this.postedUserNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PuReNoticeID {
+            get {
+                return this.puReNoticeIDField;
+            }
+            set {
+                this.puReNoticeIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Warehouse_No {
+            get {
+                return this.warehouse_NoField;
+            }
+            set {
+                this.warehouse_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Esti_Date {
+            get {
+                return this.esti_DateField;
+            }
+            set {
+                this.esti_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Purchase_ID {
+            get {
+                return this.purchase_IDField;
+            }
+            set {
+                this.purchase_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PureturnID {
+            get {
+                return this.pureturnIDField;
+            }
+            set {
+                this.pureturnIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Posted {
+            get {
+                return this.postedField;
+            }
+            set {
+                this.postedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PostUser {
+            get {
+                return this.postUserField;
+            }
+            set {
+                this.postUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime PostedDate {
+            get {
+                return this.postedDateField;
+            }
+            set {
+                this.postedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Modi_Date {
+            get {
+                return this.modi_DateField;
+            }
+            set {
+                this.modi_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Manual_ID {
+            get {
+                return this.manual_IDField;
+            }
+            set {
+                this.manual_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Supply_No {
+            get {
+                return this.supply_NoField;
+            }
+            set {
+                this.supply_NoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime Input_Date {
+            get {
+                return this.input_DateField;
+            }
+            set {
+                this.input_DateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ReceiptMode {
+            get {
+                return this.receiptModeField;
+            }
+            set {
+                this.receiptModeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -7339,10 +7867,13 @@ namespace Dorvitec.Generic.WsElmeTor {
     public enum OrderType {
         
         /// <remarks/>
-        Asc,
+        Company,
         
         /// <remarks/>
-        Desc,
+        Customer,
+        
+        /// <remarks/>
+        Supply,
     }
     
     /// <remarks/>

@@ -17,8 +17,8 @@ namespace Dorvitec.Generic.Tests
             LocalStore.New();
             Torvoza.Common.GlobalObject.DatabaseFile = Dorvitec.LocalBusiness.LocalDatabase.FileName;
             Torvoza.Common.GlobalObject.ShopID = "S1";
-            LocalStore.Exec("INSERT INTO Customer (Customer_Id, Customer_Na, Abbrev, DpPriceType, Sort) VALUES ('S1', 'Shop one', 'One', 'DpPrice2', '专柜'), ('S2', 'Shop two', 'Two', '', '总部')");
-            LocalStore.Exec("INSERT INTO Goods (Goods_No, Goods_Name, Size_Class, UnitPrice, DpPrice2) VALUES ('G1', 'Boot', 'SC', 99.5, 89)");
+            LocalStore.Exec("INSERT INTO Customer (Customer_Id, Customer_Na, Abbrev, DpPriceType, Sort) VALUES ('S1', 'Shop one', 'One', 'WholeSalePrice', '专柜'), ('S2', 'Shop two', 'Two', '', '总部')");
+            LocalStore.Exec("INSERT INTO Goods (Goods_No, Goods_Name, Size_Class, UnitPrice, WholeSalePrice) VALUES ('G1', 'Boot', 'SC', 99.5, 89)");
         }
 
         [Fact]

@@ -115,7 +115,8 @@ namespace Dorvitec.Generic.Tests
             standIn.Keep(new Supply());
             standIn.Keep(new ShopReturnNotice { NoticeId = "RN1", WarehouseId = "W1", CustomerId = "C1" });
 
-            ws.SavePayment(new Payment());
+            Assert.Equal("PA1", ws.SavePayment(new Payment { Payment_No = "PA1", Amount = 250m }));
+            Assert.Equal(250m, ws.GetPaymentContainsDetail("PA1").Amount);
             Assert.NotEmpty(ws.GetPaymentList(new PaymentFilter()));
             ws.PostedPayment("PA1", "U1", true);
             ws.SaveCharges(new Charges());
@@ -135,8 +136,8 @@ namespace Dorvitec.Generic.Tests
             Assert.Contains(ws.GetDictAccountsList(), a => a.ID == "A2");
             Assert.Equal("North bank", ws.GetDictAccountsContainsDetail("A1").Bank);
             Assert.Null(ws.GetDictAccountsContainsDetail("A9"));
-            Assert.NotNull(ws.GetDeliveryForSizeHorizontal("DE1", OrderType.Asc));
-            Assert.NotNull(ws.GetStocktakeForSizeHorizontal2("ST1", "U1", OrderType.Desc));
+            Assert.NotNull(ws.GetDeliveryForSizeHorizontal("DE1", OrderType.Company));
+            Assert.NotNull(ws.GetStocktakeForSizeHorizontal2("ST1", "U1", OrderType.Customer));
         }
 
         [Fact]

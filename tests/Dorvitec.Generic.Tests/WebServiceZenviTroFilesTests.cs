@@ -20,7 +20,7 @@ namespace Dorvitec.Generic.Tests
         public void WarehouseAndSalesmanFiles()
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
-            ws.SaveWarehouse(new Warehouse());
+            Assert.Equal("W1", ws.SaveWarehouse(new Warehouse { Warehouse_No = "W1", Warehouse_Na = "Main" }));
             Assert.NotEmpty(ws.GetWarehouseListByFilter(new WarehouseFilter()));
 
             Assert.Equal("YM1", ws.SaveSalesMan(new SalesMan { SalesManId = "YM1", CustomerId = "YS1", SalesManName = "Bo" }));
@@ -82,8 +82,8 @@ namespace Dorvitec.Generic.Tests
         {
             WebServiceZenviTro ws = new WebServiceZenviTro();
 
-            Assert.True(ws.SaveColor(new[] { new WSDorvitecBaseData.Color(), new WSDorvitecBaseData.Color() }));
-            Assert.True(ws.GetColorList().Length >= 2);
+            Assert.True(ws.SaveColor(new[] { new WSDorvitecBaseData.Color { ColorId = "01", ColorName = "Black" }, new WSDorvitecBaseData.Color { ColorId = "02", ColorName = "White" } }));
+            Assert.Contains(ws.GetColorList(), c => c.ColorId == "02" && c.ColorName == "White");
             Assert.True(ws.SaveGoodsColor(new[] { new WSDorvitecBaseData.GoodsColorEx() }));
             Assert.NotEmpty(ws.GetGoodsColorListByFilter(new WSDorvitecBaseData.GoodsColorFilter()));
             Assert.True(ws.SaveLong(new[] { "L", "XL" }));
@@ -107,6 +107,7 @@ namespace Dorvitec.Generic.Tests
             Assert.NotNull(ws.GetCheckLogDataSetByTimestamp(0));
             Assert.Equal(1, ws.ReturnID);
             Assert.True(ws.GetOptionsTable(0).Rows.Count > 0);
+            Assert.Null(DorvitecZip.ZIP.DecompressDS(new byte[] { 1, 2, 3 }));
         }
 
         [Fact]

@@ -168,12 +168,12 @@ namespace Dorvitec.Generic.Tests
             WebServiceZenviTro ws = new WebServiceZenviTro();
             ws.SaveShopSales(new ShopSales { SalesId = "ZH1" });
 
-            Assert.NotNull(ws.GetShopAcceptForSizeHorizontal("ZA1", OrderType.Asc));
-            Assert.NotNull(ws.GetShopSalesForSizeVertical("ZH1", OrderType.Desc).Tables["ShopSales"]);
-            Assert.NotNull(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Asc));
+            Assert.NotNull(ws.GetShopAcceptForSizeHorizontal("ZA1", OrderType.Company));
+            Assert.NotNull(ws.GetShopSalesForSizeVertical("ZH1", OrderType.Customer).Tables["ShopSales"]);
+            Assert.NotNull(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Company));
 
             StandIn.BackEndDown();
-            Assert.Null(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Asc));
+            Assert.Null(ws.GetShopDailyData("S1", "2026-12-01", OrderType.Company));
             Assert.Equal(-102, ws.ReturnID);
         }
 

@@ -22,8 +22,16 @@ namespace Torvoza.Fgs.Agent
         /// </summary>
         public static DataTable Select(string goodsId, string customerId, DataTable dataTable, string filter)
         {
-            return Query("SELECT g.*, CASE c.DpPriceType WHEN 'DpPrice2' THEN g.DpPrice2 WHEN 'DpPrice3' THEN g.DpPrice3 ELSE g.UnitPrice END AS DpPriceByRetail " +
-                "FROM Goods g LEFT JOIN Customer c ON c.Customer_Id = @p1 WHERE g.Goods_No = @p0", new object[] { goodsId, customerId }, dataTable, filter);
+            DataTable customer = Query("SELECT DpPriceType FROM Customer WHERE Customer_Id = @p0", new object[] { customerId }, null, "");
+            DataTable result = Query("SELECT *, UnitPrice AS DpPriceByRetail FROM Goods WHERE Goods_No = @p0", new object[] { goodsId }, dataTable, filter);
+            string column = customer.Rows.Count > 0 ? customer.Rows[0][0] as string : null;
+            if (!string.IsNullOrEmpty(column) && result.Columns.Contains(column))
+            {
+                foreach (DataRow row in result.Rows)
+                    row["DpPriceByRetail"] = row[column];
+                result.AcceptChanges();
+            }
+            return result;
         }
 
         internal static DataTable Query(string sql, object[] values, DataTable dataTable, string filter)
