@@ -23,15 +23,12 @@ namespace Torvoza.Fgs.Agent
         public static DataTable Select(string goodsId, string customerId, DataTable dataTable, string filter)
         {
             DataTable customer = Query("SELECT DpPriceType FROM Customer WHERE Customer_Id = @p0", new object[] { customerId }, null, "");
-            DataTable result = Query("SELECT *, UnitPrice AS DpPriceByRetail FROM Goods WHERE Goods_No = @p0", new object[] { goodsId }, dataTable, filter);
+            DataTable result = Query("SELECT *, UnitPrice AS DpPriceByRetail FROM Goods WHERE Goods_No = @p0", new object[] { goodsId }, dataTable, "");
             string column = customer.Rows.Count > 0 ? customer.Rows[0][0] as string : null;
             if (!string.IsNullOrEmpty(column) && result.Columns.Contains(column))
-            {
                 foreach (DataRow row in result.Rows)
                     row["DpPriceByRetail"] = row[column];
-                result.AcceptChanges();
-            }
-            return result;
+            return Filter(result, filter);
         }
 
         internal static DataTable Query(string sql, object[] values, DataTable dataTable, string filter)
@@ -46,6 +43,12 @@ namespace Torvoza.Fgs.Agent
                 using (SqliteDataReader reader = command.ExecuteReader())
                     result.Load(reader);
             }
+            return Filter(result, filter);
+        }
+
+        /// <summary>Keeps the rows that match a non-empty filter and accepts the changes.</summary>
+        private static DataTable Filter(DataTable result, string filter)
+        {
             if (!string.IsNullOrEmpty(filter))
                 foreach (DataRow row in result.Select("NOT (" + filter + ")"))
                     row.Delete();
