@@ -1734,6 +1734,7 @@ namespace Dorvitec.Generic
 		{
 			if (this.CanConnected())
 			{
+				wsDorvitecGeneric.GetDictListCompleted -= new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventHandler(RunGetDictListExCompleted);
 				wsDorvitecGeneric.GetDictListCompleted += new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventHandler(RunGetDictListExCompleted);
 			    wsDorvitecGeneric.GetDictListAsync(dictType,this._ReturnID,this._ReturnMessage);
 				return true;
@@ -1743,6 +1744,7 @@ namespace Dorvitec.Generic
 		public event GetDictListEventDelegate GetDictListExCompleted;
 		public void RunGetDictListExCompleted(object sender,Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventArgs arg)
 		{
+			wsDorvitecGeneric.GetDictListCompleted -= new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventHandler(RunGetDictListExCompleted);
 			if(this.GetDictListExCompleted!=null)
 			{
 				this.GetDictListExCompleted(arg.Result);
