@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Threading;
 using Dorvitec.Generic.WsDorvitecGeneric;
 using Xunit;
 
@@ -187,6 +188,16 @@ namespace Dorvitec.Generic.Tests
             Assert.Equal(2, ws.GetDictList(DictType.Weather).Tables["Dict"].Rows.Count);
             Assert.True(ws.IsDictExists(DictType.Weather, "Sunny"));
             Assert.False(ws.IsDictExists(DictType.Color, "Sunny"));
+
+            int loaded = 0;
+            AutoResetEvent done = new AutoResetEvent(false);
+            ws.GetDictListExCompleted += ds => { Interlocked.Increment(ref loaded); done.Set(); };
+            Assert.True(ws.GetDictListEx(DictType.Weather));
+            Assert.True(done.WaitOne(10000));
+            Assert.True(ws.GetDictListEx(DictType.Weather));
+            Assert.True(done.WaitOne(10000));
+            SpinWait.SpinUntil(() => loaded > 2, 500);
+            Assert.Equal(2, loaded);
 
             Property[] strings = ws.GetLocaleString("POS", "en-US");
             Assert.Equal(3, strings.Length);
