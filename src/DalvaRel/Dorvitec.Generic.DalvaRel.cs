@@ -38,12 +38,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         private void OnGetCustomerBarcodeAllStockByUserExOperationCompleted(object arg) {
             // When this.lk is null, the reply, including any error, is dropped without notice.
-            if ((this.lk != null)) {
+            if ((this.getCustomerBarcodeAllStockByUserExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unread. A server fault or transport
                 // failure on the asynchronous path arrives here in Error rather than being thrown
                 // from the Async method.
-                this.lk(this, new GetCustomerBarcodeAllStockByUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerBarcodeAllStockByUserExCompleted(this, new GetCustomerBarcodeAllStockByUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupBarcodeAllStockByCustomerExOperationCompleted(object arg) {
-            if ((this.ll != null)) {
+            if ((this.getCustomerGroupBarcodeAllStockByCustomerExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new GetCustomerGroupBarcodeAllStockByCustomerExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerGroupBarcodeAllStockByCustomerExCompleted(this, new GetCustomerGroupBarcodeAllStockByCustomerExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetWarehouseStockOperationCompleted(object arg) {
-            if ((this.lm != null)) {
+            if ((this.getWarehouseStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lm(this, new GetWarehouseStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWarehouseStockCompleted(this, new GetWarehouseStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerStockOperationCompleted(object arg) {
-            if ((this.ln != null)) {
+            if ((this.getCustomerStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new GetCustomerStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerStockCompleted(this, new GetCustomerStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupStockOperationCompleted(object arg) {
-            if ((this.lo != null)) {
+            if ((this.getCustomerGroupStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new GetCustomerGroupStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerGroupStockCompleted(this, new GetCustomerGroupStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetUsableStockQuantityOperationCompleted(object arg) {
-            if ((this.lp != null)) {
+            if ((this.getUsableStockQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new GetUsableStockQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUsableStockQuantityCompleted(this, new GetUsableStockQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnJiZhangShopAcceptOperationCompleted(object arg) {
-            if ((this.lq != null)) {
+            if ((this.jiZhangShopAcceptCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lq(this, new JiZhangShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jiZhangShopAcceptCompleted(this, new JiZhangShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnJiZhangShopDeliveryOperationCompleted(object arg) {
-            if ((this.lr != null)) {
+            if ((this.jiZhangShopDeliveryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lr(this, new JiZhangShopDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jiZhangShopDeliveryCompleted(this, new JiZhangShopDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnJiZhangShopReturnOperationCompleted(object arg) {
-            if ((this.ls != null)) {
+            if ((this.jiZhangShopReturnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ls(this, new JiZhangShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jiZhangShopReturnCompleted(this, new JiZhangShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnJiZhangShopStocktakeOperationCompleted(object arg) {
-            if ((this.lt != null)) {
+            if ((this.jiZhangShopStocktakeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lt(this, new JiZhangShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jiZhangShopStocktakeCompleted(this, new JiZhangShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnJiZhangShopBalanceOperationCompleted(object arg) {
-            if ((this.lu != null)) {
+            if ((this.jiZhangShopBalanceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lu(this, new JiZhangShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jiZhangShopBalanceCompleted(this, new JiZhangShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +546,9 @@ namespace Dorvitec.Generic.DalvaRel {
         
         private void OnSaveShopInByCartonOperationCompleted(object arg) {
             // When this.lv is null, the saved result string and any error are discarded.
-            if ((this.lv != null)) {
+            if ((this.saveShopInByCartonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lv(this, new SaveShopInByCartonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopInByCartonCompleted(this, new SaveShopInByCartonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopTinCartonOperationCompleted(object arg) {
-            if ((this.lw != null)) {
+            if ((this.getShopTinCartonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lw(this, new GetShopTinCartonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopTinCartonCompleted(this, new GetShopTinCartonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -15,45 +15,45 @@ namespace Dorvitec.Generic.DalvaRel {
         public event GetCustomerBarcodeAllStockByUserCompletedEventHandler GetCustomerBarcodeAllStockByUserCompleted {
             // Adding the same handler twice registers it twice, so it runs twice for one
             // completion; adding null leaves the subscriptions as they were.
-            add { li += value; }
+            add { getCustomerBarcodeAllStockByUserCompleted += value; }
             // One remove takes off only the most recently added copy of a handler; removing a
             // handler that was never added, or null, changes nothing.
-            remove { li -= value; }
+            remove { getCustomerBarcodeAllStockByUserCompleted -= value; }
         }
         
         public event GetCustomerGroupBarcodeAllStockByCustomerCompletedEventHandler GetCustomerGroupBarcodeAllStockByCustomerCompleted {
-            add { lj += value; }
-            remove { lj -= value; }
+            add { getCustomerGroupBarcodeAllStockByCustomerCompleted += value; }
+            remove { getCustomerGroupBarcodeAllStockByCustomerCompleted -= value; }
         }
         
         public event GetCustomerBarcodeAllStockByUserExCompletedEventHandler GetCustomerBarcodeAllStockByUserExCompleted {
-            add { lk += value; }
-            remove { lk -= value; }
+            add { getCustomerBarcodeAllStockByUserExCompleted += value; }
+            remove { getCustomerBarcodeAllStockByUserExCompleted -= value; }
         }
         
         public event GetCustomerGroupBarcodeAllStockByCustomerExCompletedEventHandler GetCustomerGroupBarcodeAllStockByCustomerExCompleted {
-            add { ll += value; }
-            remove { ll -= value; }
+            add { getCustomerGroupBarcodeAllStockByCustomerExCompleted += value; }
+            remove { getCustomerGroupBarcodeAllStockByCustomerExCompleted -= value; }
         }
         
         public event GetWarehouseStockCompletedEventHandler GetWarehouseStockCompleted {
-            add { lm += value; }
-            remove { lm -= value; }
+            add { getWarehouseStockCompleted += value; }
+            remove { getWarehouseStockCompleted -= value; }
         }
         
         public event GetCustomerStockCompletedEventHandler GetCustomerStockCompleted {
-            add { ln += value; }
-            remove { ln -= value; }
+            add { getCustomerStockCompleted += value; }
+            remove { getCustomerStockCompleted -= value; }
         }
         
         public event GetCustomerGroupStockCompletedEventHandler GetCustomerGroupStockCompleted {
-            add { lo += value; }
-            remove { lo -= value; }
+            add { getCustomerGroupStockCompleted += value; }
+            remove { getCustomerGroupStockCompleted -= value; }
         }
         
         public event GetUsableStockQuantityCompletedEventHandler GetUsableStockQuantityCompleted {
-            add { lp += value; }
-            remove { lp -= value; }
+            add { getUsableStockQuantityCompleted += value; }
+            remove { getUsableStockQuantityCompleted -= value; }
         }
         
         /// <summary>
@@ -61,53 +61,53 @@ namespace Dorvitec.Generic.DalvaRel {
         /// returns, stocktakes and balances, one notice per kind of posting.
         /// </summary>
         public event JiZhangShopAcceptCompletedEventHandler JiZhangShopAcceptCompleted {
-            add { lq += value; }
-            remove { lq -= value; }
+            add { jiZhangShopAcceptCompleted += value; }
+            remove { jiZhangShopAcceptCompleted -= value; }
         }
         
         public event JiZhangShopDeliveryCompletedEventHandler JiZhangShopDeliveryCompleted {
-            add { lr += value; }
-            remove { lr -= value; }
+            add { jiZhangShopDeliveryCompleted += value; }
+            remove { jiZhangShopDeliveryCompleted -= value; }
         }
         
         public event JiZhangShopReturnCompletedEventHandler JiZhangShopReturnCompleted {
-            add { ls += value; }
-            remove { ls -= value; }
+            add { jiZhangShopReturnCompleted += value; }
+            remove { jiZhangShopReturnCompleted -= value; }
         }
         
         public event JiZhangShopStocktakeCompletedEventHandler JiZhangShopStocktakeCompleted {
-            add { lt += value; }
-            remove { lt -= value; }
+            add { jiZhangShopStocktakeCompleted += value; }
+            remove { jiZhangShopStocktakeCompleted -= value; }
         }
         
         public event JiZhangShopBalanceCompletedEventHandler JiZhangShopBalanceCompleted {
-            add { lu += value; }
-            remove { lu -= value; }
+            add { jiZhangShopBalanceCompleted += value; }
+            remove { jiZhangShopBalanceCompleted -= value; }
         }
         
         public event SaveShopInByCartonCompletedEventHandler SaveShopInByCartonCompleted {
-            add { lv += value; }
-            remove { lv -= value; }
+            add { saveShopInByCartonCompleted += value; }
+            remove { saveShopInByCartonCompleted -= value; }
         }
         
         public event GetShopTinCartonCompletedEventHandler GetShopTinCartonCompleted {
-            add { lw += value; }
-            remove { lw -= value; }
+            add { getShopTinCartonCompleted += value; }
+            remove { getShopTinCartonCompleted -= value; }
         }
         
         public event GetCartonDataByDeliveryIDCompletedEventHandler GetCartonDataByDeliveryIDCompleted {
-            add { lx += value; }
-            remove { lx -= value; }
+            add { getCartonDataByDeliveryIDCompleted += value; }
+            remove { getCartonDataByDeliveryIDCompleted -= value; }
         }
         
         public event GetCartonNoByDeliveryIDCompletedEventHandler GetCartonNoByDeliveryIDCompleted {
-            add { ly += value; }
-            remove { ly -= value; }
+            add { getCartonNoByDeliveryIDCompleted += value; }
+            remove { getCartonNoByDeliveryIDCompleted -= value; }
         }
         
         public event IsExistsSPromoContentByCustomerCompletedEventHandler IsExistsSPromoContentByCustomerCompleted {
-            add { lz += value; }
-            remove { lz -= value; }
+            add { isExistsSPromoContentByCustomerCompleted += value; }
+            remove { isExistsSPromoContentByCustomerCompleted -= value; }
         }
         
         /// <summary>
@@ -115,33 +115,33 @@ namespace Dorvitec.Generic.DalvaRel {
         /// own subscriber list, so a handler has to be added to each one it should hear.
         /// </summary>
         public event IsExistsGoodsDataSetByTimestampCompletedEventHandler IsExistsGoodsDataSetByTimestampCompleted {
-            add { ma += value; }
-            remove { ma -= value; }
+            add { isExistsGoodsDataSetByTimestampCompleted += value; }
+            remove { isExistsGoodsDataSetByTimestampCompleted -= value; }
         }
         
         public event IsExistsBarcodeDataSetByTimestampCompletedEventHandler IsExistsBarcodeDataSetByTimestampCompleted {
-            add { mb += value; }
-            remove { mb -= value; }
+            add { isExistsBarcodeDataSetByTimestampCompleted += value; }
+            remove { isExistsBarcodeDataSetByTimestampCompleted -= value; }
         }
         
         public event GetCheckIDByManualIDCompletedEventHandler GetCheckIDByManualIDCompleted {
-            add { mc += value; }
-            remove { mc -= value; }
+            add { getCheckIDByManualIDCompleted += value; }
+            remove { getCheckIDByManualIDCompleted -= value; }
         }
         
         public event GetCStockCompletedEventHandler GetCStockCompleted {
-            add { md += value; }
-            remove { md -= value; }
+            add { getCStockCompleted += value; }
+            remove { getCStockCompleted -= value; }
         }
         
         public event GetCartonIDByDeliveryIDCompletedEventHandler GetCartonIDByDeliveryIDCompleted {
-            add { me += value; }
-            remove { me -= value; }
+            add { getCartonIDByDeliveryIDCompleted += value; }
+            remove { getCartonIDByDeliveryIDCompleted -= value; }
         }
         
         public event IsExistsRightCustCompletedEventHandler IsExistsRightCustCompleted {
-            add { mf += value; }
-            remove { mf -= value; }
+            add { isExistsRightCustCompleted += value; }
+            remove { isExistsRightCustCompleted -= value; }
         }
     }
 }

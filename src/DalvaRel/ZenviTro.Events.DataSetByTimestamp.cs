@@ -17,14 +17,14 @@ namespace Dorvitec.Generic.DalvaRel {
                 // changed in place, and a list already read for invocation keeps its old handlers.
                 // With a null field the result is just the new handler. The cast is needed because
                 // Combine is typed as returning Delegate.
-                this.od = ((GetBuisnessManDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.od, value)));
+                this.getBuisnessManDataSetByTimestampCompleted = ((GetBuisnessManDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getBuisnessManDataSetByTimestampCompleted, value)));
             }
             remove {
                 // Remove drops only the last occurrence of the handler, so a handler added twice
                 // needs two removals. Removing a handler that was never added leaves the list
                 // unchanged. Removing the final handler sets the field back to null, so whoever
                 // raises the event has to test for null first.
-                this.od = ((GetBuisnessManDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.od, value)));
+                this.getBuisnessManDataSetByTimestampCompleted = ((GetBuisnessManDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getBuisnessManDataSetByTimestampCompleted, value)));
             }
         }
         
@@ -36,73 +36,73 @@ namespace Dorvitec.Generic.DalvaRel {
             add {
                 // Adding null leaves the list as it was, since Combine with a null second argument
                 // returns the first.
-                this.oe = ((GetDictSizeDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.oe, value)));
+                this.getDictSizeDataSetByTimestampCompleted = ((GetDictSizeDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getDictSizeDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.oe = ((GetDictSizeDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.oe, value)));
+                this.getDictSizeDataSetByTimestampCompleted = ((GetDictSizeDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getDictSizeDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetDictWeatherDataSetByTimestampCompletedEventHandler GetDictWeatherDataSetByTimestampCompleted {
             add {
-                this.of = ((GetDictWeatherDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.of, value)));
+                this.getDictWeatherDataSetByTimestampCompleted = ((GetDictWeatherDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getDictWeatherDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.of = ((GetDictWeatherDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.of, value)));
+                this.getDictWeatherDataSetByTimestampCompleted = ((GetDictWeatherDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getDictWeatherDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetOptionsDataSetByTimestampCompletedEventHandler GetOptionsDataSetByTimestampCompleted {
             add {
-                this.og = ((GetOptionsDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.og, value)));
+                this.getOptionsDataSetByTimestampCompleted = ((GetOptionsDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getOptionsDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.og = ((GetOptionsDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.og, value)));
+                this.getOptionsDataSetByTimestampCompleted = ((GetOptionsDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getOptionsDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetRetailPaymentDataSetByTimestampCompletedEventHandler GetRetailPaymentDataSetByTimestampCompleted {
             add {
-                this.oh = ((GetRetailPaymentDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.oh, value)));
+                this.getRetailPaymentDataSetByTimestampCompleted = ((GetRetailPaymentDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getRetailPaymentDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.oh = ((GetRetailPaymentDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.oh, value)));
+                this.getRetailPaymentDataSetByTimestampCompleted = ((GetRetailPaymentDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getRetailPaymentDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetCheckLogDataSetByTimestampCompletedEventHandler GetCheckLogDataSetByTimestampCompleted {
             add {
-                this.oi = ((GetCheckLogDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.oi, value)));
+                this.getCheckLogDataSetByTimestampCompleted = ((GetCheckLogDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getCheckLogDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.oi = ((GetCheckLogDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.oi, value)));
+                this.getCheckLogDataSetByTimestampCompleted = ((GetCheckLogDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getCheckLogDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetDictColorDataSetByTimestampCompletedEventHandler GetDictColorDataSetByTimestampCompleted {
             add {
-                this.oj = ((GetDictColorDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.oj, value)));
+                this.getDictColorDataSetByTimestampCompleted = ((GetDictColorDataSetByTimestampCompletedEventHandler)(System.Delegate.Combine(this.getDictColorDataSetByTimestampCompleted, value)));
             }
             remove {
-                this.oj = ((GetDictColorDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.oj, value)));
+                this.getDictColorDataSetByTimestampCompleted = ((GetDictColorDataSetByTimestampCompletedEventHandler)(System.Delegate.Remove(this.getDictColorDataSetByTimestampCompleted, value)));
             }
         }
         
         public event GetRightDataSetByCustomerIDCompletedEventHandler GetRightDataSetByCustomerIDCompleted {
             add {
-                this.ol = ((GetRightDataSetByCustomerIDCompletedEventHandler)(System.Delegate.Combine(this.ol, value)));
+                this.getRightDataSetByCustomerIDCompleted = ((GetRightDataSetByCustomerIDCompletedEventHandler)(System.Delegate.Combine(this.getRightDataSetByCustomerIDCompleted, value)));
             }
             remove {
-                this.ol = ((GetRightDataSetByCustomerIDCompletedEventHandler)(System.Delegate.Remove(this.ol, value)));
+                this.getRightDataSetByCustomerIDCompleted = ((GetRightDataSetByCustomerIDCompletedEventHandler)(System.Delegate.Remove(this.getRightDataSetByCustomerIDCompleted, value)));
             }
         }
         
         public event GetRightDataSetByUserNoCompletedEventHandler GetRightDataSetByUserNoCompleted {
             add {
-                this.om = ((GetRightDataSetByUserNoCompletedEventHandler)(System.Delegate.Combine(this.om, value)));
+                this.getRightDataSetByUserNoCompleted = ((GetRightDataSetByUserNoCompletedEventHandler)(System.Delegate.Combine(this.getRightDataSetByUserNoCompleted, value)));
             }
             remove {
-                this.om = ((GetRightDataSetByUserNoCompletedEventHandler)(System.Delegate.Remove(this.om, value)));
+                this.getRightDataSetByUserNoCompleted = ((GetRightDataSetByUserNoCompletedEventHandler)(System.Delegate.Remove(this.getRightDataSetByUserNoCompleted, value)));
             }
         }
         
@@ -112,64 +112,64 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsExistsShopSalesByManualIdCompletedEventHandler IsExistsShopSalesByManualIdCompleted {
             add {
-                this.oo = ((IsExistsShopSalesByManualIdCompletedEventHandler)(System.Delegate.Combine(this.oo, value)));
+                this.isExistsShopSalesByManualIdCompleted = ((IsExistsShopSalesByManualIdCompletedEventHandler)(System.Delegate.Combine(this.isExistsShopSalesByManualIdCompleted, value)));
             }
             remove {
-                this.oo = ((IsExistsShopSalesByManualIdCompletedEventHandler)(System.Delegate.Remove(this.oo, value)));
+                this.isExistsShopSalesByManualIdCompleted = ((IsExistsShopSalesByManualIdCompletedEventHandler)(System.Delegate.Remove(this.isExistsShopSalesByManualIdCompleted, value)));
             }
         }
         
         public event IsExistsShopSalesByManualId2CompletedEventHandler IsExistsShopSalesByManualId2Completed {
             add {
-                this.op = ((IsExistsShopSalesByManualId2CompletedEventHandler)(System.Delegate.Combine(this.op, value)));
+                this.isExistsShopSalesByManualId2Completed = ((IsExistsShopSalesByManualId2CompletedEventHandler)(System.Delegate.Combine(this.isExistsShopSalesByManualId2Completed, value)));
             }
             remove {
-                this.op = ((IsExistsShopSalesByManualId2CompletedEventHandler)(System.Delegate.Remove(this.op, value)));
+                this.isExistsShopSalesByManualId2Completed = ((IsExistsShopSalesByManualId2CompletedEventHandler)(System.Delegate.Remove(this.isExistsShopSalesByManualId2Completed, value)));
             }
         }
         
         public event IsExistsShopSalesByManualIdExCompletedEventHandler IsExistsShopSalesByManualIdExCompleted {
             add {
-                this.oq = ((IsExistsShopSalesByManualIdExCompletedEventHandler)(System.Delegate.Combine(this.oq, value)));
+                this.isExistsShopSalesByManualIdExCompleted = ((IsExistsShopSalesByManualIdExCompletedEventHandler)(System.Delegate.Combine(this.isExistsShopSalesByManualIdExCompleted, value)));
             }
             remove {
-                this.oq = ((IsExistsShopSalesByManualIdExCompletedEventHandler)(System.Delegate.Remove(this.oq, value)));
+                this.isExistsShopSalesByManualIdExCompleted = ((IsExistsShopSalesByManualIdExCompletedEventHandler)(System.Delegate.Remove(this.isExistsShopSalesByManualIdExCompleted, value)));
             }
         }
         
         public event IsExistsShopSalesByManualId2ExCompletedEventHandler IsExistsShopSalesByManualId2ExCompleted {
             add {
-                this.os = ((IsExistsShopSalesByManualId2ExCompletedEventHandler)(System.Delegate.Combine(this.os, value)));
+                this.isExistsShopSalesByManualId2ExCompleted = ((IsExistsShopSalesByManualId2ExCompletedEventHandler)(System.Delegate.Combine(this.isExistsShopSalesByManualId2ExCompleted, value)));
             }
             remove {
-                this.os = ((IsExistsShopSalesByManualId2ExCompletedEventHandler)(System.Delegate.Remove(this.os, value)));
+                this.isExistsShopSalesByManualId2ExCompleted = ((IsExistsShopSalesByManualId2ExCompletedEventHandler)(System.Delegate.Remove(this.isExistsShopSalesByManualId2ExCompleted, value)));
             }
         }
         
         public event GetCheckGoodsRecCountCompletedEventHandler GetCheckGoodsRecCountCompleted {
             add {
-                this.ot = ((GetCheckGoodsRecCountCompletedEventHandler)(System.Delegate.Combine(this.ot, value)));
+                this.getCheckGoodsRecCountCompleted = ((GetCheckGoodsRecCountCompletedEventHandler)(System.Delegate.Combine(this.getCheckGoodsRecCountCompleted, value)));
             }
             remove {
-                this.ot = ((GetCheckGoodsRecCountCompletedEventHandler)(System.Delegate.Remove(this.ot, value)));
+                this.getCheckGoodsRecCountCompleted = ((GetCheckGoodsRecCountCompletedEventHandler)(System.Delegate.Remove(this.getCheckGoodsRecCountCompleted, value)));
             }
         }
         
         public event GetCheckDetailRecCountCompletedEventHandler GetCheckDetailRecCountCompleted {
             add {
-                this.ou = ((GetCheckDetailRecCountCompletedEventHandler)(System.Delegate.Combine(this.ou, value)));
+                this.getCheckDetailRecCountCompleted = ((GetCheckDetailRecCountCompletedEventHandler)(System.Delegate.Combine(this.getCheckDetailRecCountCompleted, value)));
             }
             remove {
-                this.ou = ((GetCheckDetailRecCountCompletedEventHandler)(System.Delegate.Remove(this.ou, value)));
+                this.getCheckDetailRecCountCompleted = ((GetCheckDetailRecCountCompletedEventHandler)(System.Delegate.Remove(this.getCheckDetailRecCountCompleted, value)));
             }
         }
         
         public event GetNotExistsUserNoCompletedEventHandler GetNotExistsUserNoCompleted {
             add {
-                this.ov = ((GetNotExistsUserNoCompletedEventHandler)(System.Delegate.Combine(this.ov, value)));
+                this.getNotExistsUserNoCompleted = ((GetNotExistsUserNoCompletedEventHandler)(System.Delegate.Combine(this.getNotExistsUserNoCompleted, value)));
             }
             remove {
-                this.ov = ((GetNotExistsUserNoCompletedEventHandler)(System.Delegate.Remove(this.ov, value)));
+                this.getNotExistsUserNoCompleted = ((GetNotExistsUserNoCompletedEventHandler)(System.Delegate.Remove(this.getNotExistsUserNoCompleted, value)));
             }
         }
         
@@ -179,37 +179,37 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetPromotionListCompletedEventHandler GetPromotionListCompleted {
             add {
-                this.ow = ((GetPromotionListCompletedEventHandler)(System.Delegate.Combine(this.ow, value)));
+                this.getPromotionListCompleted = ((GetPromotionListCompletedEventHandler)(System.Delegate.Combine(this.getPromotionListCompleted, value)));
             }
             remove {
-                this.ow = ((GetPromotionListCompletedEventHandler)(System.Delegate.Remove(this.ow, value)));
+                this.getPromotionListCompleted = ((GetPromotionListCompletedEventHandler)(System.Delegate.Remove(this.getPromotionListCompleted, value)));
             }
         }
         
         public event GetPromotionListByCustomerIDCompletedEventHandler GetPromotionListByCustomerIDCompleted {
             add {
-                this.ox = ((GetPromotionListByCustomerIDCompletedEventHandler)(System.Delegate.Combine(this.ox, value)));
+                this.getPromotionListByCustomerIDCompleted = ((GetPromotionListByCustomerIDCompletedEventHandler)(System.Delegate.Combine(this.getPromotionListByCustomerIDCompleted, value)));
             }
             remove {
-                this.ox = ((GetPromotionListByCustomerIDCompletedEventHandler)(System.Delegate.Remove(this.ox, value)));
+                this.getPromotionListByCustomerIDCompleted = ((GetPromotionListByCustomerIDCompletedEventHandler)(System.Delegate.Remove(this.getPromotionListByCustomerIDCompleted, value)));
             }
         }
         
         public event GetPromotionDetailListCompletedEventHandler GetPromotionDetailListCompleted {
             add {
-                this.oy = ((GetPromotionDetailListCompletedEventHandler)(System.Delegate.Combine(this.oy, value)));
+                this.getPromotionDetailListCompleted = ((GetPromotionDetailListCompletedEventHandler)(System.Delegate.Combine(this.getPromotionDetailListCompleted, value)));
             }
             remove {
-                this.oy = ((GetPromotionDetailListCompletedEventHandler)(System.Delegate.Remove(this.oy, value)));
+                this.getPromotionDetailListCompleted = ((GetPromotionDetailListCompletedEventHandler)(System.Delegate.Remove(this.getPromotionDetailListCompleted, value)));
             }
         }
 
         public event GetVipConsumeCompletedEventHandler GetVipConsumeCompleted {
             add {
-                this.oz = ((GetVipConsumeCompletedEventHandler)(System.Delegate.Combine(this.oz, value)));
+                this.getVipConsumeCompleted = ((GetVipConsumeCompletedEventHandler)(System.Delegate.Combine(this.getVipConsumeCompleted, value)));
             }
             remove {
-                this.oz = ((GetVipConsumeCompletedEventHandler)(System.Delegate.Remove(this.oz, value)));
+                this.getVipConsumeCompleted = ((GetVipConsumeCompletedEventHandler)(System.Delegate.Remove(this.getVipConsumeCompleted, value)));
             }
         }
 
@@ -219,37 +219,37 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetCheckIntegralAmountCompletedEventHandler GetCheckIntegralAmountCompleted {
             add {
-                this.pa = ((GetCheckIntegralAmountCompletedEventHandler)(System.Delegate.Combine(this.pa, value)));
+                this.getCheckIntegralAmountCompleted = ((GetCheckIntegralAmountCompletedEventHandler)(System.Delegate.Combine(this.getCheckIntegralAmountCompleted, value)));
             }
             remove {
-                this.pa = ((GetCheckIntegralAmountCompletedEventHandler)(System.Delegate.Remove(this.pa, value)));
+                this.getCheckIntegralAmountCompleted = ((GetCheckIntegralAmountCompletedEventHandler)(System.Delegate.Remove(this.getCheckIntegralAmountCompleted, value)));
             }
         }
         
         public event GetCheckIntegralAmountByManualIDCompletedEventHandler GetCheckIntegralAmountByManualIDCompleted {
             add {
-                this.pb = ((GetCheckIntegralAmountByManualIDCompletedEventHandler)(System.Delegate.Combine(this.pb, value)));
+                this.getCheckIntegralAmountByManualIDCompleted = ((GetCheckIntegralAmountByManualIDCompletedEventHandler)(System.Delegate.Combine(this.getCheckIntegralAmountByManualIDCompleted, value)));
             }
             remove {
-                this.pb = ((GetCheckIntegralAmountByManualIDCompletedEventHandler)(System.Delegate.Remove(this.pb, value)));
+                this.getCheckIntegralAmountByManualIDCompleted = ((GetCheckIntegralAmountByManualIDCompletedEventHandler)(System.Delegate.Remove(this.getCheckIntegralAmountByManualIDCompleted, value)));
             }
         }
         
         public event GetVipInfoCompletedEventHandler GetVipInfoCompleted {
             add {
-                this.pc = ((GetVipInfoCompletedEventHandler)(System.Delegate.Combine(this.pc, value)));
+                this.getVipInfoCompleted = ((GetVipInfoCompletedEventHandler)(System.Delegate.Combine(this.getVipInfoCompleted, value)));
             }
             remove {
-                this.pc = ((GetVipInfoCompletedEventHandler)(System.Delegate.Remove(this.pc, value)));
+                this.getVipInfoCompleted = ((GetVipInfoCompletedEventHandler)(System.Delegate.Remove(this.getVipInfoCompleted, value)));
             }
         }
         
         public event GetVipInfoByUserNoCompletedEventHandler GetVipInfoByUserNoCompleted {
             add {
-                this.pd = ((GetVipInfoByUserNoCompletedEventHandler)(System.Delegate.Combine(this.pd, value)));
+                this.getVipInfoByUserNoCompleted = ((GetVipInfoByUserNoCompletedEventHandler)(System.Delegate.Combine(this.getVipInfoByUserNoCompleted, value)));
             }
             remove {
-                this.pd = ((GetVipInfoByUserNoCompletedEventHandler)(System.Delegate.Remove(this.pd, value)));
+                this.getVipInfoByUserNoCompleted = ((GetVipInfoByUserNoCompletedEventHandler)(System.Delegate.Remove(this.getVipInfoByUserNoCompleted, value)));
             }
         }
     }

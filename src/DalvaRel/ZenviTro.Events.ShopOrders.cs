@@ -12,11 +12,11 @@ namespace Dorvitec.Generic.DalvaRel {
             // The add and remove accessors of one event must name the same field. If they differ,
             // removing a handler fails silently and it keeps firing. Subscribing the same handler
             // twice means it runs twice per completion, and adding null leaves the list unchanged.
-            add { sb += value; }
+            add { postedShopStocktakeCompleted += value; }
             // Removing takes off only the last matching subscription, so a handler added twice
             // needs two removals. Removing a handler that was never added, or null, does nothing
             // and throws nothing.
-            remove { sb -= value; }
+            remove { postedShopStocktakeCompleted -= value; }
         }
         
         /// <remarks/>
@@ -24,150 +24,150 @@ namespace Dorvitec.Generic.DalvaRel {
             // Each completion event keeps its own field, distinct from every other event's. If two
             // events shared one, handlers for one call would also run when the other call
             // finishes.
-            add { sc += value; }
-            remove { sc -= value; }
+            add { isShopPdTimesExistsCompleted += value; }
+            remove { isShopPdTimesExistsCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopStocktakeDateListCompletedEventHandler GetShopStocktakeDateListCompleted {
-            add { sd += value; }
-            remove { sd -= value; }
+            add { getShopStocktakeDateListCompleted += value; }
+            remove { getShopStocktakeDateListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopStocktakeSummaryCompletedEventHandler GetShopStocktakeSummaryCompleted {
-            add { se += value; }
-            remove { se -= value; }
+            add { getShopStocktakeSummaryCompleted += value; }
+            remove { getShopStocktakeSummaryCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateShopStocktakeToStockCompletedEventHandler UpdateShopStocktakeToStockCompleted {
-            add { sf += value; }
-            remove { sf -= value; }
+            add { updateShopStocktakeToStockCompleted += value; }
+            remove { updateShopStocktakeToStockCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveShopReturnNoticeCompletedEventHandler SaveShopReturnNoticeCompleted {
-            add { sg += value; }
-            remove { sg -= value; }
+            add { saveShopReturnNoticeCompleted += value; }
+            remove { saveShopReturnNoticeCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopReturnNoticeListForShopReturnCompletedEventHandler GetShopReturnNoticeListForShopReturnCompleted {
-            add { sh += value; }
-            remove { sh -= value; }
+            add { getShopReturnNoticeListForShopReturnCompleted += value; }
+            remove { getShopReturnNoticeListForShopReturnCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopReturnNoticeListCompletedEventHandler GetShopReturnNoticeListCompleted {
-            add { si += value; }
-            remove { si -= value; }
+            add { getShopReturnNoticeListCompleted += value; }
+            remove { getShopReturnNoticeListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopReturnNoticeContainsDetailCompletedEventHandler GetShopReturnNoticeContainsDetailCompleted {
-            add { sj += value; }
-            remove { sj -= value; }
+            add { getShopReturnNoticeContainsDetailCompleted += value; }
+            remove { getShopReturnNoticeContainsDetailCompleted -= value; }
         }
         
         /// <remarks/>
         public event PostedShopReturnNoticeCompletedEventHandler PostedShopReturnNoticeCompleted {
-            add { sk += value; }
-            remove { sk -= value; }
+            add { postedShopReturnNoticeCompleted += value; }
+            remove { postedShopReturnNoticeCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveShopOrdersCompletedEventHandler SaveShopOrdersCompleted {
-            add { sl += value; }
-            remove { sl -= value; }
+            add { saveShopOrdersCompleted += value; }
+            remove { saveShopOrdersCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopOrdersListCompletedEventHandler GetShopOrdersListCompleted {
-            add { sm += value; }
-            remove { sm -= value; }
+            add { getShopOrdersListCompleted += value; }
+            remove { getShopOrdersListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetShopOrdersListForDelivery12CompletedEventHandler GetShopOrdersListForDelivery12Completed {
             // This event and the next one keep separate fields despite their similar names. A
             // handler attached here does not fire for the other call.
-            add { sn += value; }
-            remove { sn -= value; }
+            add { getShopOrdersListForDelivery12Completed += value; }
+            remove { getShopOrdersListForDelivery12Completed -= value; }
         }
         
         /// <remarks/>
         public event GetShopOrdersListForDelivery122CompletedEventHandler GetShopOrdersListForDelivery122Completed {
-            add { so += value; }
-            remove { so -= value; }
+            add { getShopOrdersListForDelivery122Completed += value; }
+            remove { getShopOrdersListForDelivery122Completed -= value; }
         }
         
         /// <remarks/>
         public event GetShopOrdersContainsDetailCompletedEventHandler GetShopOrdersContainsDetailCompleted {
-            add { sp += value; }
-            remove { sp -= value; }
+            add { getShopOrdersContainsDetailCompleted += value; }
+            remove { getShopOrdersContainsDetailCompleted -= value; }
         }
         
         /// <remarks/>
         public event PostedShopOrdersCompletedEventHandler PostedShopOrdersCompleted {
-            add { sq += value; }
-            remove { sq -= value; }
+            add { postedShopOrdersCompleted += value; }
+            remove { postedShopOrdersCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveSalesManCompletedEventHandler SaveSalesManCompleted {
-            add { sr += value; }
-            remove { sr -= value; }
+            add { saveSalesManCompleted += value; }
+            remove { saveSalesManCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSalesManListByFilterCompletedEventHandler GetSalesManListByFilterCompleted {
-            add { ss += value; }
-            remove { ss -= value; }
+            add { getSalesManListByFilterCompleted += value; }
+            remove { getSalesManListByFilterCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveCustomerVipCompletedEventHandler SaveCustomerVipCompleted {
-            add { st += value; }
-            remove { st -= value; }
+            add { saveCustomerVipCompleted += value; }
+            remove { saveCustomerVipCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveCustomerVip2CompletedEventHandler SaveCustomerVip2Completed {
             // This event has its own field, separate from SaveCustomerVipCompleted. A form must
             // subscribe to whichever of the two matches the method it called.
-            add { su += value; }
-            remove { su -= value; }
+            add { saveCustomerVip2Completed += value; }
+            remove { saveCustomerVip2Completed -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerVipListByFilterCompletedEventHandler GetCustomerVipListByFilterCompleted {
-            add { sv += value; }
-            remove { sv -= value; }
+            add { getCustomerVipListByFilterCompleted += value; }
+            remove { getCustomerVipListByFilterCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerVipListByFilter2CompletedEventHandler GetCustomerVipListByFilter2Completed {
-            add { sw += value; }
-            remove { sw -= value; }
+            add { getCustomerVipListByFilter2Completed += value; }
+            remove { getCustomerVipListByFilter2Completed -= value; }
         }
         
         /// <remarks/>
         public event GetVipGradeListCompletedEventHandler GetVipGradeListCompleted {
-            add { sx += value; }
-            remove { sx -= value; }
+            add { getVipGradeListCompleted += value; }
+            remove { getVipGradeListCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveTokenCoilCompletedEventHandler SaveTokenCoilCompleted {
-            add { sy += value; }
-            remove { sy -= value; }
+            add { saveTokenCoilCompleted += value; }
+            remove { saveTokenCoilCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetTokenCoilListByFilterCompletedEventHandler GetTokenCoilListByFilterCompleted {
-            add { sz += value; }
-            remove { sz -= value; }
+            add { getTokenCoilListByFilterCompleted += value; }
+            remove { getTokenCoilListByFilterCompleted -= value; }
         }
     }
 }

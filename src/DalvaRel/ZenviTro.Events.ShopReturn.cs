@@ -5,250 +5,250 @@ namespace Dorvitec.Generic.DalvaRel {
         /// <remarks/>
         public event GetShopSalesListForExchange2CompletedEventHandler GetShopSalesListForExchange2Completed {
             add {
-                this.rc = ((GetShopSalesListForExchange2CompletedEventHandler)(System.Delegate.Combine(this.rc, value)));
+                this.getShopSalesListForExchange2Completed = ((GetShopSalesListForExchange2CompletedEventHandler)(System.Delegate.Combine(this.getShopSalesListForExchange2Completed, value)));
             }
             remove {
-                this.rc = ((GetShopSalesListForExchange2CompletedEventHandler)(System.Delegate.Remove(this.rc, value)));
+                this.getShopSalesListForExchange2Completed = ((GetShopSalesListForExchange2CompletedEventHandler)(System.Delegate.Remove(this.getShopSalesListForExchange2Completed, value)));
             }
         }
         
         /// <remarks/>
         public event IsBirthdayByVipCompletedEventHandler IsBirthdayByVipCompleted {
             add {
-                this.rd = ((IsBirthdayByVipCompletedEventHandler)(System.Delegate.Combine(this.rd, value)));
+                this.isBirthdayByVipCompleted = ((IsBirthdayByVipCompletedEventHandler)(System.Delegate.Combine(this.isBirthdayByVipCompleted, value)));
             }
             remove {
-                this.rd = ((IsBirthdayByVipCompletedEventHandler)(System.Delegate.Remove(this.rd, value)));
+                this.isBirthdayByVipCompleted = ((IsBirthdayByVipCompletedEventHandler)(System.Delegate.Remove(this.isBirthdayByVipCompleted, value)));
             }
         }
 
         /// <remarks/>
         public event GetPackQuantityCompletedEventHandler GetPackQuantityCompleted {
             add {
-                this.re = ((GetPackQuantityCompletedEventHandler)(System.Delegate.Combine(this.re, value)));
+                this.getPackQuantityCompleted = ((GetPackQuantityCompletedEventHandler)(System.Delegate.Combine(this.getPackQuantityCompleted, value)));
             }
             remove {
-                this.re = ((GetPackQuantityCompletedEventHandler)(System.Delegate.Remove(this.re, value)));
+                this.getPackQuantityCompleted = ((GetPackQuantityCompletedEventHandler)(System.Delegate.Remove(this.getPackQuantityCompleted, value)));
             }
         }
 
         /// <remarks/>
         public event IsPrintPosSmallBillCompletedEventHandler IsPrintPosSmallBillCompleted {
             add {
-                this.rf = ((IsPrintPosSmallBillCompletedEventHandler)(System.Delegate.Combine(this.rf, value)));
+                this.isPrintPosSmallBillCompleted = ((IsPrintPosSmallBillCompletedEventHandler)(System.Delegate.Combine(this.isPrintPosSmallBillCompleted, value)));
             }
             remove {
-                this.rf = ((IsPrintPosSmallBillCompletedEventHandler)(System.Delegate.Remove(this.rf, value)));
+                this.isPrintPosSmallBillCompleted = ((IsPrintPosSmallBillCompletedEventHandler)(System.Delegate.Remove(this.isPrintPosSmallBillCompleted, value)));
             }
         }
 
         /// <remarks/>
         public event GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventHandler GetWarehouseBarcodeStockByUser2HasCustomerPriceCompleted {
             add {
-                this.rg = ((GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventHandler)(System.Delegate.Combine(this.rg, value)));
+                this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted = ((GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventHandler)(System.Delegate.Combine(this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted, value)));
             }
             remove {
-                this.rg = ((GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventHandler)(System.Delegate.Remove(this.rg, value)));
+                this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted = ((GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventHandler)(System.Delegate.Remove(this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted, value)));
             }
         }
      
         /// <remarks/>
         public event GetWarehouseStockByUser3HasCustomerPriceCompletedEventHandler GetWarehouseStockByUser3HasCustomerPriceCompleted {
             add {
-                this.rh = ((GetWarehouseStockByUser3HasCustomerPriceCompletedEventHandler)(System.Delegate.Combine(this.rh, value)));
+                this.getWarehouseStockByUser3HasCustomerPriceCompleted = ((GetWarehouseStockByUser3HasCustomerPriceCompletedEventHandler)(System.Delegate.Combine(this.getWarehouseStockByUser3HasCustomerPriceCompleted, value)));
             }
             remove {
-                this.rh = ((GetWarehouseStockByUser3HasCustomerPriceCompletedEventHandler)(System.Delegate.Remove(this.rh, value)));
+                this.getWarehouseStockByUser3HasCustomerPriceCompleted = ((GetWarehouseStockByUser3HasCustomerPriceCompletedEventHandler)(System.Delegate.Remove(this.getWarehouseStockByUser3HasCustomerPriceCompleted, value)));
             }
         }
 
         /// <remarks/>
         public event GetArrivalListForShopTin3CompletedEventHandler GetArrivalListForShopTin3Completed {
             add {
-                this.ri = ((GetArrivalListForShopTin3CompletedEventHandler)(System.Delegate.Combine(this.ri, value)));
+                this.getArrivalListForShopTin3Completed = ((GetArrivalListForShopTin3CompletedEventHandler)(System.Delegate.Combine(this.getArrivalListForShopTin3Completed, value)));
             }
             remove {
-                this.ri = ((GetArrivalListForShopTin3CompletedEventHandler)(System.Delegate.Remove(this.ri, value)));
+                this.getArrivalListForShopTin3Completed = ((GetArrivalListForShopTin3CompletedEventHandler)(System.Delegate.Remove(this.getArrivalListForShopTin3Completed, value)));
             }
         }
         
         /// <remarks/>
         public event GetPurchaseListForShopTin3CompletedEventHandler GetPurchaseListForShopTin3Completed {
             add {
-                this.rj = ((GetPurchaseListForShopTin3CompletedEventHandler)(System.Delegate.Combine(this.rj, value)));
+                this.getPurchaseListForShopTin3Completed = ((GetPurchaseListForShopTin3CompletedEventHandler)(System.Delegate.Combine(this.getPurchaseListForShopTin3Completed, value)));
             }
             remove {
-                this.rj = ((GetPurchaseListForShopTin3CompletedEventHandler)(System.Delegate.Remove(this.rj, value)));
+                this.getPurchaseListForShopTin3Completed = ((GetPurchaseListForShopTin3CompletedEventHandler)(System.Delegate.Remove(this.getPurchaseListForShopTin3Completed, value)));
             }
         }
 
         /// <remarks/>
         public event GetShopDeliveryNoticeListCompletedEventHandler GetShopDeliveryNoticeListCompleted {
             add {
-                this.rk = ((GetShopDeliveryNoticeListCompletedEventHandler)(System.Delegate.Combine(this.rk, value)));
+                this.getShopDeliveryNoticeListCompleted = ((GetShopDeliveryNoticeListCompletedEventHandler)(System.Delegate.Combine(this.getShopDeliveryNoticeListCompleted, value)));
             }
             remove {
-                this.rk = ((GetShopDeliveryNoticeListCompletedEventHandler)(System.Delegate.Remove(this.rk, value)));
+                this.getShopDeliveryNoticeListCompleted = ((GetShopDeliveryNoticeListCompletedEventHandler)(System.Delegate.Remove(this.getShopDeliveryNoticeListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopDeliveryNoticeContainsDetailCompletedEventHandler GetShopDeliveryNoticeContainsDetailCompleted {
             add {
-                this.rl = ((GetShopDeliveryNoticeContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.rl, value)));
+                this.getShopDeliveryNoticeContainsDetailCompleted = ((GetShopDeliveryNoticeContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.getShopDeliveryNoticeContainsDetailCompleted, value)));
             }
             remove {
-                this.rl = ((GetShopDeliveryNoticeContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.rl, value)));
+                this.getShopDeliveryNoticeContainsDetailCompleted = ((GetShopDeliveryNoticeContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.getShopDeliveryNoticeContainsDetailCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event PostedShopDeliveryNoticeCompletedEventHandler PostedShopDeliveryNoticeCompleted {
             add {
-                this.rm = ((PostedShopDeliveryNoticeCompletedEventHandler)(System.Delegate.Combine(this.rm, value)));
+                this.postedShopDeliveryNoticeCompleted = ((PostedShopDeliveryNoticeCompletedEventHandler)(System.Delegate.Combine(this.postedShopDeliveryNoticeCompleted, value)));
             }
             remove {
-                this.rm = ((PostedShopDeliveryNoticeCompletedEventHandler)(System.Delegate.Remove(this.rm, value)));
+                this.postedShopDeliveryNoticeCompleted = ((PostedShopDeliveryNoticeCompletedEventHandler)(System.Delegate.Remove(this.postedShopDeliveryNoticeCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SaveShopReturnCompletedEventHandler SaveShopReturnCompleted {
             add {
-                this.rn = ((SaveShopReturnCompletedEventHandler)(System.Delegate.Combine(this.rn, value)));
+                this.saveShopReturnCompleted = ((SaveShopReturnCompletedEventHandler)(System.Delegate.Combine(this.saveShopReturnCompleted, value)));
             }
             remove {
-                this.rn = ((SaveShopReturnCompletedEventHandler)(System.Delegate.Remove(this.rn, value)));
+                this.saveShopReturnCompleted = ((SaveShopReturnCompletedEventHandler)(System.Delegate.Remove(this.saveShopReturnCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopReturnListForWarehouseAcceptCompletedEventHandler GetShopReturnListForWarehouseAcceptCompleted {
             add {
-                this.ro = ((GetShopReturnListForWarehouseAcceptCompletedEventHandler)(System.Delegate.Combine(this.ro, value)));
+                this.getShopReturnListForWarehouseAcceptCompleted = ((GetShopReturnListForWarehouseAcceptCompletedEventHandler)(System.Delegate.Combine(this.getShopReturnListForWarehouseAcceptCompleted, value)));
             }
             remove {
-                this.ro = ((GetShopReturnListForWarehouseAcceptCompletedEventHandler)(System.Delegate.Remove(this.ro, value)));
+                this.getShopReturnListForWarehouseAcceptCompleted = ((GetShopReturnListForWarehouseAcceptCompletedEventHandler)(System.Delegate.Remove(this.getShopReturnListForWarehouseAcceptCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopReturnListForWarehouseAccept2CompletedEventHandler GetShopReturnListForWarehouseAccept2Completed {
             add {
-                this.rp = ((GetShopReturnListForWarehouseAccept2CompletedEventHandler)(System.Delegate.Combine(this.rp, value)));
+                this.getShopReturnListForWarehouseAccept2Completed = ((GetShopReturnListForWarehouseAccept2CompletedEventHandler)(System.Delegate.Combine(this.getShopReturnListForWarehouseAccept2Completed, value)));
             }
             remove {
-                this.rp = ((GetShopReturnListForWarehouseAccept2CompletedEventHandler)(System.Delegate.Remove(this.rp, value)));
+                this.getShopReturnListForWarehouseAccept2Completed = ((GetShopReturnListForWarehouseAccept2CompletedEventHandler)(System.Delegate.Remove(this.getShopReturnListForWarehouseAccept2Completed, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopReturnListCompletedEventHandler GetShopReturnListCompleted {
             add {
-                this.rq = ((GetShopReturnListCompletedEventHandler)(System.Delegate.Combine(this.rq, value)));
+                this.getShopReturnListCompleted = ((GetShopReturnListCompletedEventHandler)(System.Delegate.Combine(this.getShopReturnListCompleted, value)));
             }
             remove {
-                this.rq = ((GetShopReturnListCompletedEventHandler)(System.Delegate.Remove(this.rq, value)));
+                this.getShopReturnListCompleted = ((GetShopReturnListCompletedEventHandler)(System.Delegate.Remove(this.getShopReturnListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopReturnContainsDetailCompletedEventHandler GetShopReturnContainsDetailCompleted {
             add {
-                this.rr = ((GetShopReturnContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.rr, value)));
+                this.getShopReturnContainsDetailCompleted = ((GetShopReturnContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.getShopReturnContainsDetailCompleted, value)));
             }
             remove {
-                this.rr = ((GetShopReturnContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.rr, value)));
+                this.getShopReturnContainsDetailCompleted = ((GetShopReturnContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.getShopReturnContainsDetailCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event PostedShopReturnCompletedEventHandler PostedShopReturnCompleted {
             add {
-                this.rs = ((PostedShopReturnCompletedEventHandler)(System.Delegate.Combine(this.rs, value)));
+                this.postedShopReturnCompleted = ((PostedShopReturnCompletedEventHandler)(System.Delegate.Combine(this.postedShopReturnCompleted, value)));
             }
             remove {
-                this.rs = ((PostedShopReturnCompletedEventHandler)(System.Delegate.Remove(this.rs, value)));
+                this.postedShopReturnCompleted = ((PostedShopReturnCompletedEventHandler)(System.Delegate.Remove(this.postedShopReturnCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SaveShopBalanceCompletedEventHandler SaveShopBalanceCompleted {
             add {
-                this.rt = ((SaveShopBalanceCompletedEventHandler)(System.Delegate.Combine(this.rt, value)));
+                this.saveShopBalanceCompleted = ((SaveShopBalanceCompletedEventHandler)(System.Delegate.Combine(this.saveShopBalanceCompleted, value)));
             }
             remove {
-                this.rt = ((SaveShopBalanceCompletedEventHandler)(System.Delegate.Remove(this.rt, value)));
+                this.saveShopBalanceCompleted = ((SaveShopBalanceCompletedEventHandler)(System.Delegate.Remove(this.saveShopBalanceCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopBalanceListCompletedEventHandler GetShopBalanceListCompleted {
             add {
-                this.ru = ((GetShopBalanceListCompletedEventHandler)(System.Delegate.Combine(this.ru, value)));
+                this.getShopBalanceListCompleted = ((GetShopBalanceListCompletedEventHandler)(System.Delegate.Combine(this.getShopBalanceListCompleted, value)));
             }
             remove {
-                this.ru = ((GetShopBalanceListCompletedEventHandler)(System.Delegate.Remove(this.ru, value)));
+                this.getShopBalanceListCompleted = ((GetShopBalanceListCompletedEventHandler)(System.Delegate.Remove(this.getShopBalanceListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopBalanceContainsDetailCompletedEventHandler GetShopBalanceContainsDetailCompleted {
             add {
-                this.rv = ((GetShopBalanceContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.rv, value)));
+                this.getShopBalanceContainsDetailCompleted = ((GetShopBalanceContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.getShopBalanceContainsDetailCompleted, value)));
             }
             remove {
-                this.rv = ((GetShopBalanceContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.rv, value)));
+                this.getShopBalanceContainsDetailCompleted = ((GetShopBalanceContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.getShopBalanceContainsDetailCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event PostedShopBalanceCompletedEventHandler PostedShopBalanceCompleted {
             add {
-                this.rw = ((PostedShopBalanceCompletedEventHandler)(System.Delegate.Combine(this.rw, value)));
+                this.postedShopBalanceCompleted = ((PostedShopBalanceCompletedEventHandler)(System.Delegate.Combine(this.postedShopBalanceCompleted, value)));
             }
             remove {
-                this.rw = ((PostedShopBalanceCompletedEventHandler)(System.Delegate.Remove(this.rw, value)));
+                this.postedShopBalanceCompleted = ((PostedShopBalanceCompletedEventHandler)(System.Delegate.Remove(this.postedShopBalanceCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SaveShopStocktake2CompletedEventHandler SaveShopStocktake2Completed {
             add {
-                this.rx = ((SaveShopStocktake2CompletedEventHandler)(System.Delegate.Combine(this.rx, value)));
+                this.saveShopStocktake2Completed = ((SaveShopStocktake2CompletedEventHandler)(System.Delegate.Combine(this.saveShopStocktake2Completed, value)));
             }
             remove {
-                this.rx = ((SaveShopStocktake2CompletedEventHandler)(System.Delegate.Remove(this.rx, value)));
+                this.saveShopStocktake2Completed = ((SaveShopStocktake2CompletedEventHandler)(System.Delegate.Remove(this.saveShopStocktake2Completed, value)));
             }
         }
         
         /// <remarks/>
         public event SaveShopStocktakeCompletedEventHandler SaveShopStocktakeCompleted {
             add {
-                this.ry = ((SaveShopStocktakeCompletedEventHandler)(System.Delegate.Combine(this.ry, value)));
+                this.saveShopStocktakeCompleted = ((SaveShopStocktakeCompletedEventHandler)(System.Delegate.Combine(this.saveShopStocktakeCompleted, value)));
             }
             remove {
-                this.ry = ((SaveShopStocktakeCompletedEventHandler)(System.Delegate.Remove(this.ry, value)));
+                this.saveShopStocktakeCompleted = ((SaveShopStocktakeCompletedEventHandler)(System.Delegate.Remove(this.saveShopStocktakeCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopStocktakeListCompletedEventHandler GetShopStocktakeListCompleted {
             add {
-                this.rz = ((GetShopStocktakeListCompletedEventHandler)(System.Delegate.Combine(this.rz, value)));
+                this.getShopStocktakeListCompleted = ((GetShopStocktakeListCompletedEventHandler)(System.Delegate.Combine(this.getShopStocktakeListCompleted, value)));
             }
             remove {
-                this.rz = ((GetShopStocktakeListCompletedEventHandler)(System.Delegate.Remove(this.rz, value)));
+                this.getShopStocktakeListCompleted = ((GetShopStocktakeListCompletedEventHandler)(System.Delegate.Remove(this.getShopStocktakeListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetShopStocktakeContainsDetailCompletedEventHandler GetShopStocktakeContainsDetailCompleted {
             add {
-                this.sa = ((GetShopStocktakeContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.sa, value)));
+                this.getShopStocktakeContainsDetailCompleted = ((GetShopStocktakeContainsDetailCompletedEventHandler)(System.Delegate.Combine(this.getShopStocktakeContainsDetailCompleted, value)));
             }
             remove {
-                this.sa = ((GetShopStocktakeContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.sa, value)));
+                this.getShopStocktakeContainsDetailCompleted = ((GetShopStocktakeContainsDetailCompletedEventHandler)(System.Delegate.Remove(this.getShopStocktakeContainsDetailCompleted, value)));
             }
         }
 	}

@@ -11,7 +11,7 @@ namespace Dorvitec.Generic.DalvaRel {
             add {
                 // Snapshot of the current list. It is null while nothing is subscribed, and
                 // Combine accepts that.
-                ShopSalesSelectByIDCompletedEventHandler h1 = this.uy;
+                ShopSalesSelectByIDCompletedEventHandler h1 = this.shopSalesSelectByIDCompleted;
                 ShopSalesSelectByIDCompletedEventHandler h2;
                 do {
                     // h2 is the list this attempt is built on. The swap succeeds only if the field
@@ -31,12 +31,12 @@ namespace Dorvitec.Generic.DalvaRel {
                     // already holds the newer list, so the retry starts from it without reading
                     // the field again. Every retry means another thread's update succeeded, so the
                     // loop never spins without progress.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.uy, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
                 // Same retry loop as add, with Remove in place of Combine.
-                ShopSalesSelectByIDCompletedEventHandler h1 = this.uy;
+                ShopSalesSelectByIDCompletedEventHandler h1 = this.shopSalesSelectByIDCompleted;
                 ShopSalesSelectByIDCompletedEventHandler h2;
                 do {
                     h2 = h1;
@@ -48,7 +48,7 @@ namespace Dorvitec.Generic.DalvaRel {
                     ShopSalesSelectByIDCompletedEventHandler h3 = (ShopSalesSelectByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
                     // Same reference-equality retry as in add. A concurrent subscribe that lands
                     // between the read and this swap forces a retry, so it is kept and not undone.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.uy, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -59,22 +59,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event ShopSalesDeleteByIDCompletedEventHandler ShopSalesDeleteByIDCompleted {
             add {
-                ShopSalesDeleteByIDCompletedEventHandler h1 = this.uz;
+                ShopSalesDeleteByIDCompletedEventHandler h1 = this.shopSalesDeleteByIDCompleted;
                 ShopSalesDeleteByIDCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     ShopSalesDeleteByIDCompletedEventHandler h3 = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Combine(h2, value);
                     // A failed swap hands back the newer list in h1, and the loop retries from it.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.uz, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                ShopSalesDeleteByIDCompletedEventHandler h1 = this.uz;
+                ShopSalesDeleteByIDCompletedEventHandler h1 = this.shopSalesDeleteByIDCompleted;
                 ShopSalesDeleteByIDCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     ShopSalesDeleteByIDCompletedEventHandler h3 = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.uz, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -85,21 +85,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSelectForCheckCompletedEventHandler CheckOrderSelectForCheckCompleted {
             add {
-                CheckOrderSelectForCheckCompletedEventHandler h1 = this.va;
+                CheckOrderSelectForCheckCompletedEventHandler h1 = this.checkOrderSelectForCheckCompleted;
                 CheckOrderSelectForCheckCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSelectForCheckCompletedEventHandler h3 = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.va, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckOrderSelectForCheckCompletedEventHandler h1 = this.va;
+                CheckOrderSelectForCheckCompletedEventHandler h1 = this.checkOrderSelectForCheckCompleted;
                 CheckOrderSelectForCheckCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSelectForCheckCompletedEventHandler h3 = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.va, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -110,21 +110,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSelectByIDCompletedEventHandler CheckOrderSelectByIDCompleted {
             add {
-                CheckOrderSelectByIDCompletedEventHandler h1 = this.vb;
+                CheckOrderSelectByIDCompletedEventHandler h1 = this.checkOrderSelectByIDCompleted;
                 CheckOrderSelectByIDCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSelectByIDCompletedEventHandler h3 = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vb, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckOrderSelectByIDCompletedEventHandler h1 = this.vb;
+                CheckOrderSelectByIDCompletedEventHandler h1 = this.checkOrderSelectByIDCompleted;
                 CheckOrderSelectByIDCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSelectByIDCompletedEventHandler h3 = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vb, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -135,21 +135,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderDeleteCompletedEventHandler CheckOrderDeleteCompleted {
             add {
-                CheckOrderDeleteCompletedEventHandler h1 = this.vc;
+                CheckOrderDeleteCompletedEventHandler h1 = this.checkOrderDeleteCompleted;
                 CheckOrderDeleteCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderDeleteCompletedEventHandler h3 = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vc, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckOrderDeleteCompletedEventHandler h1 = this.vc;
+                CheckOrderDeleteCompletedEventHandler h1 = this.checkOrderDeleteCompleted;
                 CheckOrderDeleteCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderDeleteCompletedEventHandler h3 = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vc, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -159,21 +159,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSaveCompletedEventHandler CheckOrderSaveCompleted {
             add {
-                CheckOrderSaveCompletedEventHandler h1 = this.vd;
+                CheckOrderSaveCompletedEventHandler h1 = this.checkOrderSaveCompleted;
                 CheckOrderSaveCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSaveCompletedEventHandler h3 = (CheckOrderSaveCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vd, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckOrderSaveCompletedEventHandler h1 = this.vd;
+                CheckOrderSaveCompletedEventHandler h1 = this.checkOrderSaveCompleted;
                 CheckOrderSaveCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSaveCompletedEventHandler h3 = (CheckOrderSaveCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vd, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -184,21 +184,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSaveForMeiErMeiCompletedEventHandler CheckOrderSaveForMeiErMeiCompleted {
             add {
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.ve;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.checkOrderSaveForMeiErMeiCompleted;
                 CheckOrderSaveForMeiErMeiCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSaveForMeiErMeiCompletedEventHandler h3 = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.ve, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.ve;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.checkOrderSaveForMeiErMeiCompleted;
                 CheckOrderSaveForMeiErMeiCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckOrderSaveForMeiErMeiCompletedEventHandler h3 = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.ve, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -208,21 +208,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetCheckOrderForSizeVerticalCompletedEventHandler GetCheckOrderForSizeVerticalCompleted {
             add {
-                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.vf;
+                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.getCheckOrderForSizeVerticalCompleted;
                 GetCheckOrderForSizeVerticalCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetCheckOrderForSizeVerticalCompletedEventHandler h3 = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vf, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.vf;
+                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.getCheckOrderForSizeVerticalCompleted;
                 GetCheckOrderForSizeVerticalCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetCheckOrderForSizeVerticalCompletedEventHandler h3 = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vf, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -233,21 +233,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckReCallGetReCallListCompletedEventHandler CheckReCallGetReCallListCompleted {
             add {
-                CheckReCallGetReCallListCompletedEventHandler h1 = this.vg;
+                CheckReCallGetReCallListCompletedEventHandler h1 = this.checkReCallGetReCallListCompleted;
                 CheckReCallGetReCallListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckReCallGetReCallListCompletedEventHandler h3 = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vg, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckReCallGetReCallListCompletedEventHandler h1 = this.vg;
+                CheckReCallGetReCallListCompletedEventHandler h1 = this.checkReCallGetReCallListCompleted;
                 CheckReCallGetReCallListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckReCallGetReCallListCompletedEventHandler h3 = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vg, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -257,21 +257,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckReCallSaveCompletedEventHandler CheckReCallSaveCompleted {
             add {
-                CheckReCallSaveCompletedEventHandler h1 = this.vh;
+                CheckReCallSaveCompletedEventHandler h1 = this.checkReCallSaveCompleted;
                 CheckReCallSaveCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckReCallSaveCompletedEventHandler h3 = (CheckReCallSaveCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vh, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                CheckReCallSaveCompletedEventHandler h1 = this.vh;
+                CheckReCallSaveCompletedEventHandler h1 = this.checkReCallSaveCompleted;
                 CheckReCallSaveCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     CheckReCallSaveCompletedEventHandler h3 = (CheckReCallSaveCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vh, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -282,21 +282,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopSalesIdListCompletedEventHandler GetShopSalesIdListCompleted {
             add {
-                GetShopSalesIdListCompletedEventHandler h1 = this.vi;
+                GetShopSalesIdListCompletedEventHandler h1 = this.getShopSalesIdListCompleted;
                 GetShopSalesIdListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopSalesIdListCompletedEventHandler h3 = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vi, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetShopSalesIdListCompletedEventHandler h1 = this.vi;
+                GetShopSalesIdListCompletedEventHandler h1 = this.getShopSalesIdListCompleted;
                 GetShopSalesIdListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopSalesIdListCompletedEventHandler h3 = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vi, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -306,21 +306,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesCompletedEventHandler SaveShopSalesCompleted {
             add {
-                SaveShopSalesCompletedEventHandler h1 = this.vj;
+                SaveShopSalesCompletedEventHandler h1 = this.saveShopSalesCompleted;
                 SaveShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesCompletedEventHandler h3 = (SaveShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vj, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                SaveShopSalesCompletedEventHandler h1 = this.vj;
+                SaveShopSalesCompletedEventHandler h1 = this.saveShopSalesCompleted;
                 SaveShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesCompletedEventHandler h3 = (SaveShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vj, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -331,21 +331,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesExCompletedEventHandler SaveShopSalesExCompleted {
             add {
-                SaveShopSalesExCompletedEventHandler h1 = this.vk;
+                SaveShopSalesExCompletedEventHandler h1 = this.saveShopSalesExCompleted;
                 SaveShopSalesExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesExCompletedEventHandler h3 = (SaveShopSalesExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vk, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                SaveShopSalesExCompletedEventHandler h1 = this.vk;
+                SaveShopSalesExCompletedEventHandler h1 = this.saveShopSalesExCompleted;
                 SaveShopSalesExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesExCompletedEventHandler h3 = (SaveShopSalesExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vk, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -355,21 +355,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesBatchCompletedEventHandler SaveShopSalesBatchCompleted {
             add {
-                SaveShopSalesBatchCompletedEventHandler h1 = this.vl;
+                SaveShopSalesBatchCompletedEventHandler h1 = this.saveShopSalesBatchCompleted;
                 SaveShopSalesBatchCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesBatchCompletedEventHandler h3 = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vl, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                SaveShopSalesBatchCompletedEventHandler h1 = this.vl;
+                SaveShopSalesBatchCompletedEventHandler h1 = this.saveShopSalesBatchCompleted;
                 SaveShopSalesBatchCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     SaveShopSalesBatchCompletedEventHandler h3 = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vl, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -379,21 +379,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsPostedShopSalesCompletedEventHandler IsPostedShopSalesCompleted {
             add {
-                IsPostedShopSalesCompletedEventHandler h1 = this.vm;
+                IsPostedShopSalesCompletedEventHandler h1 = this.isPostedShopSalesCompleted;
                 IsPostedShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsPostedShopSalesCompletedEventHandler h3 = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vm, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                IsPostedShopSalesCompletedEventHandler h1 = this.vm;
+                IsPostedShopSalesCompletedEventHandler h1 = this.isPostedShopSalesCompleted;
                 IsPostedShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsPostedShopSalesCompletedEventHandler h3 = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vm, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -403,21 +403,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsExistsShopSalesCompletedEventHandler IsExistsShopSalesCompleted {
             add {
-                IsExistsShopSalesCompletedEventHandler h1 = this.vn;
+                IsExistsShopSalesCompletedEventHandler h1 = this.isExistsShopSalesCompleted;
                 IsExistsShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsExistsShopSalesCompletedEventHandler h3 = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vn, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                IsExistsShopSalesCompletedEventHandler h1 = this.vn;
+                IsExistsShopSalesCompletedEventHandler h1 = this.isExistsShopSalesCompleted;
                 IsExistsShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsExistsShopSalesCompletedEventHandler h3 = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vn, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -427,21 +427,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsExistsShopSalesExCompletedEventHandler IsExistsShopSalesExCompleted {
             add {
-                IsExistsShopSalesExCompletedEventHandler h1 = this.vo;
+                IsExistsShopSalesExCompletedEventHandler h1 = this.isExistsShopSalesExCompleted;
                 IsExistsShopSalesExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsExistsShopSalesExCompletedEventHandler h3 = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vo, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                IsExistsShopSalesExCompletedEventHandler h1 = this.vo;
+                IsExistsShopSalesExCompletedEventHandler h1 = this.isExistsShopSalesExCompleted;
                 IsExistsShopSalesExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     IsExistsShopSalesExCompletedEventHandler h3 = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vo, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -451,21 +451,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetPosCompleteRateCompletedEventHandler GetPosCompleteRateCompleted {
             add {
-                GetPosCompleteRateCompletedEventHandler h1 = this.vp;
+                GetPosCompleteRateCompletedEventHandler h1 = this.getPosCompleteRateCompleted;
                 GetPosCompleteRateCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetPosCompleteRateCompletedEventHandler h3 = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vp, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetPosCompleteRateCompletedEventHandler h1 = this.vp;
+                GetPosCompleteRateCompletedEventHandler h1 = this.getPosCompleteRateCompleted;
                 GetPosCompleteRateCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetPosCompleteRateCompletedEventHandler h3 = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vp, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -475,21 +475,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesListCompletedEventHandler GetQueryShopSalesListCompleted {
             add {
-                GetQueryShopSalesListCompletedEventHandler h1 = this.vq;
+                GetQueryShopSalesListCompletedEventHandler h1 = this.getQueryShopSalesListCompleted;
                 GetQueryShopSalesListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesListCompletedEventHandler h3 = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vq, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetQueryShopSalesListCompletedEventHandler h1 = this.vq;
+                GetQueryShopSalesListCompletedEventHandler h1 = this.getQueryShopSalesListCompleted;
                 GetQueryShopSalesListCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesListCompletedEventHandler h3 = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vq, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -499,21 +499,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesList2CompletedEventHandler GetQueryShopSalesList2Completed {
             add {
-                GetQueryShopSalesList2CompletedEventHandler h1 = this.vr;
+                GetQueryShopSalesList2CompletedEventHandler h1 = this.getQueryShopSalesList2Completed;
                 GetQueryShopSalesList2CompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesList2CompletedEventHandler h3 = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vr, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetQueryShopSalesList2CompletedEventHandler h1 = this.vr;
+                GetQueryShopSalesList2CompletedEventHandler h1 = this.getQueryShopSalesList2Completed;
                 GetQueryShopSalesList2CompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesList2CompletedEventHandler h3 = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vr, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -523,21 +523,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesList2ExCompletedEventHandler GetQueryShopSalesList2ExCompleted {
             add {
-                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.vs;
+                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.getQueryShopSalesList2ExCompleted;
                 GetQueryShopSalesList2ExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesList2ExCompletedEventHandler h3 = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vs, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.vs;
+                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.getQueryShopSalesList2ExCompleted;
                 GetQueryShopSalesList2ExCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetQueryShopSalesList2ExCompletedEventHandler h3 = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vs, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -548,21 +548,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event PostedShopSalesCompletedEventHandler PostedShopSalesCompleted {
             add {
-                PostedShopSalesCompletedEventHandler h1 = this.vt;
+                PostedShopSalesCompletedEventHandler h1 = this.postedShopSalesCompleted;
                 PostedShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     PostedShopSalesCompletedEventHandler h3 = (PostedShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vt, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                PostedShopSalesCompletedEventHandler h1 = this.vt;
+                PostedShopSalesCompletedEventHandler h1 = this.postedShopSalesCompleted;
                 PostedShopSalesCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     PostedShopSalesCompletedEventHandler h3 = (PostedShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vt, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -572,21 +572,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopSalesListForRePrintCompletedEventHandler GetShopSalesListForRePrintCompleted {
             add {
-                GetShopSalesListForRePrintCompletedEventHandler h1 = this.vu;
+                GetShopSalesListForRePrintCompletedEventHandler h1 = this.getShopSalesListForRePrintCompleted;
                 GetShopSalesListForRePrintCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopSalesListForRePrintCompletedEventHandler h3 = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vu, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetShopSalesListForRePrintCompletedEventHandler h1 = this.vu;
+                GetShopSalesListForRePrintCompletedEventHandler h1 = this.getShopSalesListForRePrintCompleted;
                 GetShopSalesListForRePrintCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopSalesListForRePrintCompletedEventHandler h3 = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vu, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -596,21 +596,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptContainsDetailCompletedEventHandler GetShopAcceptContainsDetailCompleted {
             add {
-                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.vv;
+                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.getShopAcceptContainsDetailCompleted;
                 GetShopAcceptContainsDetailCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptContainsDetailCompletedEventHandler h3 = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vv, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.vv;
+                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.getShopAcceptContainsDetailCompleted;
                 GetShopAcceptContainsDetailCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptContainsDetailCompletedEventHandler h3 = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vv, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -620,21 +620,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptCompletedEventHandler GetShopAcceptCompleted {
             add {
-                GetShopAcceptCompletedEventHandler h1 = this.vw;
+                GetShopAcceptCompletedEventHandler h1 = this.getShopAcceptCompleted;
                 GetShopAcceptCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptCompletedEventHandler h3 = (GetShopAcceptCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vw, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetShopAcceptCompletedEventHandler h1 = this.vw;
+                GetShopAcceptCompletedEventHandler h1 = this.getShopAcceptCompleted;
                 GetShopAcceptCompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptCompletedEventHandler h3 = (GetShopAcceptCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vw, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }
@@ -645,21 +645,21 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptDetail2CompletedEventHandler GetShopAcceptDetail2Completed {
             add {
-                GetShopAcceptDetail2CompletedEventHandler h1 = this.vx;
+                GetShopAcceptDetail2CompletedEventHandler h1 = this.getShopAcceptDetail2Completed;
                 GetShopAcceptDetail2CompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptDetail2CompletedEventHandler h3 = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vx, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
             remove {
-                GetShopAcceptDetail2CompletedEventHandler h1 = this.vx;
+                GetShopAcceptDetail2CompletedEventHandler h1 = this.getShopAcceptDetail2Completed;
                 GetShopAcceptDetail2CompletedEventHandler h2;
                 do {
                     h2 = h1;
                     GetShopAcceptDetail2CompletedEventHandler h3 = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.vx, h3, h2);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, h3, h2);
                 } while ((object) h1 != (object) h2);
             }
         }

@@ -167,9 +167,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetBuisnessManDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.od != null)) {
+            if ((this.getBuisnessManDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.od(this, new GetBuisnessManDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBuisnessManDataSetByTimestampCompleted(this, new GetBuisnessManDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictSizeDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.oe != null)) {
+            if ((this.getDictSizeDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new GetDictSizeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictSizeDataSetByTimestampCompleted(this, new GetDictSizeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictWeatherDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.of != null)) {
+            if ((this.getDictWeatherDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new GetDictWeatherDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictWeatherDataSetByTimestampCompleted(this, new GetDictWeatherDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetOptionsDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.og != null)) {
+            if ((this.getOptionsDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.og(this, new GetOptionsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOptionsDataSetByTimestampCompleted(this, new GetOptionsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRetailPaymentDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.oh != null)) {
+            if ((this.getRetailPaymentDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oh(this, new GetRetailPaymentDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRetailPaymentDataSetByTimestampCompleted(this, new GetRetailPaymentDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckLogDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.oi != null)) {
+            if ((this.getCheckLogDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oi(this, new GetCheckLogDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckLogDataSetByTimestampCompleted(this, new GetCheckLogDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetDictColorDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.oj != null)) {
+            if ((this.getDictColorDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oj(this, new GetDictColorDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictColorDataSetByTimestampCompleted(this, new GetDictColorDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRightDataSetByCustomerIDOperationCompleted(object arg) {
-            if ((this.ol != null)) {
+            if ((this.getRightDataSetByCustomerIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ol(this, new GetRightDataSetByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRightDataSetByCustomerIDCompleted(this, new GetRightDataSetByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetRightDataSetByUserNoOperationCompleted(object arg) {
-            if ((this.om != null)) {
+            if ((this.getRightDataSetByUserNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.om(this, new GetRightDataSetByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRightDataSetByUserNoCompleted(this, new GetRightDataSetByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualIdOperationCompleted(object arg) {
-            if ((this.oo != null)) {
+            if ((this.isExistsShopSalesByManualIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oo(this, new IsExistsShopSalesByManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesByManualIdCompleted(this, new IsExistsShopSalesByManualIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -40,9 +40,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonDataByDeliveryIDOperationCompleted(object arg) {
-            if ((this.lx != null)) {
+            if ((this.getCartonDataByDeliveryIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lx(this, new GetCartonDataByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCartonDataByDeliveryIDCompleted(this, new GetCartonDataByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,9 +76,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonNoByDeliveryIDOperationCompleted(object arg) {
-            if ((this.ly != null)) {
+            if ((this.getCartonNoByDeliveryIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ly(this, new GetCartonNoByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCartonNoByDeliveryIDCompleted(this, new GetCartonNoByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsSPromoContentByCustomerOperationCompleted(object arg) {
-            if ((this.lz != null)) {
+            if ((this.isExistsSPromoContentByCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lz(this, new IsExistsSPromoContentByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsSPromoContentByCustomerCompleted(this, new IsExistsSPromoContentByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsGoodsDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.ma != null)) {
+            if ((this.isExistsGoodsDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ma(this, new IsExistsGoodsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsGoodsDataSetByTimestampCompleted(this, new IsExistsGoodsDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsBarcodeDataSetByTimestampOperationCompleted(object arg) {
-            if ((this.mb != null)) {
+            if ((this.isExistsBarcodeDataSetByTimestampCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mb(this, new IsExistsBarcodeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsBarcodeDataSetByTimestampCompleted(this, new IsExistsBarcodeDataSetByTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIDByManualIDOperationCompleted(object arg) {
-            if ((this.mc != null)) {
+            if ((this.getCheckIDByManualIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mc(this, new GetCheckIDByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckIDByManualIDCompleted(this, new GetCheckIDByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCStockOperationCompleted(object arg) {
-            if ((this.md != null)) {
+            if ((this.getCStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.md(this, new GetCStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCStockCompleted(this, new GetCStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCartonIDByDeliveryIDOperationCompleted(object arg) {
-            if ((this.me != null)) {
+            if ((this.getCartonIDByDeliveryIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.me(this, new GetCartonIDByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCartonIDByDeliveryIDCompleted(this, new GetCartonIDByDeliveryIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsRightCustOperationCompleted(object arg) {
-            if ((this.mf != null)) {
+            if ((this.isExistsRightCustCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mf(this, new IsExistsRightCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsRightCustCompleted(this, new IsExistsRightCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

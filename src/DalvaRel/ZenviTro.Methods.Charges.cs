@@ -668,9 +668,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// attached.
         /// </summary>
         private void OnShopSalesSelectByIDOperationCompleted(object arg) {
-            if ((this.uy != null)) {
+            if ((this.shopSalesSelectByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uy(this, new ShopSalesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shopSalesSelectByIDCompleted(this, new ShopSalesSelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

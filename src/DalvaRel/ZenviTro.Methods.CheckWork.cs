@@ -60,12 +60,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// notice.
         /// </summary>
         private void OnTrSaveShopSalesOperationCompleted(object arg) {
-            if ((this.pr != null)) {
+            if ((this.trSaveShopSalesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stay in the same order as the synchronous call: index 0 is the return
                 // value, then returnId, then returnMessage. Error and Cancelled must be checked
                 // before the results are read.
-                this.pr(this, new TrSaveShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.trSaveShopSalesCompleted(this, new TrSaveShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,9 +111,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetStoreToRepairSummaryDataOperationCompleted(object arg) {
             // If no handler is attached to ps, the completed result is dropped.
-            if ((this.ps != null)) {
+            if ((this.getStoreToRepairSummaryDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new GetStoreToRepairSummaryDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStoreToRepairSummaryDataCompleted(this, new GetStoreToRepairSummaryDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,9 +170,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetStoreToRepairDetailDataOperationCompleted(object arg) {
             // If no handler is attached to pt, the completed result is dropped.
-            if ((this.pt != null)) {
+            if ((this.getStoreToRepairDetailDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pt(this, new GetStoreToRepairDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStoreToRepairDetailDataCompleted(this, new GetStoreToRepairDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -225,9 +225,9 @@ namespace Dorvitec.Generic.DalvaRel {
         private void OnSaveBuOrderOperationCompleted(object arg) {
             // If no handler is attached to pu, the order outcome, including any failure, is
             // dropped.
-            if ((this.pu != null)) {
+            if ((this.saveBuOrderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new SaveBuOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveBuOrderCompleted(this, new SaveBuOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetCheckDetailDataOperationCompleted(object arg) {
             // If no handler is attached to pv, the completed result is dropped.
-            if ((this.pv != null)) {
+            if ((this.getCheckDetailDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new GetCheckDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckDetailDataCompleted(this, new GetCheckDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkSaveOnDutyOperationCompleted(object arg) {
             // If no handler is attached to pw, the clock-on result is dropped.
-            if ((this.pw != null)) {
+            if ((this.checkWorkSaveOnDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pw(this, new CheckWorkSaveOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkSaveOnDutyCompleted(this, new CheckWorkSaveOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -361,9 +361,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkSaveOffDutyOperationCompleted(object arg) {
             // If no handler is attached to px, the clock-off result is dropped.
-            if ((this.px != null)) {
+            if ((this.checkWorkSaveOffDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new CheckWorkSaveOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkSaveOffDutyCompleted(this, new CheckWorkSaveOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,9 +406,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkIsOnDutyOperationCompleted(object arg) {
             // If no handler is attached to py, the result is dropped.
-            if ((this.py != null)) {
+            if ((this.checkWorkIsOnDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new CheckWorkIsOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkIsOnDutyCompleted(this, new CheckWorkIsOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -450,9 +450,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkIsOffDutyOperationCompleted(object arg) {
             // If no handler is attached to pz, the result is dropped.
-            if ((this.pz != null)) {
+            if ((this.checkWorkIsOffDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pz(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkIsOffDutyCompleted(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -497,9 +497,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkGetCheckWorkDataOperationCompleted(object arg) {
             // If no handler is attached to qa, the result is dropped.
-            if ((this.qa != null)) {
+            if ((this.checkWorkGetCheckWorkDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qa(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkGetCheckWorkDataCompleted(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -532,9 +532,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkGetCheckWorkDataForEmployeeOperationCompleted(object arg) {
             // If no handler is attached to qb, the result is dropped.
-            if ((this.qb != null)) {
+            if ((this.checkWorkGetCheckWorkDataForEmployeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qb(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkWorkGetCheckWorkDataForEmployeeCompleted(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -577,9 +577,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnIsExistsVipByMobileTelOperationCompleted(object arg) {
             // If no handler is attached to qc, the result is dropped.
-            if ((this.qc != null)) {
+            if ((this.isExistsVipByMobileTelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qc(this, new IsExistsVipByMobileTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsVipByMobileTelCompleted(this, new IsExistsVipByMobileTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

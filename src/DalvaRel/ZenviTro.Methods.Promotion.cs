@@ -21,9 +21,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualId2OperationCompleted(object arg) {
-            if ((this.op != null)) {
+            if ((this.isExistsShopSalesByManualId2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new IsExistsShopSalesByManualId2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesByManualId2Completed(this, new IsExistsShopSalesByManualId2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,9 +58,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualIdExOperationCompleted(object arg) {
-            if ((this.oq != null)) {
+            if ((this.isExistsShopSalesByManualIdExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oq(this, new IsExistsShopSalesByManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesByManualIdExCompleted(this, new IsExistsShopSalesByManualIdExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsShopSalesByManualId2ExOperationCompleted(object arg) {
-            if ((this.os != null)) {
+            if ((this.isExistsShopSalesByManualId2ExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.os(this, new IsExistsShopSalesByManualId2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesByManualId2ExCompleted(this, new IsExistsShopSalesByManualId2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckGoodsRecCountOperationCompleted(object arg) {
-            if ((this.ot != null)) {
+            if ((this.getCheckGoodsRecCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ot(this, new GetCheckGoodsRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckGoodsRecCountCompleted(this, new GetCheckGoodsRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckDetailRecCountOperationCompleted(object arg) {
-            if ((this.ou != null)) {
+            if ((this.getCheckDetailRecCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ou(this, new GetCheckDetailRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckDetailRecCountCompleted(this, new GetCheckDetailRecCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetNotExistsUserNoOperationCompleted(object arg) {
-            if ((this.ov != null)) {
+            if ((this.getNotExistsUserNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ov(this, new GetNotExistsUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNotExistsUserNoCompleted(this, new GetNotExistsUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionListOperationCompleted(object arg) {
-            if ((this.ow != null)) {
+            if ((this.getPromotionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ow(this, new GetPromotionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPromotionListCompleted(this, new GetPromotionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionListByCustomerIDOperationCompleted(object arg) {
-            if ((this.ox != null)) {
+            if ((this.getPromotionListByCustomerIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ox(this, new GetPromotionListByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPromotionListByCustomerIDCompleted(this, new GetPromotionListByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPromotionDetailListOperationCompleted(object arg) {
-            if ((this.oy != null)) {
+            if ((this.getPromotionDetailListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oy(this, new GetPromotionDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPromotionDetailListCompleted(this, new GetPromotionDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipConsumeOperationCompleted(object arg) {
-            if ((this.oz != null)) {
+            if ((this.getVipConsumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oz(this, new GetVipConsumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipConsumeCompleted(this, new GetVipConsumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIntegralAmountOperationCompleted(object arg) {
-            if ((this.pa != null)) {
+            if ((this.getCheckIntegralAmountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pa(this, new GetCheckIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckIntegralAmountCompleted(this, new GetCheckIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCheckIntegralAmountByManualIDOperationCompleted(object arg) {
-            if ((this.pb != null)) {
+            if ((this.getCheckIntegralAmountByManualIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pb(this, new GetCheckIntegralAmountByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckIntegralAmountByManualIDCompleted(this, new GetCheckIntegralAmountByManualIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipInfoOperationCompleted(object arg) {
-            if ((this.pc != null)) {
+            if ((this.getVipInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pc(this, new GetVipInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipInfoCompleted(this, new GetVipInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipInfoByUserNoOperationCompleted(object arg) {
-            if ((this.pd != null)) {
+            if ((this.getVipInfoByUserNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pd(this, new GetVipInfoByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipInfoByUserNoCompleted(this, new GetVipInfoByUserNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

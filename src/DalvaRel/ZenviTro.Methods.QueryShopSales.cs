@@ -462,9 +462,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerBarcodeAllStockByUserOperationCompleted(object arg) {
-            if ((this.li != null)) {
+            if ((this.getCustomerBarcodeAllStockByUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new GetCustomerBarcodeAllStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerBarcodeAllStockByUserCompleted(this, new GetCustomerBarcodeAllStockByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerGroupBarcodeAllStockByCustomerOperationCompleted(object arg) {
-            if ((this.lj != null)) {
+            if ((this.getCustomerGroupBarcodeAllStockByCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new GetCustomerGroupBarcodeAllStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerGroupBarcodeAllStockByCustomerCompleted(this, new GetCustomerGroupBarcodeAllStockByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -14,9 +14,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// for the typed event arguments to index.
         /// </summary>
         private void OnGetShopReturnNoticeForSizeHorizontalOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.getShopReturnNoticeForSizeHorizontalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new GetShopReturnNoticeForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnNoticeForSizeHorizontalCompleted(this, new GetShopReturnNoticeForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace Dorvitec.Generic.DalvaRel {
         private void OnSPromoApplySaveOperationCompleted(object arg) {
             // If no handler is attached when the call completes, the result, including any error,
             // is dropped without notice. Subscribe before calling the Async method.
-            if ((this.qs != null)) {
+            if ((this.sPromoApplySaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new SPromoApplySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sPromoApplySaveCompleted(this, new SPromoApplySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// same way as the synchronous method does.
         /// </summary>
         private void OnSPromoApplyFindOperationCompleted(object arg) {
-            if ((this.qt != null)) {
+            if ((this.sPromoApplyFindCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new SPromoApplyFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sPromoApplyFindCompleted(this, new SPromoApplyFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSPromoApplySelectByIDOperationCompleted(object arg) {
-            if ((this.qu != null)) {
+            if ((this.sPromoApplySelectByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new SPromoApplySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sPromoApplySelectByIDCompleted(this, new SPromoApplySelectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSPromoApplyDeleteByIDOperationCompleted(object arg) {
-            if ((this.qv != null)) {
+            if ((this.sPromoApplyDeleteByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qv(this, new SPromoApplyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sPromoApplyDeleteByIDCompleted(this, new SPromoApplyDeleteByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetIntegralAmountOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.getIntegralAmountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new GetIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIntegralAmountCompleted(this, new GetIntegralAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipAmountByVipOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.getVipAmountByVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new GetVipAmountByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipAmountByVipCompleted(this, new GetVipAmountByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipIntegralByVipOperationCompleted(object arg) {
-            if ((this.qy != null)) {
+            if ((this.getVipIntegralByVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qy(this, new GetVipIntegralByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipIntegralByVipCompleted(this, new GetVipIntegralByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipIntegralByCheckOperationCompleted(object arg) {
-            if ((this.qz != null)) {
+            if ((this.getVipIntegralByCheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qz(this, new GetVipIntegralByCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipIntegralByCheckCompleted(this, new GetVipIntegralByCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesDetailOperationCompleted(object arg) {
-            if ((this.ra != null)) {
+            if ((this.getShopSalesDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ra(this, new GetShopSalesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesDetailCompleted(this, new GetShopSalesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesListForExchangeOperationCompleted(object arg) {
-            if ((this.rb != null)) {
+            if ((this.getShopSalesListForExchangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rb(this, new GetShopSalesListForExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesListForExchangeCompleted(this, new GetShopSalesListForExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopSalesListForExchange2OperationCompleted(object arg) {
-            if ((this.rc != null)) {
+            if ((this.getShopSalesListForExchange2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rc(this, new GetShopSalesListForExchange2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesListForExchange2Completed(this, new GetShopSalesListForExchange2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsBirthdayByVipOperationCompleted(object arg) {
-            if ((this.rd != null)) {
+            if ((this.isBirthdayByVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rd(this, new IsBirthdayByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isBirthdayByVipCompleted(this, new IsBirthdayByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -588,9 +588,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPackQuantityOperationCompleted(object arg) {
-            if ((this.re != null)) {
+            if ((this.getPackQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.re(this, new GetPackQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPackQuantityCompleted(this, new GetPackQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -629,9 +629,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// As with every handler here, if no subscriber is attached, the receipt setting is lost.
         /// </summary>
         private void OnIsPrintPosSmallBillOperationCompleted(object arg) {
-            if ((this.rf != null)) {
+            if ((this.isPrintPosSmallBillCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rf(this, new IsPrintPosSmallBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isPrintPosSmallBillCompleted(this, new IsPrintPosSmallBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,13 +70,13 @@ namespace Dorvitec.Generic.DalvaRel {
         /// the result and any error are dropped without notice.
         /// </summary>
         private void OnIsExistsShopSalesExOperationCompleted(object arg) {
-            if ((this.vo != null)) {
+            if ((this.isExistsShopSalesExCompleted != null)) {
                 // The framework passes InvokeCompletedEventArgs as the callback state. Results
                 // holds the same layout as the synchronous results array.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error, cancelled flag and userState are passed through unchanged, so a
                 // subscriber should check Error and Cancelled before reading the results.
-                this.vo(this, new IsExistsShopSalesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesExCompleted(this, new IsExistsShopSalesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +127,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// If there are no subscribers, the completed result is discarded.
         /// </summary>
         private void OnGetPosCompleteRateOperationCompleted(object arg) {
-            if ((this.vp != null)) {
+            if ((this.getPosCompleteRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vp(this, new GetPosCompleteRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPosCompleteRateCompleted(this, new GetPosCompleteRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The completed event is raised only when a handler is attached.
         /// </summary>
         private void OnGetQueryShopSalesListOperationCompleted(object arg) {
-            if ((this.vq != null)) {
+            if ((this.getQueryShopSalesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vq(this, new GetQueryShopSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQueryShopSalesListCompleted(this, new GetQueryShopSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Results are forwarded untouched to GetQueryShopSalesList2Completed subscribers.
         /// </summary>
         private void OnGetQueryShopSalesList2OperationCompleted(object arg) {
-            if ((this.vr != null)) {
+            if ((this.getQueryShopSalesList2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vr(this, new GetQueryShopSalesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQueryShopSalesList2Completed(this, new GetQueryShopSalesList2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Nothing happens unless a handler is subscribed.
         /// </summary>
         private void OnGetQueryShopSalesList2ExOperationCompleted(object arg) {
-            if ((this.vs != null)) {
+            if ((this.getQueryShopSalesList2ExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vs(this, new GetQueryShopSalesList2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQueryShopSalesList2ExCompleted(this, new GetQueryShopSalesList2ExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// 1 of Results.
         /// </summary>
         private void OnPostedShopSalesOperationCompleted(object arg) {
-            if ((this.vt != null)) {
+            if ((this.postedShopSalesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vt(this, new PostedShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopSalesCompleted(this, new PostedShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The result is dropped if no handler is attached.
         /// </summary>
         private void OnGetShopSalesListForRePrintOperationCompleted(object arg) {
-            if ((this.vu != null)) {
+            if ((this.getShopSalesListForRePrintCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vu(this, new GetShopSalesListForRePrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesListForRePrintCompleted(this, new GetShopSalesListForRePrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// The completed event is raised only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptContainsDetailOperationCompleted(object arg) {
-            if ((this.vv != null)) {
+            if ((this.getShopAcceptContainsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vv(this, new GetShopAcceptContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopAcceptContainsDetailCompleted(this, new GetShopAcceptContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Nothing is raised without a subscriber.
         /// </summary>
         private void OnGetShopAcceptOperationCompleted(object arg) {
-            if ((this.vw != null)) {
+            if ((this.getShopAcceptCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vw(this, new GetShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopAcceptCompleted(this, new GetShopAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// Results are forwarded only when a handler is attached.
         /// </summary>
         private void OnGetShopAcceptDetail2OperationCompleted(object arg) {
-            if ((this.vx != null)) {
+            if ((this.getShopAcceptDetail2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vx(this, new GetShopAcceptDetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopAcceptDetail2Completed(this, new GetShopAcceptDetail2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

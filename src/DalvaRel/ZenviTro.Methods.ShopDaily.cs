@@ -72,12 +72,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// started. For a UI thread, that means the handler runs on that thread.
         /// </summary>
         private void OnGetShopOrdersForSizeVerticalOperationCompleted(object arg) {
-            if ((this.tx != null)) {
+            if ((this.getShopOrdersForSizeVerticalCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with
                 // InvokeCompletedEventArgs. When Error is set or the call was cancelled, Results
                 // may not hold usable values.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tx(this, new GetShopOrdersForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopOrdersForSizeVerticalCompleted(this, new GetShopOrdersForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// must match the result layout of the synchronous method.
         /// </summary>
         private void OnGetShopSalesForSizeVerticalOperationCompleted(object arg) {
-            if ((this.ty != null)) {
+            if ((this.getShopSalesForSizeVerticalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ty(this, new GetShopSalesForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesForSizeVerticalCompleted(this, new GetShopSalesForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// DataSet, then returnId, then returnMessage.
         /// </summary>
         private void OnGetShopSalesForSizeVertical2OperationCompleted(object arg) {
-            if ((this.tz != null)) {
+            if ((this.getShopSalesForSizeVertical2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tz(this, new GetShopSalesForSizeVertical2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesForSizeVertical2Completed(this, new GetShopSalesForSizeVertical2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceForSizeHorizontalOperationCompleted(object arg) {
-            if ((this.ua != null)) {
+            if ((this.getShopBalanceForSizeHorizontalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new GetShopBalanceForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopBalanceForSizeHorizontalCompleted(this, new GetShopBalanceForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPosPaymentOperationCompleted(object arg) {
-            if ((this.ub != null)) {
+            if ((this.getPosPaymentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new GetPosPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPosPaymentCompleted(this, new GetPosPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPosPaymentExOperationCompleted(object arg) {
-            if ((this.uc != null)) {
+            if ((this.getPosPaymentExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new GetPosPaymentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPosPaymentExCompleted(this, new GetPosPaymentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopDailyDataOperationCompleted(object arg) {
-            if ((this.ud != null)) {
+            if ((this.getShopDailyDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ud(this, new GetShopDailyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopDailyDataCompleted(this, new GetShopDailyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopDailyDataExOperationCompleted(object arg) {
-            if ((this.ue != null)) {
+            if ((this.getShopDailyDataExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ue(this, new GetShopDailyDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopDailyDataExCompleted(this, new GetShopDailyDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopClassDataOperationCompleted(object arg) {
-            if ((this.uf != null)) {
+            if ((this.getShopClassDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uf(this, new GetShopClassDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopClassDataCompleted(this, new GetShopClassDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetUserDiscountOperationCompleted(object arg) {
-            if ((this.ug != null)) {
+            if ((this.getUserDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new GetUserDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserDiscountCompleted(this, new GetUserDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipDiscountOperationCompleted(object arg) {
-            if ((this.uh != null)) {
+            if ((this.getVipDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uh(this, new GetVipDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipDiscountCompleted(this, new GetVipDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipDiscount2OperationCompleted(object arg) {
-            if ((this.ui != null)) {
+            if ((this.getVipDiscount2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new GetVipDiscount2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipDiscount2Completed(this, new GetVipDiscount2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipAmountOperationCompleted(object arg) {
-            if ((this.uj != null)) {
+            if ((this.getVipAmountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new GetVipAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipAmountCompleted(this, new GetVipAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -59,12 +59,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// the event, the result is dropped without notice.
         /// </summary>
         private void OnGetShopReturnNoticeListForShopReturnOperationCompleted(object arg) {
-            if ((this.sh != null)) {
+            if ((this.getShopReturnNoticeListForShopReturnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged. A handler should check
                 // Error and Cancelled before reading the results, since the results are not filled
                 // on failure.
-                this.sh(this, new GetShopReturnNoticeListForShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnNoticeListForShopReturnCompleted(this, new GetShopReturnNoticeListForShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -100,9 +100,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
 
         private void OnGetShopReturnNoticeListOperationCompleted(object arg) {
-            if ((this.si != null)) {
+            if ((this.getShopReturnNoticeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.si(this, new GetShopReturnNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnNoticeListCompleted(this, new GetShopReturnNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
        
@@ -140,9 +140,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
 
         private void OnGetShopReturnNoticeContainsDetailOperationCompleted(object arg) {
-            if ((this.sj != null)) {
+            if ((this.getShopReturnNoticeContainsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sj(this, new GetShopReturnNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnNoticeContainsDetailCompleted(this, new GetShopReturnNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,11 +181,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopReturnNoticeOperationCompleted(object arg) {
-            if ((this.sk != null)) {
+            if ((this.postedShopReturnNoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args get the whole Results array. For this void method, index 0 there
                 // is the status code, not a return value.
-                this.sk(this, new PostedShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopReturnNoticeCompleted(this, new PostedShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,11 +222,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopOrdersOperationCompleted(object arg) {
-            if ((this.sl != null)) {
+            if ((this.saveShopOrdersCompleted != null)) {
                 // The casts from Results happen later, in the event args accessors, so a bad reply
                 // shows up when the handler reads the result, not here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sl(this, new SaveShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopOrdersCompleted(this, new SaveShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,11 +257,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListOperationCompleted(object arg) {
-            if ((this.sm != null)) {
+            if ((this.getShopOrdersListCompleted != null)) {
                 // This is the same forwarding as for the other operations. The list inside Results
                 // may be null on failure.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sm(this, new GetShopOrdersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopOrdersListCompleted(this, new GetShopOrdersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListForDelivery12OperationCompleted(object arg) {
-            if ((this.sn != null)) {
+            if ((this.getShopOrdersListForDelivery12Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sn(this, new GetShopOrdersListForDelivery12CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopOrdersListForDelivery12Completed(this, new GetShopOrdersListForDelivery12CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersListForDelivery122OperationCompleted(object arg) {
-            if ((this.so != null)) {
+            if ((this.getShopOrdersListForDelivery122Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.so(this, new GetShopOrdersListForDelivery122CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopOrdersListForDelivery122Completed(this, new GetShopOrdersListForDelivery122CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopOrdersContainsDetailOperationCompleted(object arg) {
-            if ((this.sp != null)) {
+            if ((this.getShopOrdersContainsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sp(this, new GetShopOrdersContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopOrdersContainsDetailCompleted(this, new GetShopOrdersContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,11 +407,11 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopOrdersOperationCompleted(object arg) {
-            if ((this.sq != null)) {
+            if ((this.postedShopOrdersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with PostedShopReturnNotice, Results holds only the status code and the
                 // message, at indexes 0 and 1.
-                this.sq(this, new PostedShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopOrdersCompleted(this, new PostedShopOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveSalesManOperationCompleted(object arg) {
-            if ((this.sr != null)) {
+            if ((this.saveSalesManCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sr(this, new SaveSalesManCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveSalesManCompleted(this, new SaveSalesManCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetSalesManListByFilterOperationCompleted(object arg) {
-            if ((this.ss != null)) {
+            if ((this.getSalesManListByFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ss(this, new GetSalesManListByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSalesManListByFilterCompleted(this, new GetSalesManListByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -515,9 +515,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveCustomerVipOperationCompleted(object arg) {
-            if ((this.st != null)) {
+            if ((this.saveCustomerVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.st(this, new SaveCustomerVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCustomerVipCompleted(this, new SaveCustomerVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveCustomerVip2OperationCompleted(object arg) {
-            if ((this.su != null)) {
+            if ((this.saveCustomerVip2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.su(this, new SaveCustomerVip2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCustomerVip2Completed(this, new SaveCustomerVip2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

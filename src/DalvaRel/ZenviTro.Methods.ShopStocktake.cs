@@ -39,9 +39,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopBalanceOperationCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.saveShopBalanceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new SaveShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopBalanceCompleted(this, new SaveShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceListOperationCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.getShopBalanceListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new GetShopBalanceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopBalanceListCompleted(this, new GetShopBalanceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceContainsDetailOperationCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.getShopBalanceContainsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new GetShopBalanceContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopBalanceContainsDetailCompleted(this, new GetShopBalanceContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopBalanceOperationCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.postedShopBalanceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new PostedShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopBalanceCompleted(this, new PostedShopBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopStocktake2OperationCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.saveShopStocktake2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new SaveShopStocktake2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopStocktake2Completed(this, new SaveShopStocktake2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopStocktakeOperationCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.saveShopStocktakeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new SaveShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopStocktakeCompleted(this, new SaveShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeListOperationCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.getShopStocktakeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new GetShopStocktakeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopStocktakeListCompleted(this, new GetShopStocktakeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeContainsDetailOperationCompleted(object arg) {
-            if ((this.sa != null)) {
+            if ((this.getShopStocktakeContainsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sa(this, new GetShopStocktakeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopStocktakeContainsDetailCompleted(this, new GetShopStocktakeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnPostedShopStocktakeOperationCompleted(object arg) {
-            if ((this.sb != null)) {
+            if ((this.postedShopStocktakeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sb(this, new PostedShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopStocktakeCompleted(this, new PostedShopStocktakeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsShopPdTimesExistsOperationCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.isShopPdTimesExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new IsShopPdTimesExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isShopPdTimesExistsCompleted(this, new IsShopPdTimesExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeDateListOperationCompleted(object arg) {
-            if ((this.sd != null)) {
+            if ((this.getShopStocktakeDateListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sd(this, new GetShopStocktakeDateListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopStocktakeDateListCompleted(this, new GetShopStocktakeDateListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopStocktakeSummaryOperationCompleted(object arg) {
-            if ((this.se != null)) {
+            if ((this.getShopStocktakeSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.se(this, new GetShopStocktakeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopStocktakeSummaryCompleted(this, new GetShopStocktakeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnUpdateShopStocktakeToStockOperationCompleted(object arg) {
-            if ((this.sf != null)) {
+            if ((this.updateShopStocktakeToStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sf(this, new UpdateShopStocktakeToStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateShopStocktakeToStockCompleted(this, new UpdateShopStocktakeToStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnSaveShopReturnNoticeOperationCompleted(object arg) {
-            if ((this.sg != null)) {
+            if ((this.saveShopReturnNoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sg(this, new SaveShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopReturnNoticeCompleted(this, new SaveShopReturnNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

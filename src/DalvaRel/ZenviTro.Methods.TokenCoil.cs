@@ -32,10 +32,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetCustomerVipListByFilterOperationCompleted(object arg)
         {
-            if (this.sv != null)
+            if (this.getCustomerVipListByFilterCompleted != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.sv(this, new GetCustomerVipListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCustomerVipListByFilterCompleted(this, new GetCustomerVipListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetCustomerVipListByFilter2", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -72,10 +72,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetCustomerVipListByFilter2OperationCompleted(object arg)
         {
-            if (this.sw != null)
+            if (this.getCustomerVipListByFilter2Completed != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.sw(this, new GetCustomerVipListByFilter2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCustomerVipListByFilter2Completed(this, new GetCustomerVipListByFilter2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetVipGradeList", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -108,10 +108,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetVipGradeListOperationCompleted(object arg)
         {
-            if (this.sx != null)
+            if (this.getVipGradeListCompleted != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.sx(this, new GetVipGradeListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVipGradeListCompleted(this, new GetVipGradeListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/SaveTokenCoil", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -146,10 +146,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnSaveTokenCoilOperationCompleted(object arg)
         {
-            if (this.sy != null)
+            if (this.saveTokenCoilCompleted != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.sy(this, new SaveTokenCoilCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.saveTokenCoilCompleted(this, new SaveTokenCoilCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetTokenCoilListByFilter", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -184,10 +184,10 @@ namespace Dorvitec.Generic.DalvaRel
         }
         private void OnGetTokenCoilListByFilterOperationCompleted(object arg)
         {
-            if (this.sz != null)
+            if (this.getTokenCoilListByFilterCompleted != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs)arg;
-                this.sz(this, new GetTokenCoilListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTokenCoilListByFilterCompleted(this, new GetTokenCoilListByFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         [SoapHeader("CredentialSoapHeaderValue"), SoapDocumentMethod("http://www.service-host.example/GetTokenCoil", RequestNamespace="http://www.service-host.example/", ResponseNamespace="http://www.service-host.example/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

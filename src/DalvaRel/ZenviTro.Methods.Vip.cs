@@ -13,9 +13,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByMobileTel2OperationCompleted(object arg) {
-            if ((this.qd != null)) {
+            if ((this.isExistsVipByMobileTel2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qd(this, new IsExistsVipByMobileTel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsVipByMobileTel2Completed(this, new IsExistsVipByMobileTel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -50,9 +50,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByTelOperationCompleted(object arg) {
-            if ((this.qe != null)) {
+            if ((this.isExistsVipByTelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qe(this, new IsExistsVipByTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsVipByTelCompleted(this, new IsExistsVipByTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByVipAndTelOperationCompleted(object arg) {
-            if ((this.qf != null)) {
+            if ((this.isExistsVipByVipAndTelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qf(this, new IsExistsVipByVipAndTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsVipByVipAndTelCompleted(this, new IsExistsVipByVipAndTelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsCanceledVipByIdOperationCompleted(object arg) {
-            if ((this.qg != null)) {
+            if ((this.isCanceledVipByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qg(this, new IsCanceledVipByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isCanceledVipByIdCompleted(this, new IsCanceledVipByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnIsExistsVipByPasswordOperationCompleted(object arg) {
-            if ((this.qh != null)) {
+            if ((this.isExistsVipByPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qh(this, new IsExistsVipByPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsVipByPasswordCompleted(this, new IsExistsVipByPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -189,9 +189,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnChangeVipPasswordOperationCompleted(object arg) {
-            if ((this.qi != null)) {
+            if ((this.changeVipPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qi(this, new ChangeVipPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.changeVipPasswordCompleted(this, new ChangeVipPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnExchangeVipOperationCompleted(object arg) {
-            if ((this.qj != null)) {
+            if ((this.exchangeVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qj(this, new ExchangeVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exchangeVipCompleted(this, new ExchangeVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnVerifyVipOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.verifyVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qk(this, new VerifyVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyVipCompleted(this, new VerifyVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarSaveOperationCompleted(object arg) {
-            if ((this.ql != null)) {
+            if ((this.reCallBarSaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ql(this, new ReCallBarSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reCallBarSaveCompleted(this, new ReCallBarSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarFindOperationCompleted(object arg) {
-            if ((this.qm != null)) {
+            if ((this.reCallBarFindCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qm(this, new ReCallBarFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reCallBarFindCompleted(this, new ReCallBarFindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarSelectByVipOperationCompleted(object arg) {
-            if ((this.qn != null)) {
+            if ((this.reCallBarSelectByVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qn(this, new ReCallBarSelectByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reCallBarSelectByVipCompleted(this, new ReCallBarSelectByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarDeleteByVipOperationCompleted(object arg) {
-            if ((this.qo != null)) {
+            if ((this.reCallBarDeleteByVipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qo(this, new ReCallBarDeleteByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reCallBarDeleteByVipCompleted(this, new ReCallBarDeleteByVipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnReCallBarDeleteByCallIDOperationCompleted(object arg) {
-            if ((this.qp != null)) {
+            if ((this.reCallBarDeleteByCallIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qp(this, new ReCallBarDeleteByCallIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reCallBarDeleteByCallIDCompleted(this, new ReCallBarDeleteByCallIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetCustomerAddressListOperationCompleted(object arg) {
-            if ((this.qq != null)) {
+            if ((this.getCustomerAddressListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qq(this, new GetCustomerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerAddressListCompleted(this, new GetCustomerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

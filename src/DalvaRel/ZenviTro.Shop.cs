@@ -51,13 +51,13 @@ namespace Dorvitec.Generic.DalvaRel
         {
             // When rg is null, the finished call's results, error and cancel flag are dropped
             // without notice.
-            if (this.rg != null)
+            if (this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // The raw Results array is handed over without unpacking, so the event argument
                 // type must read the same index layout as the synchronous method: 0 result, 1
                 // returnId, 2 returnMessage.
-                this.rg(this, new GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWarehouseBarcodeStockByUser2HasCustomerPriceCompleted(this, new GetWarehouseBarcodeStockByUser2HasCustomerPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -96,10 +96,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetWarehouseStockByUser3HasCustomerPriceOperationCompleted(object arg)
         {
             // With rh unset, the completion is silently discarded.
-            if (this.rh != null)
+            if (this.getWarehouseStockByUser3HasCustomerPriceCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rh(this, new GetWarehouseStockByUser3HasCustomerPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWarehouseStockByUser3HasCustomerPriceCompleted(this, new GetWarehouseStockByUser3HasCustomerPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -133,10 +133,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetArrivalListForShopTin3OperationCompleted(object arg)
         {
             // Nothing is raised unless ri is set, and errors from the call are then lost as well.
-            if (this.ri != null)
+            if (this.getArrivalListForShopTin3Completed != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.ri(this, new GetArrivalListForShopTin3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getArrivalListForShopTin3Completed(this, new GetArrivalListForShopTin3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,10 +170,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetPurchaseListForShopTin3OperationCompleted(object arg)
         {
             // When rj is null, results and any error are dropped.
-            if (this.rj != null)
+            if (this.getPurchaseListForShopTin3Completed != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rj(this, new GetPurchaseListForShopTin3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPurchaseListForShopTin3Completed(this, new GetPurchaseListForShopTin3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,10 +207,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopDeliveryNoticeListOperationCompleted(object arg)
         {
             // With rk unset, the completion is ignored.
-            if (this.rk != null)
+            if (this.getShopDeliveryNoticeListCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rk(this, new GetShopDeliveryNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopDeliveryNoticeListCompleted(this, new GetShopDeliveryNoticeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -244,10 +244,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopDeliveryNoticeContainsDetailOperationCompleted(object arg)
         {
             // When rl is null, the result is discarded.
-            if (this.rl != null)
+            if (this.getShopDeliveryNoticeContainsDetailCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rl(this, new GetShopDeliveryNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopDeliveryNoticeContainsDetailCompleted(this, new GetShopDeliveryNoticeContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,12 +283,12 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnPostedShopDeliveryNoticeOperationCompleted(object arg)
         {
             // When rm is null, the outcome of the call, including a failure, goes unnoticed.
-            if (this.rm != null)
+            if (this.postedShopDeliveryNoticeCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // The Results array here has no return value, so the event argument type must read
                 // returnId from index 0.
-                this.rm(this, new PostedShopDeliveryNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopDeliveryNoticeCompleted(this, new PostedShopDeliveryNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -323,10 +323,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnSaveShopReturnOperationCompleted(object arg)
         {
             // If rn is unset, the save result and any error are dropped.
-            if (this.rn != null)
+            if (this.saveShopReturnCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rn(this, new SaveShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveShopReturnCompleted(this, new SaveShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -360,10 +360,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopReturnListForWarehouseAcceptOperationCompleted(object arg)
         {
             // Nothing is raised when ro is null.
-            if (this.ro != null)
+            if (this.getShopReturnListForWarehouseAcceptCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.ro(this, new GetShopReturnListForWarehouseAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnListForWarehouseAcceptCompleted(this, new GetShopReturnListForWarehouseAcceptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -397,10 +397,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopReturnListForWarehouseAccept2OperationCompleted(object arg)
         {
             // When rp is null, the completion is discarded.
-            if (this.rp != null)
+            if (this.getShopReturnListForWarehouseAccept2Completed != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rp(this, new GetShopReturnListForWarehouseAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnListForWarehouseAccept2Completed(this, new GetShopReturnListForWarehouseAccept2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -433,10 +433,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopReturnListOperationCompleted(object arg)
         {
             // With rq unset, the results are lost.
-            if (this.rq != null)
+            if (this.getShopReturnListCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rq(this, new GetShopReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnListCompleted(this, new GetShopReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -469,10 +469,10 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnGetShopReturnContainsDetailOperationCompleted(object arg)
         {
             // If rr is null, nothing is raised.
-            if (this.rr != null)
+            if (this.getShopReturnContainsDetailCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.rr(this, new GetShopReturnContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopReturnContainsDetailCompleted(this, new GetShopReturnContainsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -508,11 +508,11 @@ namespace Dorvitec.Generic.DalvaRel
         private void OnPostedShopReturnOperationCompleted(object arg)
         {
             // When rs is null, the outcome of posting is discarded, including any error.
-            if (this.rs != null)
+            if (this.postedShopReturnCompleted != null)
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
                 // The Results array has no return slot, so returnId is at index 0.
-                this.rs(this, new PostedShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postedShopReturnCompleted(this, new PostedShopReturnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

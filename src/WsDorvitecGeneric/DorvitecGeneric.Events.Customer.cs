@@ -20,7 +20,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
                 // This first read needs no barrier and need not be fresh. If it is stale, the
                 // exchange below fails and returns the current value, and the next pass starts
                 // from that.
-                GetCustomerListByUserCompletedEventHandler getCustomerListByUserCompletedEventHandler = this.fh;
+                GetCustomerListByUserCompletedEventHandler getCustomerListByUserCompletedEventHandler = this.getCustomerListByUserCompleted;
                 // The loop ends only when the field still held the exact snapshot the new list was
                 // built from, so a handler added by another thread in between is not overwritten.
                 // The casts to object in the exit test force a reference comparison. Delegate
@@ -42,7 +42,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
                     // The exchange writes handler3 only if the field still references handler2,
                     // and it always returns what the field held before the call. A reader of the
                     // field sees either the old list or the new one, never a partly built one.
-                    getCustomerListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserCompletedEventHandler>(ref this.fh, handler3, handler2);
+                    getCustomerListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserCompletedEventHandler>(ref this.getCustomerListByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByUserCompletedEventHandler != (object)handler2);
             }
@@ -52,7 +52,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
                 GetCustomerListByUserCompletedEventHandler handler2;
                 // This is the same snapshot read as in add. A stale value only costs one more
                 // pass.
-                GetCustomerListByUserCompletedEventHandler getCustomerListByUserCompletedEventHandler = this.fh;
+                GetCustomerListByUserCompletedEventHandler getCustomerListByUserCompletedEventHandler = this.getCustomerListByUserCompleted;
                 do
                 {
                     handler2 = getCustomerListByUserCompletedEventHandler;
@@ -65,7 +65,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
                     // As in add, a failed exchange returns the current list and the removal is
                     // recomputed from it. A concurrent add is therefore kept, and the handler is
                     // never removed from an outdated copy.
-                    getCustomerListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserCompletedEventHandler>(ref this.fh, handler3, handler2);
+                    getCustomerListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserCompletedEventHandler>(ref this.getCustomerListByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByUserCompletedEventHandler != (object)handler2);
             }
@@ -79,24 +79,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerEditListByUserCompletedEventHandler handler2;
-                GetCustomerEditListByUserCompletedEventHandler getCustomerEditListByUserCompletedEventHandler = this.fi;
+                GetCustomerEditListByUserCompletedEventHandler getCustomerEditListByUserCompletedEventHandler = this.getCustomerEditListByUserCompleted;
                 do
                 {
                     handler2 = getCustomerEditListByUserCompletedEventHandler;
                     GetCustomerEditListByUserCompletedEventHandler handler3 = (GetCustomerEditListByUserCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerEditListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerEditListByUserCompletedEventHandler>(ref this.fi, handler3, handler2);
+                    getCustomerEditListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerEditListByUserCompletedEventHandler>(ref this.getCustomerEditListByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerEditListByUserCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerEditListByUserCompletedEventHandler handler2;
-                GetCustomerEditListByUserCompletedEventHandler getCustomerEditListByUserCompletedEventHandler = this.fi;
+                GetCustomerEditListByUserCompletedEventHandler getCustomerEditListByUserCompletedEventHandler = this.getCustomerEditListByUserCompleted;
                 do
                 {
                     handler2 = getCustomerEditListByUserCompletedEventHandler;
                     GetCustomerEditListByUserCompletedEventHandler handler3 = (GetCustomerEditListByUserCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerEditListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerEditListByUserCompletedEventHandler>(ref this.fi, handler3, handler2);
+                    getCustomerEditListByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerEditListByUserCompletedEventHandler>(ref this.getCustomerEditListByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerEditListByUserCompletedEventHandler != (object)handler2);
             }
@@ -110,24 +110,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerListByUserForMoveIOCompletedEventHandler handler2;
-                GetCustomerListByUserForMoveIOCompletedEventHandler getCustomerListByUserForMoveIOCompletedEventHandler = this.fj;
+                GetCustomerListByUserForMoveIOCompletedEventHandler getCustomerListByUserForMoveIOCompletedEventHandler = this.getCustomerListByUserForMoveIOCompleted;
                 do
                 {
                     handler2 = getCustomerListByUserForMoveIOCompletedEventHandler;
                     GetCustomerListByUserForMoveIOCompletedEventHandler handler3 = (GetCustomerListByUserForMoveIOCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerListByUserForMoveIOCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserForMoveIOCompletedEventHandler>(ref this.fj, handler3, handler2);
+                    getCustomerListByUserForMoveIOCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserForMoveIOCompletedEventHandler>(ref this.getCustomerListByUserForMoveIOCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByUserForMoveIOCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerListByUserForMoveIOCompletedEventHandler handler2;
-                GetCustomerListByUserForMoveIOCompletedEventHandler getCustomerListByUserForMoveIOCompletedEventHandler = this.fj;
+                GetCustomerListByUserForMoveIOCompletedEventHandler getCustomerListByUserForMoveIOCompletedEventHandler = this.getCustomerListByUserForMoveIOCompleted;
                 do
                 {
                     handler2 = getCustomerListByUserForMoveIOCompletedEventHandler;
                     GetCustomerListByUserForMoveIOCompletedEventHandler handler3 = (GetCustomerListByUserForMoveIOCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerListByUserForMoveIOCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserForMoveIOCompletedEventHandler>(ref this.fj, handler3, handler2);
+                    getCustomerListByUserForMoveIOCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByUserForMoveIOCompletedEventHandler>(ref this.getCustomerListByUserForMoveIOCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByUserForMoveIOCompletedEventHandler != (object)handler2);
             }
@@ -141,24 +141,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerByUserCompletedEventHandler handler2;
-                GetCustomerByUserCompletedEventHandler getCustomerByUserCompletedEventHandler = this.fk;
+                GetCustomerByUserCompletedEventHandler getCustomerByUserCompletedEventHandler = this.getCustomerByUserCompleted;
                 do
                 {
                     handler2 = getCustomerByUserCompletedEventHandler;
                     GetCustomerByUserCompletedEventHandler handler3 = (GetCustomerByUserCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerByUserCompletedEventHandler>(ref this.fk, handler3, handler2);
+                    getCustomerByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerByUserCompletedEventHandler>(ref this.getCustomerByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerByUserCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerByUserCompletedEventHandler handler2;
-                GetCustomerByUserCompletedEventHandler getCustomerByUserCompletedEventHandler = this.fk;
+                GetCustomerByUserCompletedEventHandler getCustomerByUserCompletedEventHandler = this.getCustomerByUserCompleted;
                 do
                 {
                     handler2 = getCustomerByUserCompletedEventHandler;
                     GetCustomerByUserCompletedEventHandler handler3 = (GetCustomerByUserCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerByUserCompletedEventHandler>(ref this.fk, handler3, handler2);
+                    getCustomerByUserCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerByUserCompletedEventHandler>(ref this.getCustomerByUserCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerByUserCompletedEventHandler != (object)handler2);
             }
@@ -172,24 +172,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerCompletedEventHandler handler2;
-                GetCustomerCompletedEventHandler getCustomerCompletedEventHandler = this.fl;
+                GetCustomerCompletedEventHandler getCustomerCompletedEventHandler = this.getCustomerCompleted;
                 do
                 {
                     handler2 = getCustomerCompletedEventHandler;
                     GetCustomerCompletedEventHandler handler3 = (GetCustomerCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerCompletedEventHandler>(ref this.fl, handler3, handler2);
+                    getCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerCompletedEventHandler>(ref this.getCustomerCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerCompletedEventHandler handler2;
-                GetCustomerCompletedEventHandler getCustomerCompletedEventHandler = this.fl;
+                GetCustomerCompletedEventHandler getCustomerCompletedEventHandler = this.getCustomerCompleted;
                 do
                 {
                     handler2 = getCustomerCompletedEventHandler;
                     GetCustomerCompletedEventHandler handler3 = (GetCustomerCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerCompletedEventHandler>(ref this.fl, handler3, handler2);
+                    getCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerCompletedEventHandler>(ref this.getCustomerCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerCompletedEventHandler != (object)handler2);
             }
@@ -203,24 +203,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerMachineListCompletedEventHandler handler2;
-                GetCustomerMachineListCompletedEventHandler getCustomerMachineListCompletedEventHandler = this.fm;
+                GetCustomerMachineListCompletedEventHandler getCustomerMachineListCompletedEventHandler = this.getCustomerMachineListCompleted;
                 do
                 {
                     handler2 = getCustomerMachineListCompletedEventHandler;
                     GetCustomerMachineListCompletedEventHandler handler3 = (GetCustomerMachineListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerMachineListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMachineListCompletedEventHandler>(ref this.fm, handler3, handler2);
+                    getCustomerMachineListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMachineListCompletedEventHandler>(ref this.getCustomerMachineListCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerMachineListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerMachineListCompletedEventHandler handler2;
-                GetCustomerMachineListCompletedEventHandler getCustomerMachineListCompletedEventHandler = this.fm;
+                GetCustomerMachineListCompletedEventHandler getCustomerMachineListCompletedEventHandler = this.getCustomerMachineListCompleted;
                 do
                 {
                     handler2 = getCustomerMachineListCompletedEventHandler;
                     GetCustomerMachineListCompletedEventHandler handler3 = (GetCustomerMachineListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerMachineListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMachineListCompletedEventHandler>(ref this.fm, handler3, handler2);
+                    getCustomerMachineListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMachineListCompletedEventHandler>(ref this.getCustomerMachineListCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerMachineListCompletedEventHandler != (object)handler2);
             }
@@ -234,24 +234,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerListByFilterCompletedEventHandler handler2;
-                GetCustomerListByFilterCompletedEventHandler getCustomerListByFilterCompletedEventHandler = this.fn;
+                GetCustomerListByFilterCompletedEventHandler getCustomerListByFilterCompletedEventHandler = this.getCustomerListByFilterCompleted;
                 do
                 {
                     handler2 = getCustomerListByFilterCompletedEventHandler;
                     GetCustomerListByFilterCompletedEventHandler handler3 = (GetCustomerListByFilterCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerListByFilterCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByFilterCompletedEventHandler>(ref this.fn, handler3, handler2);
+                    getCustomerListByFilterCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByFilterCompletedEventHandler>(ref this.getCustomerListByFilterCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByFilterCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerListByFilterCompletedEventHandler handler2;
-                GetCustomerListByFilterCompletedEventHandler getCustomerListByFilterCompletedEventHandler = this.fn;
+                GetCustomerListByFilterCompletedEventHandler getCustomerListByFilterCompletedEventHandler = this.getCustomerListByFilterCompleted;
                 do
                 {
                     handler2 = getCustomerListByFilterCompletedEventHandler;
                     GetCustomerListByFilterCompletedEventHandler handler3 = (GetCustomerListByFilterCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerListByFilterCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByFilterCompletedEventHandler>(ref this.fn, handler3, handler2);
+                    getCustomerListByFilterCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerListByFilterCompletedEventHandler>(ref this.getCustomerListByFilterCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerListByFilterCompletedEventHandler != (object)handler2);
             }
@@ -265,24 +265,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerDataSetCompletedEventHandler handler2;
-                GetCustomerDataSetCompletedEventHandler getCustomerDataSetCompletedEventHandler = this.fo;
+                GetCustomerDataSetCompletedEventHandler getCustomerDataSetCompletedEventHandler = this.getCustomerDataSetCompleted;
                 do
                 {
                     handler2 = getCustomerDataSetCompletedEventHandler;
                     GetCustomerDataSetCompletedEventHandler handler3 = (GetCustomerDataSetCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerDataSetCompletedEventHandler>(ref this.fo, handler3, handler2);
+                    getCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerDataSetCompletedEventHandler>(ref this.getCustomerDataSetCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerDataSetCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerDataSetCompletedEventHandler handler2;
-                GetCustomerDataSetCompletedEventHandler getCustomerDataSetCompletedEventHandler = this.fo;
+                GetCustomerDataSetCompletedEventHandler getCustomerDataSetCompletedEventHandler = this.getCustomerDataSetCompleted;
                 do
                 {
                     handler2 = getCustomerDataSetCompletedEventHandler;
                     GetCustomerDataSetCompletedEventHandler handler3 = (GetCustomerDataSetCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerDataSetCompletedEventHandler>(ref this.fo, handler3, handler2);
+                    getCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerDataSetCompletedEventHandler>(ref this.getCustomerDataSetCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerDataSetCompletedEventHandler != (object)handler2);
             }
@@ -296,24 +296,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 RemoveCustomerCompletedEventHandler handler2;
-                RemoveCustomerCompletedEventHandler removeCustomerCompletedEventHandler = this.fp;
+                RemoveCustomerCompletedEventHandler removeCustomerCompletedEventHandler = this.removeCustomerCompleted;
                 do
                 {
                     handler2 = removeCustomerCompletedEventHandler;
                     RemoveCustomerCompletedEventHandler handler3 = (RemoveCustomerCompletedEventHandler)Delegate.Combine(handler2, value);
-                    removeCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemoveCustomerCompletedEventHandler>(ref this.fp, handler3, handler2);
+                    removeCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemoveCustomerCompletedEventHandler>(ref this.removeCustomerCompleted, handler3, handler2);
                 }
                 while ((object)removeCustomerCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 RemoveCustomerCompletedEventHandler handler2;
-                RemoveCustomerCompletedEventHandler removeCustomerCompletedEventHandler = this.fp;
+                RemoveCustomerCompletedEventHandler removeCustomerCompletedEventHandler = this.removeCustomerCompleted;
                 do
                 {
                     handler2 = removeCustomerCompletedEventHandler;
                     RemoveCustomerCompletedEventHandler handler3 = (RemoveCustomerCompletedEventHandler)Delegate.Remove(handler2, value);
-                    removeCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemoveCustomerCompletedEventHandler>(ref this.fp, handler3, handler2);
+                    removeCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemoveCustomerCompletedEventHandler>(ref this.removeCustomerCompleted, handler3, handler2);
                 }
                 while ((object)removeCustomerCompletedEventHandler != (object)handler2);
             }
@@ -327,24 +327,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 SaveCustomerCompletedEventHandler handler2;
-                SaveCustomerCompletedEventHandler saveCustomerCompletedEventHandler = this.fq;
+                SaveCustomerCompletedEventHandler saveCustomerCompletedEventHandler = this.saveCustomerCompleted;
                 do
                 {
                     handler2 = saveCustomerCompletedEventHandler;
                     SaveCustomerCompletedEventHandler handler3 = (SaveCustomerCompletedEventHandler)Delegate.Combine(handler2, value);
-                    saveCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerCompletedEventHandler>(ref this.fq, handler3, handler2);
+                    saveCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerCompletedEventHandler>(ref this.saveCustomerCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 SaveCustomerCompletedEventHandler handler2;
-                SaveCustomerCompletedEventHandler saveCustomerCompletedEventHandler = this.fq;
+                SaveCustomerCompletedEventHandler saveCustomerCompletedEventHandler = this.saveCustomerCompleted;
                 do
                 {
                     handler2 = saveCustomerCompletedEventHandler;
                     SaveCustomerCompletedEventHandler handler3 = (SaveCustomerCompletedEventHandler)Delegate.Remove(handler2, value);
-                    saveCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerCompletedEventHandler>(ref this.fq, handler3, handler2);
+                    saveCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerCompletedEventHandler>(ref this.saveCustomerCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerCompletedEventHandler != (object)handler2);
             }
@@ -358,24 +358,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 SaveCustomerDataSetCompletedEventHandler handler2;
-                SaveCustomerDataSetCompletedEventHandler saveCustomerDataSetCompletedEventHandler = this.fr;
+                SaveCustomerDataSetCompletedEventHandler saveCustomerDataSetCompletedEventHandler = this.saveCustomerDataSetCompleted;
                 do
                 {
                     handler2 = saveCustomerDataSetCompletedEventHandler;
                     SaveCustomerDataSetCompletedEventHandler handler3 = (SaveCustomerDataSetCompletedEventHandler)Delegate.Combine(handler2, value);
-                    saveCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetCompletedEventHandler>(ref this.fr, handler3, handler2);
+                    saveCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetCompletedEventHandler>(ref this.saveCustomerDataSetCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerDataSetCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 SaveCustomerDataSetCompletedEventHandler handler2;
-                SaveCustomerDataSetCompletedEventHandler saveCustomerDataSetCompletedEventHandler = this.fr;
+                SaveCustomerDataSetCompletedEventHandler saveCustomerDataSetCompletedEventHandler = this.saveCustomerDataSetCompleted;
                 do
                 {
                     handler2 = saveCustomerDataSetCompletedEventHandler;
                     SaveCustomerDataSetCompletedEventHandler handler3 = (SaveCustomerDataSetCompletedEventHandler)Delegate.Remove(handler2, value);
-                    saveCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetCompletedEventHandler>(ref this.fr, handler3, handler2);
+                    saveCustomerDataSetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetCompletedEventHandler>(ref this.saveCustomerDataSetCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerDataSetCompletedEventHandler != (object)handler2);
             }
@@ -389,24 +389,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 SaveCustomerDataSetExCompletedEventHandler handler2;
-                SaveCustomerDataSetExCompletedEventHandler saveCustomerDataSetExCompletedEventHandler = this.fs;
+                SaveCustomerDataSetExCompletedEventHandler saveCustomerDataSetExCompletedEventHandler = this.saveCustomerDataSetExCompleted;
                 do
                 {
                     handler2 = saveCustomerDataSetExCompletedEventHandler;
                     SaveCustomerDataSetExCompletedEventHandler handler3 = (SaveCustomerDataSetExCompletedEventHandler)Delegate.Combine(handler2, value);
-                    saveCustomerDataSetExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetExCompletedEventHandler>(ref this.fs, handler3, handler2);
+                    saveCustomerDataSetExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetExCompletedEventHandler>(ref this.saveCustomerDataSetExCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerDataSetExCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 SaveCustomerDataSetExCompletedEventHandler handler2;
-                SaveCustomerDataSetExCompletedEventHandler saveCustomerDataSetExCompletedEventHandler = this.fs;
+                SaveCustomerDataSetExCompletedEventHandler saveCustomerDataSetExCompletedEventHandler = this.saveCustomerDataSetExCompleted;
                 do
                 {
                     handler2 = saveCustomerDataSetExCompletedEventHandler;
                     SaveCustomerDataSetExCompletedEventHandler handler3 = (SaveCustomerDataSetExCompletedEventHandler)Delegate.Remove(handler2, value);
-                    saveCustomerDataSetExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetExCompletedEventHandler>(ref this.fs, handler3, handler2);
+                    saveCustomerDataSetExCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SaveCustomerDataSetExCompletedEventHandler>(ref this.saveCustomerDataSetExCompleted, handler3, handler2);
                 }
                 while ((object)saveCustomerDataSetExCompletedEventHandler != (object)handler2);
             }
@@ -420,24 +420,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 IsExistsCustomerCompletedEventHandler handler2;
-                IsExistsCustomerCompletedEventHandler isExistsCustomerCompletedEventHandler = this.ft;
+                IsExistsCustomerCompletedEventHandler isExistsCustomerCompletedEventHandler = this.isExistsCustomerCompleted;
                 do
                 {
                     handler2 = isExistsCustomerCompletedEventHandler;
                     IsExistsCustomerCompletedEventHandler handler3 = (IsExistsCustomerCompletedEventHandler)Delegate.Combine(handler2, value);
-                    isExistsCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistsCustomerCompletedEventHandler>(ref this.ft, handler3, handler2);
+                    isExistsCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistsCustomerCompletedEventHandler>(ref this.isExistsCustomerCompleted, handler3, handler2);
                 }
                 while ((object)isExistsCustomerCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 IsExistsCustomerCompletedEventHandler handler2;
-                IsExistsCustomerCompletedEventHandler isExistsCustomerCompletedEventHandler = this.ft;
+                IsExistsCustomerCompletedEventHandler isExistsCustomerCompletedEventHandler = this.isExistsCustomerCompleted;
                 do
                 {
                     handler2 = isExistsCustomerCompletedEventHandler;
                     IsExistsCustomerCompletedEventHandler handler3 = (IsExistsCustomerCompletedEventHandler)Delegate.Remove(handler2, value);
-                    isExistsCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistsCustomerCompletedEventHandler>(ref this.ft, handler3, handler2);
+                    isExistsCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<IsExistsCustomerCompletedEventHandler>(ref this.isExistsCustomerCompleted, handler3, handler2);
                 }
                 while ((object)isExistsCustomerCompletedEventHandler != (object)handler2);
             }
@@ -451,24 +451,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetValidTokenCoilListCompletedEventHandler handler2;
-                GetValidTokenCoilListCompletedEventHandler getValidTokenCoilListCompletedEventHandler = this.fu;
+                GetValidTokenCoilListCompletedEventHandler getValidTokenCoilListCompletedEventHandler = this.getValidTokenCoilListCompleted;
                 do
                 {
                     handler2 = getValidTokenCoilListCompletedEventHandler;
                     GetValidTokenCoilListCompletedEventHandler handler3 = (GetValidTokenCoilListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getValidTokenCoilListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilListCompletedEventHandler>(ref this.fu, handler3, handler2);
+                    getValidTokenCoilListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilListCompletedEventHandler>(ref this.getValidTokenCoilListCompleted, handler3, handler2);
                 }
                 while ((object)getValidTokenCoilListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetValidTokenCoilListCompletedEventHandler handler2;
-                GetValidTokenCoilListCompletedEventHandler getValidTokenCoilListCompletedEventHandler = this.fu;
+                GetValidTokenCoilListCompletedEventHandler getValidTokenCoilListCompletedEventHandler = this.getValidTokenCoilListCompleted;
                 do
                 {
                     handler2 = getValidTokenCoilListCompletedEventHandler;
                     GetValidTokenCoilListCompletedEventHandler handler3 = (GetValidTokenCoilListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getValidTokenCoilListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilListCompletedEventHandler>(ref this.fu, handler3, handler2);
+                    getValidTokenCoilListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilListCompletedEventHandler>(ref this.getValidTokenCoilListCompleted, handler3, handler2);
                 }
                 while ((object)getValidTokenCoilListCompletedEventHandler != (object)handler2);
             }
@@ -482,24 +482,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetValidTokenCoilCompletedEventHandler handler2;
-                GetValidTokenCoilCompletedEventHandler getValidTokenCoilCompletedEventHandler = this.fv;
+                GetValidTokenCoilCompletedEventHandler getValidTokenCoilCompletedEventHandler = this.getValidTokenCoilCompleted;
                 do
                 {
                     handler2 = getValidTokenCoilCompletedEventHandler;
                     GetValidTokenCoilCompletedEventHandler handler3 = (GetValidTokenCoilCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getValidTokenCoilCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilCompletedEventHandler>(ref this.fv, handler3, handler2);
+                    getValidTokenCoilCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilCompletedEventHandler>(ref this.getValidTokenCoilCompleted, handler3, handler2);
                 }
                 while ((object)getValidTokenCoilCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetValidTokenCoilCompletedEventHandler handler2;
-                GetValidTokenCoilCompletedEventHandler getValidTokenCoilCompletedEventHandler = this.fv;
+                GetValidTokenCoilCompletedEventHandler getValidTokenCoilCompletedEventHandler = this.getValidTokenCoilCompleted;
                 do
                 {
                     handler2 = getValidTokenCoilCompletedEventHandler;
                     GetValidTokenCoilCompletedEventHandler handler3 = (GetValidTokenCoilCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getValidTokenCoilCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilCompletedEventHandler>(ref this.fv, handler3, handler2);
+                    getValidTokenCoilCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetValidTokenCoilCompletedEventHandler>(ref this.getValidTokenCoilCompleted, handler3, handler2);
                 }
                 while ((object)getValidTokenCoilCompletedEventHandler != (object)handler2);
             }
@@ -513,24 +513,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetPosClassListCompletedEventHandler handler2;
-                GetPosClassListCompletedEventHandler getPosClassListCompletedEventHandler = this.fw;
+                GetPosClassListCompletedEventHandler getPosClassListCompletedEventHandler = this.getPosClassListCompleted;
                 do
                 {
                     handler2 = getPosClassListCompletedEventHandler;
                     GetPosClassListCompletedEventHandler handler3 = (GetPosClassListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getPosClassListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListCompletedEventHandler>(ref this.fw, handler3, handler2);
+                    getPosClassListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListCompletedEventHandler>(ref this.getPosClassListCompleted, handler3, handler2);
                 }
                 while ((object)getPosClassListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetPosClassListCompletedEventHandler handler2;
-                GetPosClassListCompletedEventHandler getPosClassListCompletedEventHandler = this.fw;
+                GetPosClassListCompletedEventHandler getPosClassListCompletedEventHandler = this.getPosClassListCompleted;
                 do
                 {
                     handler2 = getPosClassListCompletedEventHandler;
                     GetPosClassListCompletedEventHandler handler3 = (GetPosClassListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getPosClassListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListCompletedEventHandler>(ref this.fw, handler3, handler2);
+                    getPosClassListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListCompletedEventHandler>(ref this.getPosClassListCompleted, handler3, handler2);
                 }
                 while ((object)getPosClassListCompletedEventHandler != (object)handler2);
             }
@@ -544,24 +544,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetPosDayBalanceDateListCompletedEventHandler handler2;
-                GetPosDayBalanceDateListCompletedEventHandler getPosDayBalanceDateListCompletedEventHandler = this.fx;
+                GetPosDayBalanceDateListCompletedEventHandler getPosDayBalanceDateListCompletedEventHandler = this.getPosDayBalanceDateListCompleted;
                 do
                 {
                     handler2 = getPosDayBalanceDateListCompletedEventHandler;
                     GetPosDayBalanceDateListCompletedEventHandler handler3 = (GetPosDayBalanceDateListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getPosDayBalanceDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosDayBalanceDateListCompletedEventHandler>(ref this.fx, handler3, handler2);
+                    getPosDayBalanceDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosDayBalanceDateListCompletedEventHandler>(ref this.getPosDayBalanceDateListCompleted, handler3, handler2);
                 }
                 while ((object)getPosDayBalanceDateListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetPosDayBalanceDateListCompletedEventHandler handler2;
-                GetPosDayBalanceDateListCompletedEventHandler getPosDayBalanceDateListCompletedEventHandler = this.fx;
+                GetPosDayBalanceDateListCompletedEventHandler getPosDayBalanceDateListCompletedEventHandler = this.getPosDayBalanceDateListCompleted;
                 do
                 {
                     handler2 = getPosDayBalanceDateListCompletedEventHandler;
                     GetPosDayBalanceDateListCompletedEventHandler handler3 = (GetPosDayBalanceDateListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getPosDayBalanceDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosDayBalanceDateListCompletedEventHandler>(ref this.fx, handler3, handler2);
+                    getPosDayBalanceDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosDayBalanceDateListCompletedEventHandler>(ref this.getPosDayBalanceDateListCompleted, handler3, handler2);
                 }
                 while ((object)getPosDayBalanceDateListCompletedEventHandler != (object)handler2);
             }
@@ -575,24 +575,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 RemovePosDayBalanceCompletedEventHandler handler2;
-                RemovePosDayBalanceCompletedEventHandler removePosDayBalanceCompletedEventHandler = this.fy;
+                RemovePosDayBalanceCompletedEventHandler removePosDayBalanceCompletedEventHandler = this.removePosDayBalanceCompleted;
                 do
                 {
                     handler2 = removePosDayBalanceCompletedEventHandler;
                     RemovePosDayBalanceCompletedEventHandler handler3 = (RemovePosDayBalanceCompletedEventHandler)Delegate.Combine(handler2, value);
-                    removePosDayBalanceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemovePosDayBalanceCompletedEventHandler>(ref this.fy, handler3, handler2);
+                    removePosDayBalanceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemovePosDayBalanceCompletedEventHandler>(ref this.removePosDayBalanceCompleted, handler3, handler2);
                 }
                 while ((object)removePosDayBalanceCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 RemovePosDayBalanceCompletedEventHandler handler2;
-                RemovePosDayBalanceCompletedEventHandler removePosDayBalanceCompletedEventHandler = this.fy;
+                RemovePosDayBalanceCompletedEventHandler removePosDayBalanceCompletedEventHandler = this.removePosDayBalanceCompleted;
                 do
                 {
                     handler2 = removePosDayBalanceCompletedEventHandler;
                     RemovePosDayBalanceCompletedEventHandler handler3 = (RemovePosDayBalanceCompletedEventHandler)Delegate.Remove(handler2, value);
-                    removePosDayBalanceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemovePosDayBalanceCompletedEventHandler>(ref this.fy, handler3, handler2);
+                    removePosDayBalanceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RemovePosDayBalanceCompletedEventHandler>(ref this.removePosDayBalanceCompleted, handler3, handler2);
                 }
                 while ((object)removePosDayBalanceCompletedEventHandler != (object)handler2);
             }
@@ -606,24 +606,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetWarehouseHStockDateListCompletedEventHandler handler2;
-                GetWarehouseHStockDateListCompletedEventHandler getWarehouseHStockDateListCompletedEventHandler = this.fz;
+                GetWarehouseHStockDateListCompletedEventHandler getWarehouseHStockDateListCompletedEventHandler = this.getWarehouseHStockDateListCompleted;
                 do
                 {
                     handler2 = getWarehouseHStockDateListCompletedEventHandler;
                     GetWarehouseHStockDateListCompletedEventHandler handler3 = (GetWarehouseHStockDateListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getWarehouseHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWarehouseHStockDateListCompletedEventHandler>(ref this.fz, handler3, handler2);
+                    getWarehouseHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWarehouseHStockDateListCompletedEventHandler>(ref this.getWarehouseHStockDateListCompleted, handler3, handler2);
                 }
                 while ((object)getWarehouseHStockDateListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetWarehouseHStockDateListCompletedEventHandler handler2;
-                GetWarehouseHStockDateListCompletedEventHandler getWarehouseHStockDateListCompletedEventHandler = this.fz;
+                GetWarehouseHStockDateListCompletedEventHandler getWarehouseHStockDateListCompletedEventHandler = this.getWarehouseHStockDateListCompleted;
                 do
                 {
                     handler2 = getWarehouseHStockDateListCompletedEventHandler;
                     GetWarehouseHStockDateListCompletedEventHandler handler3 = (GetWarehouseHStockDateListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getWarehouseHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWarehouseHStockDateListCompletedEventHandler>(ref this.fz, handler3, handler2);
+                    getWarehouseHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWarehouseHStockDateListCompletedEventHandler>(ref this.getWarehouseHStockDateListCompleted, handler3, handler2);
                 }
                 while ((object)getWarehouseHStockDateListCompletedEventHandler != (object)handler2);
             }
@@ -637,24 +637,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerHStockDateListCompletedEventHandler handler2;
-                GetCustomerHStockDateListCompletedEventHandler getCustomerHStockDateListCompletedEventHandler = this.ga;
+                GetCustomerHStockDateListCompletedEventHandler getCustomerHStockDateListCompletedEventHandler = this.getCustomerHStockDateListCompleted;
                 do
                 {
                     handler2 = getCustomerHStockDateListCompletedEventHandler;
                     GetCustomerHStockDateListCompletedEventHandler handler3 = (GetCustomerHStockDateListCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerHStockDateListCompletedEventHandler>(ref this.ga, handler3, handler2);
+                    getCustomerHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerHStockDateListCompletedEventHandler>(ref this.getCustomerHStockDateListCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerHStockDateListCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerHStockDateListCompletedEventHandler handler2;
-                GetCustomerHStockDateListCompletedEventHandler getCustomerHStockDateListCompletedEventHandler = this.ga;
+                GetCustomerHStockDateListCompletedEventHandler getCustomerHStockDateListCompletedEventHandler = this.getCustomerHStockDateListCompleted;
                 do
                 {
                     handler2 = getCustomerHStockDateListCompletedEventHandler;
                     GetCustomerHStockDateListCompletedEventHandler handler3 = (GetCustomerHStockDateListCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerHStockDateListCompletedEventHandler>(ref this.ga, handler3, handler2);
+                    getCustomerHStockDateListCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerHStockDateListCompletedEventHandler>(ref this.getCustomerHStockDateListCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerHStockDateListCompletedEventHandler != (object)handler2);
             }
@@ -668,24 +668,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetPosClassListByCustomerCompletedEventHandler handler2;
-                GetPosClassListByCustomerCompletedEventHandler getPosClassListByCustomerCompletedEventHandler = this.gb;
+                GetPosClassListByCustomerCompletedEventHandler getPosClassListByCustomerCompletedEventHandler = this.getPosClassListByCustomerCompleted;
                 do
                 {
                     handler2 = getPosClassListByCustomerCompletedEventHandler;
                     GetPosClassListByCustomerCompletedEventHandler handler3 = (GetPosClassListByCustomerCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getPosClassListByCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListByCustomerCompletedEventHandler>(ref this.gb, handler3, handler2);
+                    getPosClassListByCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListByCustomerCompletedEventHandler>(ref this.getPosClassListByCustomerCompleted, handler3, handler2);
                 }
                 while ((object)getPosClassListByCustomerCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetPosClassListByCustomerCompletedEventHandler handler2;
-                GetPosClassListByCustomerCompletedEventHandler getPosClassListByCustomerCompletedEventHandler = this.gb;
+                GetPosClassListByCustomerCompletedEventHandler getPosClassListByCustomerCompletedEventHandler = this.getPosClassListByCustomerCompleted;
                 do
                 {
                     handler2 = getPosClassListByCustomerCompletedEventHandler;
                     GetPosClassListByCustomerCompletedEventHandler handler3 = (GetPosClassListByCustomerCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getPosClassListByCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListByCustomerCompletedEventHandler>(ref this.gb, handler3, handler2);
+                    getPosClassListByCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosClassListByCustomerCompletedEventHandler>(ref this.getPosClassListByCustomerCompleted, handler3, handler2);
                 }
                 while ((object)getPosClassListByCustomerCompletedEventHandler != (object)handler2);
             }
@@ -699,24 +699,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetPosBalaceDateCompletedEventHandler handler2;
-                GetPosBalaceDateCompletedEventHandler getPosBalaceDateCompletedEventHandler = this.gc;
+                GetPosBalaceDateCompletedEventHandler getPosBalaceDateCompletedEventHandler = this.getPosBalaceDateCompleted;
                 do
                 {
                     handler2 = getPosBalaceDateCompletedEventHandler;
                     GetPosBalaceDateCompletedEventHandler handler3 = (GetPosBalaceDateCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getPosBalaceDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosBalaceDateCompletedEventHandler>(ref this.gc, handler3, handler2);
+                    getPosBalaceDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosBalaceDateCompletedEventHandler>(ref this.getPosBalaceDateCompleted, handler3, handler2);
                 }
                 while ((object)getPosBalaceDateCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetPosBalaceDateCompletedEventHandler handler2;
-                GetPosBalaceDateCompletedEventHandler getPosBalaceDateCompletedEventHandler = this.gc;
+                GetPosBalaceDateCompletedEventHandler getPosBalaceDateCompletedEventHandler = this.getPosBalaceDateCompleted;
                 do
                 {
                     handler2 = getPosBalaceDateCompletedEventHandler;
                     GetPosBalaceDateCompletedEventHandler handler3 = (GetPosBalaceDateCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getPosBalaceDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosBalaceDateCompletedEventHandler>(ref this.gc, handler3, handler2);
+                    getPosBalaceDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetPosBalaceDateCompletedEventHandler>(ref this.getPosBalaceDateCompleted, handler3, handler2);
                 }
                 while ((object)getPosBalaceDateCompletedEventHandler != (object)handler2);
             }
@@ -730,24 +730,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetCustomerMaxHStockDateCompletedEventHandler handler2;
-                GetCustomerMaxHStockDateCompletedEventHandler getCustomerMaxHStockDateCompletedEventHandler = this.gd;
+                GetCustomerMaxHStockDateCompletedEventHandler getCustomerMaxHStockDateCompletedEventHandler = this.getCustomerMaxHStockDateCompleted;
                 do
                 {
                     handler2 = getCustomerMaxHStockDateCompletedEventHandler;
                     GetCustomerMaxHStockDateCompletedEventHandler handler3 = (GetCustomerMaxHStockDateCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getCustomerMaxHStockDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMaxHStockDateCompletedEventHandler>(ref this.gd, handler3, handler2);
+                    getCustomerMaxHStockDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMaxHStockDateCompletedEventHandler>(ref this.getCustomerMaxHStockDateCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerMaxHStockDateCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetCustomerMaxHStockDateCompletedEventHandler handler2;
-                GetCustomerMaxHStockDateCompletedEventHandler getCustomerMaxHStockDateCompletedEventHandler = this.gd;
+                GetCustomerMaxHStockDateCompletedEventHandler getCustomerMaxHStockDateCompletedEventHandler = this.getCustomerMaxHStockDateCompleted;
                 do
                 {
                     handler2 = getCustomerMaxHStockDateCompletedEventHandler;
                     GetCustomerMaxHStockDateCompletedEventHandler handler3 = (GetCustomerMaxHStockDateCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getCustomerMaxHStockDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMaxHStockDateCompletedEventHandler>(ref this.gd, handler3, handler2);
+                    getCustomerMaxHStockDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetCustomerMaxHStockDateCompletedEventHandler>(ref this.getCustomerMaxHStockDateCompleted, handler3, handler2);
                 }
                 while ((object)getCustomerMaxHStockDateCompletedEventHandler != (object)handler2);
             }
@@ -761,24 +761,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetMaxSizeCountCompletedEventHandler handler2;
-                GetMaxSizeCountCompletedEventHandler getMaxSizeCountCompletedEventHandler = this.ge;
+                GetMaxSizeCountCompletedEventHandler getMaxSizeCountCompletedEventHandler = this.getMaxSizeCountCompleted;
                 do
                 {
                     handler2 = getMaxSizeCountCompletedEventHandler;
                     GetMaxSizeCountCompletedEventHandler handler3 = (GetMaxSizeCountCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getMaxSizeCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetMaxSizeCountCompletedEventHandler>(ref this.ge, handler3, handler2);
+                    getMaxSizeCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetMaxSizeCountCompletedEventHandler>(ref this.getMaxSizeCountCompleted, handler3, handler2);
                 }
                 while ((object)getMaxSizeCountCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetMaxSizeCountCompletedEventHandler handler2;
-                GetMaxSizeCountCompletedEventHandler getMaxSizeCountCompletedEventHandler = this.ge;
+                GetMaxSizeCountCompletedEventHandler getMaxSizeCountCompletedEventHandler = this.getMaxSizeCountCompleted;
                 do
                 {
                     handler2 = getMaxSizeCountCompletedEventHandler;
                     GetMaxSizeCountCompletedEventHandler handler3 = (GetMaxSizeCountCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getMaxSizeCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetMaxSizeCountCompletedEventHandler>(ref this.ge, handler3, handler2);
+                    getMaxSizeCountCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetMaxSizeCountCompletedEventHandler>(ref this.getMaxSizeCountCompleted, handler3, handler2);
                 }
                 while ((object)getMaxSizeCountCompletedEventHandler != (object)handler2);
             }
@@ -792,24 +792,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetServerDateCompletedEventHandler handler2;
-                GetServerDateCompletedEventHandler getServerDateCompletedEventHandler = this.gf;
+                GetServerDateCompletedEventHandler getServerDateCompletedEventHandler = this.getServerDateCompleted;
                 do
                 {
                     handler2 = getServerDateCompletedEventHandler;
                     GetServerDateCompletedEventHandler handler3 = (GetServerDateCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getServerDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetServerDateCompletedEventHandler>(ref this.gf, handler3, handler2);
+                    getServerDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetServerDateCompletedEventHandler>(ref this.getServerDateCompleted, handler3, handler2);
                 }
                 while ((object)getServerDateCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetServerDateCompletedEventHandler handler2;
-                GetServerDateCompletedEventHandler getServerDateCompletedEventHandler = this.gf;
+                GetServerDateCompletedEventHandler getServerDateCompletedEventHandler = this.getServerDateCompleted;
                 do
                 {
                     handler2 = getServerDateCompletedEventHandler;
                     GetServerDateCompletedEventHandler handler3 = (GetServerDateCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getServerDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetServerDateCompletedEventHandler>(ref this.gf, handler3, handler2);
+                    getServerDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetServerDateCompletedEventHandler>(ref this.getServerDateCompleted, handler3, handler2);
                 }
                 while ((object)getServerDateCompletedEventHandler != (object)handler2);
             }
@@ -823,24 +823,24 @@ namespace Dorvitec.Generic.WsDorvitecGeneric
             add
             {
                 GetWeatherCompletedEventHandler handler2;
-                GetWeatherCompletedEventHandler getWeatherCompletedEventHandler = this.gg;
+                GetWeatherCompletedEventHandler getWeatherCompletedEventHandler = this.getWeatherCompleted;
                 do
                 {
                     handler2 = getWeatherCompletedEventHandler;
                     GetWeatherCompletedEventHandler handler3 = (GetWeatherCompletedEventHandler)Delegate.Combine(handler2, value);
-                    getWeatherCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWeatherCompletedEventHandler>(ref this.gg, handler3, handler2);
+                    getWeatherCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWeatherCompletedEventHandler>(ref this.getWeatherCompleted, handler3, handler2);
                 }
                 while ((object)getWeatherCompletedEventHandler != (object)handler2);
             }
             remove
             {
                 GetWeatherCompletedEventHandler handler2;
-                GetWeatherCompletedEventHandler getWeatherCompletedEventHandler = this.gg;
+                GetWeatherCompletedEventHandler getWeatherCompletedEventHandler = this.getWeatherCompleted;
                 do
                 {
                     handler2 = getWeatherCompletedEventHandler;
                     GetWeatherCompletedEventHandler handler3 = (GetWeatherCompletedEventHandler)Delegate.Remove(handler2, value);
-                    getWeatherCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWeatherCompletedEventHandler>(ref this.gg, handler3, handler2);
+                    getWeatherCompletedEventHandler = System.Threading.Interlocked.CompareExchange<GetWeatherCompletedEventHandler>(ref this.getWeatherCompleted, handler3, handler2);
                 }
                 while ((object)getWeatherCompletedEventHandler != (object)handler2);
             }

@@ -7,7 +7,7 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
             // in between, CompareExchange returns that newer value and the loop retries with it,
             // so a concurrent subscription is never lost.
             add {
-                GetLocaleStringCompletedEventHandler current = this.hh;
+                GetLocaleStringCompletedEventHandler current = this.getLocaleStringCompleted;
                 GetLocaleStringCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -15,19 +15,19 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
                     // which is what makes the single swap all-or-nothing. When previous is null,
                     // the result is value itself.
                     GetLocaleStringCompletedEventHandler combined = (GetLocaleStringCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hh, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLocaleStringCompleted, combined, previous);
                 } while (current != previous);
             }
             // Removal uses the same retry loop. Delegate.Remove returns its source unchanged when
             // value is not in the list, so removing a handler that was never added writes back the
             // same reference and ends after one pass.
             remove {
-                GetLocaleStringCompletedEventHandler current = this.hh;
+                GetLocaleStringCompletedEventHandler current = this.getLocaleStringCompleted;
                 GetLocaleStringCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetLocaleStringCompletedEventHandler reduced = (GetLocaleStringCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hh, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLocaleStringCompleted, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -38,21 +38,21 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// </summary>
         public event GetOrderModeCompletedEventHandler GetOrderModeCompleted {
             add {
-                GetOrderModeCompletedEventHandler current = this.hi;
+                GetOrderModeCompletedEventHandler current = this.getOrderModeCompleted;
                 GetOrderModeCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetOrderModeCompletedEventHandler combined = (GetOrderModeCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hi, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOrderModeCompleted, combined, previous);
                 } while (current != previous);
             }
             remove {
-                GetOrderModeCompletedEventHandler current = this.hi;
+                GetOrderModeCompletedEventHandler current = this.getOrderModeCompleted;
                 GetOrderModeCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetOrderModeCompletedEventHandler reduced = (GetOrderModeCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hi, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOrderModeCompleted, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -62,21 +62,21 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// </summary>
         public event CallMeCompletedEventHandler CallMeCompleted {
             add {
-                CallMeCompletedEventHandler current = this.hj;
+                CallMeCompletedEventHandler current = this.callMeCompleted;
                 CallMeCompletedEventHandler previous;
                 do {
                     previous = current;
                     CallMeCompletedEventHandler combined = (CallMeCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hj, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.callMeCompleted, combined, previous);
                 } while (current != previous);
             }
             remove {
-                CallMeCompletedEventHandler current = this.hj;
+                CallMeCompletedEventHandler current = this.callMeCompleted;
                 CallMeCompletedEventHandler previous;
                 do {
                     previous = current;
                     CallMeCompletedEventHandler reduced = (CallMeCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hj, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.callMeCompleted, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -136,9 +136,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// result, including any error, is discarded.
         /// </summary>
         private void OnGetVersionOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.getVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVersionCompleted(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistsStaticStockFileByCustomerOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.isExistsStaticStockFileByCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new IsExistsStaticStockFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsStaticStockFileByCustomerCompleted(this, new IsExistsStaticStockFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsExistsStaticPriceFileByCustomerOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.isExistsStaticPriceFileByCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new IsExistsStaticPriceFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsStaticPriceFileByCustomerCompleted(this, new IsExistsStaticPriceFileByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveInShopCountOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.saveInShopCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new SaveInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveInShopCountCompleted(this, new SaveInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetInShopCountOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getInShopCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new GetInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInShopCountCompleted(this, new GetInShopCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBrandByCustomerOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getBrandByCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new GetBrandByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBrandByCustomerCompleted(this, new GetBrandByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetSomeColumnLengthDataOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getSomeColumnLengthDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new GetSomeColumnLengthDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSomeColumnLengthDataCompleted(this, new GetSomeColumnLengthDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetCustomerCreditDataOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.getCustomerCreditDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new GetCustomerCreditDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerCreditDataCompleted(this, new GetCustomerCreditDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetFieldScaleOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.getFieldScaleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new GetFieldScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFieldScaleCompleted(this, new GetFieldScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsSelfCustomerOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.isSelfCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new IsSelfCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isSelfCustomerCompleted(this, new IsSelfCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnHasSuperPowerRightOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.hasSuperPowerRightCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new HasSuperPowerRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasSuperPowerRightCompleted(this, new HasSuperPowerRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// invokeArgs.Results is never read.
         /// </summary>
         private void OnBillPrintOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.billPrintCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.billPrintCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// Results here holds only the int at index 0, since the operation has no ref parameters.
         /// </summary>
         private void OnGetBillPrintQuantityOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.getBillPrintQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new GetBillPrintQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBillPrintQuantityCompleted(this, new GetBillPrintQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

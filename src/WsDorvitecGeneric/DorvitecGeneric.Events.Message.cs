@@ -14,152 +14,152 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         
         /// <remarks/>
         public event IsExistsModuleCompletedEventHandler IsExistsModuleCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { isExistsModuleCompleted += value; }
+            remove { isExistsModuleCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetGoodsInfoByBarcodeCompletedEventHandler GetGoodsInfoByBarcodeCompleted {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { getGoodsInfoByBarcodeCompleted += value; }
+            remove { getGoodsInfoByBarcodeCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetDealeReturnBalancePriceCompletedEventHandler GetDealeReturnBalancePriceCompleted {
-            add { de += value; }
-            remove { de -= value; }
+            add { getDealeReturnBalancePriceCompleted += value; }
+            remove { getDealeReturnBalancePriceCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetWebAddressCompletedEventHandler GetWebAddressCompleted {
-            add { df += value; }
-            remove { df -= value; }
+            add { getWebAddressCompleted += value; }
+            remove { getWebAddressCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetStaticStockZipDataByCustomerCompletedEventHandler GetStaticStockZipDataByCustomerCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { getStaticStockZipDataByCustomerCompleted += value; }
+            remove { getStaticStockZipDataByCustomerCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetStaticPriceZipDataByCustomerCompletedEventHandler GetStaticPriceZipDataByCustomerCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { getStaticPriceZipDataByCustomerCompleted += value; }
+            remove { getStaticPriceZipDataByCustomerCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetUnPostedBillByCustomerCompletedEventHandler GetUnPostedBillByCustomerCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { getUnPostedBillByCustomerCompleted += value; }
+            remove { getUnPostedBillByCustomerCompleted -= value; }
         }
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { sendMessageCompleted += value; }
+            remove { sendMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event SendSmsMessageCompletedEventHandler SendSmsMessageCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { sendSmsMessageCompleted += value; }
+            remove { sendSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event ExecuteToDataSetCompletedEventHandler ExecuteToDataSetCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { executeToDataSetCompleted += value; }
+            remove { executeToDataSetCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetAlertOutInDiffQuantityCompletedEventHandler GetAlertOutInDiffQuantityCompleted {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { getAlertOutInDiffQuantityCompleted += value; }
+            remove { getAlertOutInDiffQuantityCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetAlertOutInDiffDetailCompletedEventHandler GetAlertOutInDiffDetailCompleted {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { getAlertOutInDiffDetailCompleted += value; }
+            remove { getAlertOutInDiffDetailCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetGoodsTiDaiCompletedEventHandler GetGoodsTiDaiCompleted {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { getGoodsTiDaiCompleted += value; }
+            remove { getGoodsTiDaiCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetSmsMessageCompletedEventHandler GetSmsMessageCompleted {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { getSmsMessageCompleted += value; }
+            remove { getSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event InsertShopSalesmanQuantityCompletedEventHandler InsertShopSalesmanQuantityCompleted {
-            add { du += value; }
-            remove { du -= value; }
+            add { insertShopSalesmanQuantityCompleted += value; }
+            remove { insertShopSalesmanQuantityCompleted -= value; }
         }
 
         /// <remarks/>
         public event IsExistsShopSalesmanQuantityCompletedEventHandler IsExistsShopSalesmanQuantityCompleted {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { isExistsShopSalesmanQuantityCompleted += value; }
+            remove { isExistsShopSalesmanQuantityCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetShopSalesmanQuantityCompletedEventHandler GetShopSalesmanQuantityCompleted {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { getShopSalesmanQuantityCompleted += value; }
+            remove { getShopSalesmanQuantityCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetAddVipSmsMessageCompletedEventHandler GetAddVipSmsMessageCompleted {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { getAddVipSmsMessageCompleted += value; }
+            remove { getAddVipSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetSaleSmsMessageCompletedEventHandler GetSaleSmsMessageCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { getSaleSmsMessageCompleted += value; }
+            remove { getSaleSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event SendAddVipSmsMessageCompletedEventHandler SendAddVipSmsMessageCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { sendAddVipSmsMessageCompleted += value; }
+            remove { sendAddVipSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event SendSaleSmsMessageCompletedEventHandler SendSaleSmsMessageCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { sendSaleSmsMessageCompleted += value; }
+            remove { sendSaleSmsMessageCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetBillMaxIdByCustomerIDCompletedEventHandler GetBillMaxIdByCustomerIDCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { getBillMaxIdByCustomerIDCompleted += value; }
+            remove { getBillMaxIdByCustomerIDCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetDiscountTicketDiscountCompletedEventHandler GetDiscountTicketDiscountCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { getDiscountTicketDiscountCompleted += value; }
+            remove { getDiscountTicketDiscountCompleted -= value; }
         }
 
         /// <remarks/>
         public event UseLogCompletedEventHandler UseLogCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { useLogCompleted += value; }
+            remove { useLogCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetPriceByBatchCompletedEventHandler GetPriceByBatchCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { getPriceByBatchCompleted += value; }
+            remove { getPriceByBatchCompleted -= value; }
         }
     }
 }

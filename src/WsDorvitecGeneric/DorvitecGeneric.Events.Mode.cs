@@ -40,138 +40,138 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// field, so subscribing and unsubscribing can run on different threads.
         /// </summary>
         public event GetSizeClassListCompletedEventHandler GetSizeClassListCompleted {
-            add { ChangeHandler(ref ba, value, true); }
-            remove { ChangeHandler(ref ba, value, false); }
+            add { ChangeHandler(ref getSizeClassListCompleted, value, true); }
+            remove { ChangeHandler(ref getSizeClassListCompleted, value, false); }
         }
         
         public event GetSizeTypeListCompletedEventHandler GetSizeTypeListCompleted {
-            add { ChangeHandler(ref bb, value, true); }
-            remove { ChangeHandler(ref bb, value, false); }
+            add { ChangeHandler(ref getSizeTypeListCompleted, value, true); }
+            remove { ChangeHandler(ref getSizeTypeListCompleted, value, false); }
         }
         
         public event GetBrandListByUserCompletedEventHandler GetBrandListByUserCompleted {
-            add { ChangeHandler(ref bc, value, true); }
-            remove { ChangeHandler(ref bc, value, false); }
+            add { ChangeHandler(ref getBrandListByUserCompleted, value, true); }
+            remove { ChangeHandler(ref getBrandListByUserCompleted, value, false); }
         }
         
         public event MustBuisnessManIDCompletedEventHandler MustBuisnessManIDCompleted {
-            add { ChangeHandler(ref be, value, true); }
-            remove { ChangeHandler(ref be, value, false); }
+            add { ChangeHandler(ref mustBuisnessManIDCompleted, value, true); }
+            remove { ChangeHandler(ref mustBuisnessManIDCompleted, value, false); }
         }
         
         public event GetOptionsCompletedEventHandler GetOptionsCompleted {
-            add { ChangeHandler(ref bf, value, true); }
-            remove { ChangeHandler(ref bf, value, false); }
+            add { ChangeHandler(ref getOptionsCompleted, value, true); }
+            remove { ChangeHandler(ref getOptionsCompleted, value, false); }
         }
         
         public event SaveOptionsCompletedEventHandler SaveOptionsCompleted {
-            add { ChangeHandler(ref bg, value, true); }
-            remove { ChangeHandler(ref bg, value, false); }
+            add { ChangeHandler(ref saveOptionsCompleted, value, true); }
+            remove { ChangeHandler(ref saveOptionsCompleted, value, false); }
         }
         
         public event GetGoodsPictureUrlCompletedEventHandler GetGoodsPictureUrlCompleted {
-            add { ChangeHandler(ref bh, value, true); }
-            remove { ChangeHandler(ref bh, value, false); }
+            add { ChangeHandler(ref getGoodsPictureUrlCompleted, value, true); }
+            remove { ChangeHandler(ref getGoodsPictureUrlCompleted, value, false); }
         }
         
         public event SaveModeCompletedEventHandler SaveModeCompleted {
-            add { ChangeHandler(ref bi, value, true); }
-            remove { ChangeHandler(ref bi, value, false); }
+            add { ChangeHandler(ref saveModeCompleted, value, true); }
+            remove { ChangeHandler(ref saveModeCompleted, value, false); }
         }
         
         public event IsExistsModeCompletedEventHandler IsExistsModeCompleted {
-            add { ChangeHandler(ref bj, value, true); }
-            remove { ChangeHandler(ref bj, value, false); }
+            add { ChangeHandler(ref isExistsModeCompleted, value, true); }
+            remove { ChangeHandler(ref isExistsModeCompleted, value, false); }
         }
         
         public event GetModeListCompletedEventHandler GetModeListCompleted {
-            add { ChangeHandler(ref bk, value, true); }
-            remove { ChangeHandler(ref bk, value, false); }
+            add { ChangeHandler(ref getModeListCompleted, value, true); }
+            remove { ChangeHandler(ref getModeListCompleted, value, false); }
         }
         
         public event GetFreightCorpCompletedEventHandler GetFreightCorpCompleted {
-            add { ChangeHandler(ref bl, value, true); }
-            remove { ChangeHandler(ref bl, value, false); }
+            add { ChangeHandler(ref getFreightCorpCompleted, value, true); }
+            remove { ChangeHandler(ref getFreightCorpCompleted, value, false); }
         }
         
         public event GetFreightModeCompletedEventHandler GetFreightModeCompleted {
-            add { ChangeHandler(ref bm, value, true); }
-            remove { ChangeHandler(ref bm, value, false); }
+            add { ChangeHandler(ref getFreightModeCompleted, value, true); }
+            remove { ChangeHandler(ref getFreightModeCompleted, value, false); }
         }
         
         public event GetGoodsPriceCompletedEventHandler GetGoodsPriceCompleted {
-            add { ChangeHandler(ref bn, value, true); }
-            remove { ChangeHandler(ref bn, value, false); }
+            add { ChangeHandler(ref getGoodsPriceCompleted, value, true); }
+            remove { ChangeHandler(ref getGoodsPriceCompleted, value, false); }
         }
         
         public event GetPurchasePriceCompletedEventHandler GetPurchasePriceCompleted {
-            add { ChangeHandler(ref bo, value, true); }
-            remove { ChangeHandler(ref bo, value, false); }
+            add { ChangeHandler(ref getPurchasePriceCompleted, value, true); }
+            remove { ChangeHandler(ref getPurchasePriceCompleted, value, false); }
         }
         
         public event WriteLogCompletedEventHandler WriteLogCompleted {
-            add { ChangeHandler(ref bp, value, true); }
-            remove { ChangeHandler(ref bp, value, false); }
+            add { ChangeHandler(ref writeLogCompleted, value, true); }
+            remove { ChangeHandler(ref writeLogCompleted, value, false); }
         }
         
         public event DemoCompletedEventHandler DemoCompleted {
-            add { ChangeHandler(ref bq, value, true); }
-            remove { ChangeHandler(ref bq, value, false); }
+            add { ChangeHandler(ref demoCompleted, value, true); }
+            remove { ChangeHandler(ref demoCompleted, value, false); }
         }
         
         public event IsExistObjectCompletedEventHandler IsExistObjectCompleted {
-            add { ChangeHandler(ref br, value, true); }
-            remove { ChangeHandler(ref br, value, false); }
+            add { ChangeHandler(ref isExistObjectCompleted, value, true); }
+            remove { ChangeHandler(ref isExistObjectCompleted, value, false); }
         }
         
         public event IsExistGoodsCompletedEventHandler IsExistGoodsCompleted {
-            add { ChangeHandler(ref bs, value, true); }
-            remove { ChangeHandler(ref bs, value, false); }
+            add { ChangeHandler(ref isExistGoodsCompleted, value, true); }
+            remove { ChangeHandler(ref isExistGoodsCompleted, value, false); }
         }
         
         public event IsExistBarcodeCompletedEventHandler IsExistBarcodeCompleted {
-            add { ChangeHandler(ref bt, value, true); }
-            remove { ChangeHandler(ref bt, value, false); }
+            add { ChangeHandler(ref isExistBarcodeCompleted, value, true); }
+            remove { ChangeHandler(ref isExistBarcodeCompleted, value, false); }
         }
         
         public event GetRightAddListEx3CompletedEventHandler GetRightAddListEx3Completed {
-            add { ChangeHandler(ref bu, value, true); }
-            remove { ChangeHandler(ref bu, value, false); }
+            add { ChangeHandler(ref getRightAddListEx3Completed, value, true); }
+            remove { ChangeHandler(ref getRightAddListEx3Completed, value, false); }
         }
         
         public event IsExistColumnCompletedEventHandler IsExistColumnCompleted {
-            add { ChangeHandler(ref bv, value, true); }
-            remove { ChangeHandler(ref bv, value, false); }
+            add { ChangeHandler(ref isExistColumnCompleted, value, true); }
+            remove { ChangeHandler(ref isExistColumnCompleted, value, false); }
         }
         
         public event GetPasswordHistoryMaxBuildDateCompletedEventHandler GetPasswordHistoryMaxBuildDateCompleted {
-            add { ChangeHandler(ref bw, value, true); }
-            remove { ChangeHandler(ref bw, value, false); }
+            add { ChangeHandler(ref getPasswordHistoryMaxBuildDateCompleted, value, true); }
+            remove { ChangeHandler(ref getPasswordHistoryMaxBuildDateCompleted, value, false); }
         }
         
         public event VerifyPasswordHistoryCompletedEventHandler VerifyPasswordHistoryCompleted {
-            add { ChangeHandler(ref bx, value, true); }
-            remove { ChangeHandler(ref bx, value, false); }
+            add { ChangeHandler(ref verifyPasswordHistoryCompleted, value, true); }
+            remove { ChangeHandler(ref verifyPasswordHistoryCompleted, value, false); }
         }
         
         public event GetUnitPriceByRetailCompletedEventHandler GetUnitPriceByRetailCompleted {
-            add { ChangeHandler(ref bz, value, true); }
-            remove { ChangeHandler(ref bz, value, false); }
+            add { ChangeHandler(ref getUnitPriceByRetailCompleted, value, true); }
+            remove { ChangeHandler(ref getUnitPriceByRetailCompleted, value, false); }
         }
         
         public event GetMaxCheckBillIdCompletedEventHandler GetMaxCheckBillIdCompleted {
-            add { ChangeHandler(ref ca, value, true); }
-            remove { ChangeHandler(ref ca, value, false); }
+            add { ChangeHandler(ref getMaxCheckBillIdCompleted, value, true); }
+            remove { ChangeHandler(ref getMaxCheckBillIdCompleted, value, false); }
         }
         
         public event IsLockedCompletedEventHandler IsLockedCompleted {
-            add { ChangeHandler(ref cb, value, true); }
-            remove { ChangeHandler(ref cb, value, false); }
+            add { ChangeHandler(ref isLockedCompleted, value, true); }
+            remove { ChangeHandler(ref isLockedCompleted, value, false); }
         }
         
         public event GetPriceByRetailCompletedEventHandler GetPriceByRetailCompleted {
-            add { ChangeHandler(ref cc, value, true); }
-            remove { ChangeHandler(ref cc, value, false); }
+            add { ChangeHandler(ref getPriceByRetailCompleted, value, true); }
+            remove { ChangeHandler(ref getPriceByRetailCompleted, value, false); }
         }
     }
 }

@@ -26,9 +26,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// a handler is attached.
         /// </summary>
         private void OnGetCustomerListByCustomerGroupForMoveIOOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.getCustomerListByCustomerGroupForMoveIOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new Dorvitec.Generic.WsDorvitecGeneric.GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerListByCustomerGroupForMoveIOCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetCustomerListByCustomerGroupForMoveIOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,11 +101,11 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
             // A handler is needed at the moment the call completes. If none is attached, the
             // result and any error are dropped without notice, and a handler attached afterwards
             // never sees that call.
-            if ((this.al != null)) {
+            if ((this.getGoodsInfoByBarcodeExCompleted != null)) {
                 // The cast holds because InvokeAsync always completes its callback with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGoodsInfoByBarcodeExCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetGoodsInfoByBarcodeByModeOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.getGoodsInfoByBarcodeByModeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGoodsInfoByBarcodeByModeCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetGoodsInfoByBarcodeByModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnIsPostedOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.isPostedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new Dorvitec.Generic.WsDorvitecGeneric.IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isPostedCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.IsPostedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,12 +236,12 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveDataSetOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.saveDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // SaveDataSet returns nothing, so the plain AsyncCompletedEventArgs carries only
                 // the error, the cancelled flag and the user state. There is no Results array to
                 // read.
-                this.ao(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveDataSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnWriteCustomerUnfinishedOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.writeCustomerUnfinishedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new Dorvitec.Generic.WsDorvitecGeneric.WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeCustomerUnfinishedCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.WriteCustomerUnfinishedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnCanDeleteBaseOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.canDeleteBaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new Dorvitec.Generic.WsDorvitecGeneric.CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.canDeleteBaseCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.CanDeleteBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBaseDataSetOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.getBaseDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBaseDataSetCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBaseDataSetByIDOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.getBaseDataSetByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBaseDataSetByIDCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetBaseDataSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveBaseOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.saveBaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveBaseCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetInitModuleDataSetOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.getInitModuleDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new Dorvitec.Generic.WsDorvitecGeneric.GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInitModuleDataSetCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetInitModuleDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSaveDictOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.saveDictCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveDictCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.SaveDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDictListOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getDictListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictListCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDictBrandListOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.getDictBrandListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictBrandListCompleted(this, new Dorvitec.Generic.WsDorvitecGeneric.GetDictBrandListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -43,9 +43,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnSendSaleSmsMessageOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.sendSaleSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new SendSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendSaleSmsMessageCompleted(this, new SendSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetBillMaxIdByCustomerIDOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.getBillMaxIdByCustomerIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new GetBillMaxIdByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBillMaxIdByCustomerIDCompleted(this, new GetBillMaxIdByCustomerIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetDiscountTicketDiscountOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.getDiscountTicketDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new GetDiscountTicketDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDiscountTicketDiscountCompleted(this, new GetDiscountTicketDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnUseLogOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.useLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new UseLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.useLogCompleted(this, new UseLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         }
         
         private void OnGetPriceByBatchOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.getPriceByBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new GetPriceByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPriceByBatchCompleted(this, new GetPriceByBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -63,11 +63,11 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         private void OnGetUnPostedBillByCustomerOperationCompleted(object arg) {
             // If no handler is attached in di, the completed result, including any error, is
             // silently dropped.
-            if ((this.di != null)) {
+            if ((this.getUnPostedBillByCustomerCompleted != null)) {
                 // The raw Results array keeps the same slot layout as the synchronous call. The
                 // typed event-args class is expected to read it that way.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new GetUnPostedBillByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUnPostedBillByCustomerCompleted(this, new GetUnPostedBillByCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// Nothing is raised when dj is null. Any send error goes unseen in that case.
         /// </summary>
         private void OnSendMessageOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.sendMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageCompleted(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result string is delivered only if dk has a handler.
         /// </summary>
         private void OnSendSmsMessageOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.sendSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new SendSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendSmsMessageCompleted(this, new SendSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// Without a handler in dl, both the DataSet and any error are discarded.
         /// </summary>
         private void OnExecuteToDataSetOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.executeToDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new ExecuteToDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeToDataSetCompleted(this, new ExecuteToDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result is raised through dm only when a handler is present.
         /// </summary>
         private void OnGetAlertOutInDiffQuantityOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.getAlertOutInDiffQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GetAlertOutInDiffQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlertOutInDiffQuantityCompleted(this, new GetAlertOutInDiffQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result is forwarded through dn only when set.
         /// </summary>
         private void OnGetAlertOutInDiffDetailOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.getAlertOutInDiffDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new GetAlertOutInDiffDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlertOutInDiffDetailCompleted(this, new GetAlertOutInDiffDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result is dropped unless dp has a handler.
         /// </summary>
         private void OnGetGoodsTiDaiOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.getGoodsTiDaiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new GetGoodsTiDaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGoodsTiDaiCompleted(this, new GetGoodsTiDaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result reaches callers only through dq.
         /// </summary>
         private void OnGetSmsMessageOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.getSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new GetSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSmsMessageCompleted(this, new GetSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// Without a handler in du the outcome is lost.
         /// </summary>
         private void OnInsertShopSalesmanQuantityOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.insertShopSalesmanQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new InsertShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertShopSalesmanQuantityCompleted(this, new InsertShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The bool answer is raised only through dv.
         /// </summary>
         private void OnIsExistsShopSalesmanQuantityOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.isExistsShopSalesmanQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new IsExistsShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isExistsShopSalesmanQuantityCompleted(this, new IsExistsShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result is delivered only if dw is set.
         /// </summary>
         private void OnGetShopSalesmanQuantityOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.getShopSalesmanQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShopSalesmanQuantityCompleted(this, new GetShopSalesmanQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result, including mobileNo, is forwarded only through dx.
         /// </summary>
         private void OnGetAddVipSmsMessageOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.getAddVipSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetAddVipSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAddVipSmsMessageCompleted(this, new GetAddVipSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// The result is raised only when dy has a handler.
         /// </summary>
         private void OnGetSaleSmsMessageOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.getSaleSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new GetSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSaleSmsMessageCompleted(this, new GetSaleSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -645,9 +645,9 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         /// Any outcome of the send is lost unless dz is set.
         /// </summary>
         private void OnSendAddVipSmsMessageOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.sendAddVipSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new SendAddVipSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendAddVipSmsMessageCompleted(this, new SendAddVipSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -16,158 +16,158 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         
         /// <remarks/>
         public event IsExistsStaticPriceFileByCustomerCompletedEventHandler IsExistsStaticPriceFileByCustomerCompleted {
-            add { this.z += value; }
-            remove { this.z -= value; }
+            add { this.isExistsStaticPriceFileByCustomerCompleted += value; }
+            remove { this.isExistsStaticPriceFileByCustomerCompleted -= value; }
         }
 
         /// <remarks/>
         public event SaveInShopCountCompletedEventHandler SaveInShopCountCompleted {
-            add { this.aa += value; }
-            remove { this.aa -= value; }
+            add { this.saveInShopCountCompleted += value; }
+            remove { this.saveInShopCountCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInShopCountCompletedEventHandler GetInShopCountCompleted {
-            add { this.ab += value; }
-            remove { this.ab -= value; }
+            add { this.getInShopCountCompleted += value; }
+            remove { this.getInShopCountCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetBrandByCustomerCompletedEventHandler GetBrandByCustomerCompleted {
-            add { this.ac += value; }
-            remove { this.ac -= value; }
+            add { this.getBrandByCustomerCompleted += value; }
+            remove { this.getBrandByCustomerCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSomeColumnLengthDataCompletedEventHandler GetSomeColumnLengthDataCompleted {
-            add { this.ad += value; }
-            remove { this.ad -= value; }
+            add { this.getSomeColumnLengthDataCompleted += value; }
+            remove { this.getSomeColumnLengthDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerCreditDataCompletedEventHandler GetCustomerCreditDataCompleted {
-            add { this.ae += value; }
-            remove { this.ae -= value; }
+            add { this.getCustomerCreditDataCompleted += value; }
+            remove { this.getCustomerCreditDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetFieldScaleCompletedEventHandler GetFieldScaleCompleted {
-            add { this.af += value; }
-            remove { this.af -= value; }
+            add { this.getFieldScaleCompleted += value; }
+            remove { this.getFieldScaleCompleted -= value; }
         }
         
         /// <remarks/>
         public event IsSelfCustomerCompletedEventHandler IsSelfCustomerCompleted {
-            add { this.ag += value; }
-            remove { this.ag -= value; }
+            add { this.isSelfCustomerCompleted += value; }
+            remove { this.isSelfCustomerCompleted -= value; }
         }
         
         /// <remarks/>
         public event HasSuperPowerRightCompletedEventHandler HasSuperPowerRightCompleted {
-            add { this.ah += value; }
-            remove { this.ah -= value; }
+            add { this.hasSuperPowerRightCompleted += value; }
+            remove { this.hasSuperPowerRightCompleted -= value; }
         }
         
         /// <remarks/>
         public event BillPrintCompletedEventHandler BillPrintCompleted {
-            add { this.ai += value; }
-            remove { this.ai -= value; }
+            add { this.billPrintCompleted += value; }
+            remove { this.billPrintCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetBillPrintQuantityCompletedEventHandler GetBillPrintQuantityCompleted {
-            add { this.aj += value; }
-            remove { this.aj -= value; }
+            add { this.getBillPrintQuantityCompleted += value; }
+            remove { this.getBillPrintQuantityCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerListByCustomerGroupForMoveIOCompletedEventHandler GetCustomerListByCustomerGroupForMoveIOCompleted {
-            add { this.ak += value; }
-            remove { this.ak -= value; }
+            add { this.getCustomerListByCustomerGroupForMoveIOCompleted += value; }
+            remove { this.getCustomerListByCustomerGroupForMoveIOCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetGoodsInfoByBarcodeExCompletedEventHandler GetGoodsInfoByBarcodeExCompleted {
-            add { this.al += value; }
-            remove { this.al -= value; }
+            add { this.getGoodsInfoByBarcodeExCompleted += value; }
+            remove { this.getGoodsInfoByBarcodeExCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetGoodsInfoByBarcodeByModeCompletedEventHandler GetGoodsInfoByBarcodeByModeCompleted {
-            add { this.am += value; }
-            remove { this.am -= value; }
+            add { this.getGoodsInfoByBarcodeByModeCompleted += value; }
+            remove { this.getGoodsInfoByBarcodeByModeCompleted -= value; }
         }
         
         /// <remarks/>
         public event IsPostedCompletedEventHandler IsPostedCompleted {
-            add { this.an += value; }
-            remove { this.an -= value; }
+            add { this.isPostedCompleted += value; }
+            remove { this.isPostedCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveDataSetCompletedEventHandler SaveDataSetCompleted {
-            add { this.ao += value; }
-            remove { this.ao -= value; }
+            add { this.saveDataSetCompleted += value; }
+            remove { this.saveDataSetCompleted -= value; }
         }
         
         /// <remarks/>
         public event WriteCustomerUnfinishedCompletedEventHandler WriteCustomerUnfinishedCompleted {
-            add { this.ap += value; }
-            remove { this.ap -= value; }
+            add { this.writeCustomerUnfinishedCompleted += value; }
+            remove { this.writeCustomerUnfinishedCompleted -= value; }
         }
         
         /// <remarks/>
         public event CanDeleteBaseCompletedEventHandler CanDeleteBaseCompleted {
-            add { this.aq += value; }
-            remove { this.aq -= value; }
+            add { this.canDeleteBaseCompleted += value; }
+            remove { this.canDeleteBaseCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetBaseDataSetCompletedEventHandler GetBaseDataSetCompleted {
-            add { this.ar += value; }
-            remove { this.ar -= value; }
+            add { this.getBaseDataSetCompleted += value; }
+            remove { this.getBaseDataSetCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetBaseDataSetByIDCompletedEventHandler GetBaseDataSetByIDCompleted {
-            add { this.at += value; }
-            remove { this.at -= value; }
+            add { this.getBaseDataSetByIDCompleted += value; }
+            remove { this.getBaseDataSetByIDCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveBaseCompletedEventHandler SaveBaseCompleted {
-            add { this.au += value; }
-            remove { this.au -= value; }
+            add { this.saveBaseCompleted += value; }
+            remove { this.saveBaseCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInitModuleDataSetCompletedEventHandler GetInitModuleDataSetCompleted {
-            add { this.av += value; }
-            remove { this.av -= value; }
+            add { this.getInitModuleDataSetCompleted += value; }
+            remove { this.getInitModuleDataSetCompleted -= value; }
         }
         
         /// <remarks/>
         public event SaveDictCompletedEventHandler SaveDictCompleted {
-            add { this.aw += value; }
-            remove { this.aw -= value; }
+            add { this.saveDictCompleted += value; }
+            remove { this.saveDictCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetDictListCompletedEventHandler GetDictListCompleted {
-            add { this.ax += value; }
-            remove { this.ax -= value; }
+            add { this.getDictListCompleted += value; }
+            remove { this.getDictListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetDictBrandListCompletedEventHandler GetDictBrandListCompleted {
-            add { this.ay += value; }
-            remove { this.ay -= value; }
+            add { this.getDictBrandListCompleted += value; }
+            remove { this.getDictBrandListCompleted -= value; }
         }
         
         /// <remarks/>
         public event IsDictExistsCompletedEventHandler IsDictExistsCompleted {
-            add { this.az += value; }
-            remove { this.az -= value; }
+            add { this.isDictExistsCompleted += value; }
+            remove { this.isDictExistsCompleted -= value; }
         }
     }
 }
