@@ -60,12 +60,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// notice.
         /// </summary>
         private void OnTrSaveShopSalesOperationCompleted(object arg) {
-            if ((this.trSaveShopSalesCompleted != null)) {
+            if ((this.TrSaveShopSalesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stay in the same order as the synchronous call: index 0 is the return
                 // value, then returnId, then returnMessage. Error and Cancelled must be checked
                 // before the results are read.
-                this.trSaveShopSalesCompleted(this, new TrSaveShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TrSaveShopSalesCompleted(this, new TrSaveShopSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,9 +111,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetStoreToRepairSummaryDataOperationCompleted(object arg) {
             // If no handler is attached to ps, the completed result is dropped.
-            if ((this.getStoreToRepairSummaryDataCompleted != null)) {
+            if ((this.GetStoreToRepairSummaryDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getStoreToRepairSummaryDataCompleted(this, new GetStoreToRepairSummaryDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreToRepairSummaryDataCompleted(this, new GetStoreToRepairSummaryDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,9 +170,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetStoreToRepairDetailDataOperationCompleted(object arg) {
             // If no handler is attached to pt, the completed result is dropped.
-            if ((this.getStoreToRepairDetailDataCompleted != null)) {
+            if ((this.GetStoreToRepairDetailDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getStoreToRepairDetailDataCompleted(this, new GetStoreToRepairDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreToRepairDetailDataCompleted(this, new GetStoreToRepairDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -225,9 +225,9 @@ namespace Dorvitec.Generic.DalvaRel {
         private void OnSaveBuOrderOperationCompleted(object arg) {
             // If no handler is attached to pu, the order outcome, including any failure, is
             // dropped.
-            if ((this.saveBuOrderCompleted != null)) {
+            if ((this.SaveBuOrderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveBuOrderCompleted(this, new SaveBuOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveBuOrderCompleted(this, new SaveBuOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnGetCheckDetailDataOperationCompleted(object arg) {
             // If no handler is attached to pv, the completed result is dropped.
-            if ((this.getCheckDetailDataCompleted != null)) {
+            if ((this.GetCheckDetailDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckDetailDataCompleted(this, new GetCheckDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCheckDetailDataCompleted(this, new GetCheckDetailDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkSaveOnDutyOperationCompleted(object arg) {
             // If no handler is attached to pw, the clock-on result is dropped.
-            if ((this.checkWorkSaveOnDutyCompleted != null)) {
+            if ((this.CheckWorkSaveOnDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkSaveOnDutyCompleted(this, new CheckWorkSaveOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkSaveOnDutyCompleted(this, new CheckWorkSaveOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -361,9 +361,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkSaveOffDutyOperationCompleted(object arg) {
             // If no handler is attached to px, the clock-off result is dropped.
-            if ((this.checkWorkSaveOffDutyCompleted != null)) {
+            if ((this.CheckWorkSaveOffDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkSaveOffDutyCompleted(this, new CheckWorkSaveOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkSaveOffDutyCompleted(this, new CheckWorkSaveOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,9 +406,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkIsOnDutyOperationCompleted(object arg) {
             // If no handler is attached to py, the result is dropped.
-            if ((this.checkWorkIsOnDutyCompleted != null)) {
+            if ((this.CheckWorkIsOnDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkIsOnDutyCompleted(this, new CheckWorkIsOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkIsOnDutyCompleted(this, new CheckWorkIsOnDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -450,9 +450,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkIsOffDutyOperationCompleted(object arg) {
             // If no handler is attached to pz, the result is dropped.
-            if ((this.checkWorkIsOffDutyCompleted != null)) {
+            if ((this.CheckWorkIsOffDutyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkIsOffDutyCompleted(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkIsOffDutyCompleted(this, new CheckWorkIsOffDutyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -497,9 +497,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkGetCheckWorkDataOperationCompleted(object arg) {
             // If no handler is attached to qa, the result is dropped.
-            if ((this.checkWorkGetCheckWorkDataCompleted != null)) {
+            if ((this.CheckWorkGetCheckWorkDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkGetCheckWorkDataCompleted(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkGetCheckWorkDataCompleted(this, new CheckWorkGetCheckWorkDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -532,9 +532,9 @@ namespace Dorvitec.Generic.DalvaRel {
 
         private void OnCheckWorkGetCheckWorkDataForEmployeeOperationCompleted(object arg) {
             // If no handler is attached to qb, the result is dropped.
-            if ((this.checkWorkGetCheckWorkDataForEmployeeCompleted != null)) {
+            if ((this.CheckWorkGetCheckWorkDataForEmployeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkWorkGetCheckWorkDataForEmployeeCompleted(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckWorkGetCheckWorkDataForEmployeeCompleted(this, new CheckWorkGetCheckWorkDataForEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

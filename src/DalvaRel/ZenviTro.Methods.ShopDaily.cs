@@ -72,12 +72,12 @@ namespace Dorvitec.Generic.DalvaRel {
         /// started. For a UI thread, that means the handler runs on that thread.
         /// </summary>
         private void OnGetShopOrdersForSizeVerticalOperationCompleted(object arg) {
-            if ((this.getShopOrdersForSizeVerticalCompleted != null)) {
+            if ((this.GetShopOrdersForSizeVerticalCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with
                 // InvokeCompletedEventArgs. When Error is set or the call was cancelled, Results
                 // may not hold usable values.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopOrdersForSizeVerticalCompleted(this, new GetShopOrdersForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopOrdersForSizeVerticalCompleted(this, new GetShopOrdersForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// must match the result layout of the synchronous method.
         /// </summary>
         private void OnGetShopSalesForSizeVerticalOperationCompleted(object arg) {
-            if ((this.getShopSalesForSizeVerticalCompleted != null)) {
+            if ((this.GetShopSalesForSizeVerticalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopSalesForSizeVerticalCompleted(this, new GetShopSalesForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopSalesForSizeVerticalCompleted(this, new GetShopSalesForSizeVerticalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace Dorvitec.Generic.DalvaRel {
         /// DataSet, then returnId, then returnMessage.
         /// </summary>
         private void OnGetShopSalesForSizeVertical2OperationCompleted(object arg) {
-            if ((this.getShopSalesForSizeVertical2Completed != null)) {
+            if ((this.GetShopSalesForSizeVertical2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopSalesForSizeVertical2Completed(this, new GetShopSalesForSizeVertical2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopSalesForSizeVertical2Completed(this, new GetShopSalesForSizeVertical2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopBalanceForSizeHorizontalOperationCompleted(object arg) {
-            if ((this.getShopBalanceForSizeHorizontalCompleted != null)) {
+            if ((this.GetShopBalanceForSizeHorizontalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopBalanceForSizeHorizontalCompleted(this, new GetShopBalanceForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopBalanceForSizeHorizontalCompleted(this, new GetShopBalanceForSizeHorizontalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPosPaymentOperationCompleted(object arg) {
-            if ((this.getPosPaymentCompleted != null)) {
+            if ((this.GetPosPaymentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPosPaymentCompleted(this, new GetPosPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPosPaymentCompleted(this, new GetPosPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetPosPaymentExOperationCompleted(object arg) {
-            if ((this.getPosPaymentExCompleted != null)) {
+            if ((this.GetPosPaymentExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPosPaymentExCompleted(this, new GetPosPaymentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPosPaymentExCompleted(this, new GetPosPaymentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopDailyDataOperationCompleted(object arg) {
-            if ((this.getShopDailyDataCompleted != null)) {
+            if ((this.GetShopDailyDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopDailyDataCompleted(this, new GetShopDailyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopDailyDataCompleted(this, new GetShopDailyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopDailyDataExOperationCompleted(object arg) {
-            if ((this.getShopDailyDataExCompleted != null)) {
+            if ((this.GetShopDailyDataExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopDailyDataExCompleted(this, new GetShopDailyDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopDailyDataExCompleted(this, new GetShopDailyDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetShopClassDataOperationCompleted(object arg) {
-            if ((this.getShopClassDataCompleted != null)) {
+            if ((this.GetShopClassDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getShopClassDataCompleted(this, new GetShopClassDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopClassDataCompleted(this, new GetShopClassDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetUserDiscountOperationCompleted(object arg) {
-            if ((this.getUserDiscountCompleted != null)) {
+            if ((this.GetUserDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserDiscountCompleted(this, new GetUserDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserDiscountCompleted(this, new GetUserDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipDiscountOperationCompleted(object arg) {
-            if ((this.getVipDiscountCompleted != null)) {
+            if ((this.GetVipDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipDiscountCompleted(this, new GetVipDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVipDiscountCompleted(this, new GetVipDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipDiscount2OperationCompleted(object arg) {
-            if ((this.getVipDiscount2Completed != null)) {
+            if ((this.GetVipDiscount2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipDiscount2Completed(this, new GetVipDiscount2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVipDiscount2Completed(this, new GetVipDiscount2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Dorvitec.Generic.DalvaRel {
         }
         
         private void OnGetVipAmountOperationCompleted(object arg) {
-            if ((this.getVipAmountCompleted != null)) {
+            if ((this.GetVipAmountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipAmountCompleted(this, new GetVipAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVipAmountCompleted(this, new GetVipAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

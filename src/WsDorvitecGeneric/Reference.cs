@@ -13,6 +13,17 @@ namespace Dorvitec.Generic.WsDorvitecGeneric {
         private CallMeCompletedEventHandler callMeCompleted;
         private GetVersionCompletedEventHandler getVersionCompleted;
         private IsExistsStaticStockFileByCustomerCompletedEventHandler isExistsStaticStockFileByCustomerCompleted;
+        
+        public event GetVersionCompletedEventHandler GetVersionCompleted {
+            add { getVersionCompleted += value; }
+            remove { getVersionCompleted -= value; }
+        }
+        
+        public event IsExistsStaticStockFileByCustomerCompletedEventHandler IsExistsStaticStockFileByCustomerCompleted {
+            add { isExistsStaticStockFileByCustomerCompleted += value; }
+            remove { isExistsStaticStockFileByCustomerCompleted -= value; }
+        }
+        
         private System.Threading.SendOrPostCallback BillPrintOperationCompleted;
         private System.Threading.SendOrPostCallback CanDeleteBaseOperationCompleted;
         private System.Threading.SendOrPostCallback CanRedemptionByIntegralOperationCompleted;
