@@ -22,13 +22,13 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetCustomerVipListByFilterOperationCompleted = new SendOrPostCallback(this.OnGetCustomerVipListByFilterOperationCompleted);
             }
-            string by = "GetCustomerVipListByFilter";
-            object[] @as = new object[4];
-            @as[0] = userNo;
-            @as[1] = filter;
-            @as[2] = returnId;
-            @as[3] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetCustomerVipListByFilterOperationCompleted, userState);
+            string methodName = "GetCustomerVipListByFilter";
+            object[] parameters = new object[4];
+            parameters[0] = userNo;
+            parameters[1] = filter;
+            parameters[2] = returnId;
+            parameters[3] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetCustomerVipListByFilterOperationCompleted, userState);
         }
         private void OnGetCustomerVipListByFilterOperationCompleted(object arg)
         {
@@ -42,12 +42,12 @@ namespace Dorvitec.Generic.DalvaRel
         public CustomerVip[] GetCustomerVipListByFilter2(string userNo, CustomerVipFilter filter, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[4];
-            @as[0] = userNo;
-            @as[1] = filter;
-            @as[2] = returnId;
-            @as[3] = returnMessage;
-            objArray = base.Invoke("GetCustomerVipListByFilter2", @as);
+            object[] parameters = new object[4];
+            parameters[0] = userNo;
+            parameters[1] = filter;
+            parameters[2] = returnId;
+            parameters[3] = returnMessage;
+            objArray = base.Invoke("GetCustomerVipListByFilter2", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (CustomerVip[])objArray[0];
@@ -62,13 +62,13 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetCustomerVipListByFilter2OperationCompleted = new SendOrPostCallback(this.OnGetCustomerVipListByFilter2OperationCompleted);
             }
-            string by = "GetCustomerVipListByFilter2";
-            object[] @as = new object[4];
-            @as[0] = userNo;
-            @as[1] = filter;
-            @as[2] = returnId;
-            @as[3] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetCustomerVipListByFilter2OperationCompleted, userState);
+            string methodName = "GetCustomerVipListByFilter2";
+            object[] parameters = new object[4];
+            parameters[0] = userNo;
+            parameters[1] = filter;
+            parameters[2] = returnId;
+            parameters[3] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetCustomerVipListByFilter2OperationCompleted, userState);
         }
         private void OnGetCustomerVipListByFilter2OperationCompleted(object arg)
         {
@@ -82,10 +82,10 @@ namespace Dorvitec.Generic.DalvaRel
         public VipGrade[] GetVipGradeList(ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[2];
-            @as[0] = returnId;
-            @as[1] = returnMessage;
-            objArray = base.Invoke("GetVipGradeList", @as);
+            object[] parameters = new object[2];
+            parameters[0] = returnId;
+            parameters[1] = returnMessage;
+            objArray = base.Invoke("GetVipGradeList", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (VipGrade[])objArray[0];
@@ -100,11 +100,11 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetVipGradeListOperationCompleted = new SendOrPostCallback(this.OnGetVipGradeListOperationCompleted);
             }
-            string by = "GetVipGradeList";
-            object[] @as = new object[2];
-            @as[0] = returnId;
-            @as[1] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetVipGradeListOperationCompleted, userState);
+            string methodName = "GetVipGradeList";
+            object[] parameters = new object[2];
+            parameters[0] = returnId;
+            parameters[1] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetVipGradeListOperationCompleted, userState);
         }
         private void OnGetVipGradeListOperationCompleted(object arg)
         {
@@ -118,11 +118,11 @@ namespace Dorvitec.Generic.DalvaRel
         public string SaveTokenCoil(TokenCoil tokenCoil, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = tokenCoil;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("SaveTokenCoil", @as);
+            object[] parameters = new object[3];
+            parameters[0] = tokenCoil;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("SaveTokenCoil", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (string)objArray[0];
@@ -137,12 +137,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.SaveTokenCoilOperationCompleted = new SendOrPostCallback(this.OnSaveTokenCoilOperationCompleted);
             }
-            string by = "SaveTokenCoil";
-            object[] @as = new object[3];
-            @as[0] = tokenCoil;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.SaveTokenCoilOperationCompleted, userState);
+            string methodName = "SaveTokenCoil";
+            object[] parameters = new object[3];
+            parameters[0] = tokenCoil;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.SaveTokenCoilOperationCompleted, userState);
         }
         private void OnSaveTokenCoilOperationCompleted(object arg)
         {
@@ -156,11 +156,11 @@ namespace Dorvitec.Generic.DalvaRel
         public TokenCoil[] GetTokenCoilListByFilter(TokenCoilFilter filter, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = filter;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("GetTokenCoilListByFilter", @as);
+            object[] parameters = new object[3];
+            parameters[0] = filter;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("GetTokenCoilListByFilter", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (TokenCoil[])objArray[0];
@@ -175,12 +175,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetTokenCoilListByFilterOperationCompleted = new SendOrPostCallback(this.OnGetTokenCoilListByFilterOperationCompleted);
             }
-            string by = "GetTokenCoilListByFilter";
-            object[] @as = new object[3];
-            @as[0] = filter;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetTokenCoilListByFilterOperationCompleted, userState);
+            string methodName = "GetTokenCoilListByFilter";
+            object[] parameters = new object[3];
+            parameters[0] = filter;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetTokenCoilListByFilterOperationCompleted, userState);
         }
         private void OnGetTokenCoilListByFilterOperationCompleted(object arg)
         {
@@ -194,11 +194,11 @@ namespace Dorvitec.Generic.DalvaRel
         public TokenCoil GetTokenCoil(string tokenCoilId, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = tokenCoilId;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("GetTokenCoil", @as);
+            object[] parameters = new object[3];
+            parameters[0] = tokenCoilId;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("GetTokenCoil", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (TokenCoil)objArray[0];
@@ -213,12 +213,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetTokenCoilOperationCompleted = new SendOrPostCallback(this.OnGetTokenCoilOperationCompleted);
             }
-            string by = "GetTokenCoil";
-            object[] @as = new object[3];
-            @as[0] = tokenCoilId;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetTokenCoilOperationCompleted, userState);
+            string methodName = "GetTokenCoil";
+            object[] parameters = new object[3];
+            parameters[0] = tokenCoilId;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetTokenCoilOperationCompleted, userState);
         }
         private void OnGetTokenCoilOperationCompleted(object arg)
         {
@@ -232,13 +232,13 @@ namespace Dorvitec.Generic.DalvaRel
         public void PostedTokenCoil(string billId, string postedUser, bool posted, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[5];
-            @as[0] = billId;
-            @as[1] = postedUser;
-            @as[2] = posted;
-            @as[3] = returnId;
-            @as[4] = returnMessage;
-            objArray = base.Invoke("PostedTokenCoil", @as);
+            object[] parameters = new object[5];
+            parameters[0] = billId;
+            parameters[1] = postedUser;
+            parameters[2] = posted;
+            parameters[3] = returnId;
+            parameters[4] = returnMessage;
+            objArray = base.Invoke("PostedTokenCoil", parameters);
             returnId = (int)objArray[0];
             returnMessage = (string)objArray[1];
         }
@@ -252,14 +252,14 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.PostedTokenCoilOperationCompleted = new SendOrPostCallback(this.OnPostedTokenCoilOperationCompleted);
             }
-            string by = "PostedTokenCoil";
-            object[] @as = new object[5];
-            @as[0] = billId;
-            @as[1] = postedUser;
-            @as[2] = posted;
-            @as[3] = returnId;
-            @as[4] = returnMessage;
-            this.InvokeAsync(by, @as, this.PostedTokenCoilOperationCompleted, userState);
+            string methodName = "PostedTokenCoil";
+            object[] parameters = new object[5];
+            parameters[0] = billId;
+            parameters[1] = postedUser;
+            parameters[2] = posted;
+            parameters[3] = returnId;
+            parameters[4] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.PostedTokenCoilOperationCompleted, userState);
         }
         private void OnPostedTokenCoilOperationCompleted(object arg)
         {
@@ -273,13 +273,13 @@ namespace Dorvitec.Generic.DalvaRel
         public void DeposeTokenCoil(string billId, string deposeUser, bool depose, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[5];
-            @as[0] = billId;
-            @as[1] = deposeUser;
-            @as[2] = depose;
-            @as[3] = returnId;
-            @as[4] = returnMessage;
-            objArray = base.Invoke("DeposeTokenCoil", @as);
+            object[] parameters = new object[5];
+            parameters[0] = billId;
+            parameters[1] = deposeUser;
+            parameters[2] = depose;
+            parameters[3] = returnId;
+            parameters[4] = returnMessage;
+            objArray = base.Invoke("DeposeTokenCoil", parameters);
             returnId = (int)objArray[0];
             returnMessage = (string)objArray[1];
         }
@@ -293,14 +293,14 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.DeposeTokenCoilOperationCompleted = new SendOrPostCallback(this.OnDeposeTokenCoilOperationCompleted);
             }
-            string by = "DeposeTokenCoil";
-            object[] @as = new object[5];
-            @as[0] = billId;
-            @as[1] = deposeUser;
-            @as[2] = depose;
-            @as[3] = returnId;
-            @as[4] = returnMessage;
-            this.InvokeAsync(by, @as, this.DeposeTokenCoilOperationCompleted, userState);
+            string methodName = "DeposeTokenCoil";
+            object[] parameters = new object[5];
+            parameters[0] = billId;
+            parameters[1] = deposeUser;
+            parameters[2] = depose;
+            parameters[3] = returnId;
+            parameters[4] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.DeposeTokenCoilOperationCompleted, userState);
         }
         private void OnDeposeTokenCoilOperationCompleted(object arg)
         {
@@ -314,11 +314,11 @@ namespace Dorvitec.Generic.DalvaRel
         public string SaveWarehouse(Warehouse warehouse, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = warehouse;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("SaveWarehouse", @as);
+            object[] parameters = new object[3];
+            parameters[0] = warehouse;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("SaveWarehouse", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (string)objArray[0];
@@ -333,12 +333,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.SaveWarehouseOperationCompleted = new SendOrPostCallback(this.OnSaveWarehouseOperationCompleted);
             }
-            string by = "SaveWarehouse";
-            object[] @as = new object[3];
-            @as[0] = warehouse;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.SaveWarehouseOperationCompleted, userState);
+            string methodName = "SaveWarehouse";
+            object[] parameters = new object[3];
+            parameters[0] = warehouse;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.SaveWarehouseOperationCompleted, userState);
         }
         private void OnSaveWarehouseOperationCompleted(object arg)
         {
@@ -352,11 +352,11 @@ namespace Dorvitec.Generic.DalvaRel
         public Warehouse[] GetWarehouseListByFilter(WarehouseFilter filter, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = filter;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("GetWarehouseListByFilter", @as);
+            object[] parameters = new object[3];
+            parameters[0] = filter;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("GetWarehouseListByFilter", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (Warehouse[])objArray[0];
@@ -371,12 +371,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetWarehouseListByFilterOperationCompleted = new SendOrPostCallback(this.OnGetWarehouseListByFilterOperationCompleted);
             }
-            string by = "GetWarehouseListByFilter";
-            object[] @as = new object[3];
-            @as[0] = filter;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetWarehouseListByFilterOperationCompleted, userState);
+            string methodName = "GetWarehouseListByFilter";
+            object[] parameters = new object[3];
+            parameters[0] = filter;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetWarehouseListByFilterOperationCompleted, userState);
         }
         private void OnGetWarehouseListByFilterOperationCompleted(object arg)
         {
@@ -390,11 +390,11 @@ namespace Dorvitec.Generic.DalvaRel
         public DataSet GetBarcodeDataSet(DataSet dsGoods, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = dsGoods;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("GetBarcodeDataSet", @as);
+            object[] parameters = new object[3];
+            parameters[0] = dsGoods;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("GetBarcodeDataSet", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (DataSet)objArray[0];
@@ -409,12 +409,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetBarcodeDataSetOperationCompleted = new SendOrPostCallback(this.OnGetBarcodeDataSetOperationCompleted);
             }
-            string by = "GetBarcodeDataSet";
-            object[] @as = new object[3];
-            @as[0] = dsGoods;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetBarcodeDataSetOperationCompleted, userState);
+            string methodName = "GetBarcodeDataSet";
+            object[] parameters = new object[3];
+            parameters[0] = dsGoods;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetBarcodeDataSetOperationCompleted, userState);
         }
         private void OnGetBarcodeDataSetOperationCompleted(object arg)
         {
@@ -428,11 +428,11 @@ namespace Dorvitec.Generic.DalvaRel
         public void SaveBarcode(DataSet dsBarcode, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = dsBarcode;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("SaveBarcode", @as);
+            object[] parameters = new object[3];
+            parameters[0] = dsBarcode;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("SaveBarcode", parameters);
             returnId = (int)objArray[0];
             returnMessage = (string)objArray[1];
         }
@@ -446,12 +446,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.SaveBarcodeOperationCompleted = new SendOrPostCallback(this.OnSaveBarcodeOperationCompleted);
             }
-            string by = "SaveBarcode";
-            object[] @as = new object[3];
-            @as[0] = dsBarcode;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.SaveBarcodeOperationCompleted, userState);
+            string methodName = "SaveBarcode";
+            object[] parameters = new object[3];
+            parameters[0] = dsBarcode;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.SaveBarcodeOperationCompleted, userState);
         }
         private void OnSaveBarcodeOperationCompleted(object arg)
         {
@@ -465,11 +465,11 @@ namespace Dorvitec.Generic.DalvaRel
         public string GetMaxBarcode(string pre, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = pre;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("GetMaxBarcode", @as);
+            object[] parameters = new object[3];
+            parameters[0] = pre;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("GetMaxBarcode", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (string)objArray[0];
@@ -484,12 +484,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetMaxBarcodeOperationCompleted = new SendOrPostCallback(this.OnGetMaxBarcodeOperationCompleted);
             }
-            string by = "GetMaxBarcode";
-            object[] @as = new object[3];
-            @as[0] = pre;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetMaxBarcodeOperationCompleted, userState);
+            string methodName = "GetMaxBarcode";
+            object[] parameters = new object[3];
+            parameters[0] = pre;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetMaxBarcodeOperationCompleted, userState);
         }
         private void OnGetMaxBarcodeOperationCompleted(object arg)
         {
@@ -503,11 +503,11 @@ namespace Dorvitec.Generic.DalvaRel
         public string ExistsBarcode(string barcode, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[3];
-            @as[0] = barcode;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            objArray = base.Invoke("ExistsBarcode", @as);
+            object[] parameters = new object[3];
+            parameters[0] = barcode;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            objArray = base.Invoke("ExistsBarcode", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (string)objArray[0];
@@ -522,12 +522,12 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.ExistsBarcodeOperationCompleted = new SendOrPostCallback(this.OnExistsBarcodeOperationCompleted);
             }
-            string by = "ExistsBarcode";
-            object[] @as = new object[3];
-            @as[0] = barcode;
-            @as[1] = returnId;
-            @as[2] = returnMessage;
-            this.InvokeAsync(by, @as, this.ExistsBarcodeOperationCompleted, userState);
+            string methodName = "ExistsBarcode";
+            object[] parameters = new object[3];
+            parameters[0] = barcode;
+            parameters[1] = returnId;
+            parameters[2] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.ExistsBarcodeOperationCompleted, userState);
         }
         private void OnExistsBarcodeOperationCompleted(object arg)
         {
@@ -541,12 +541,12 @@ namespace Dorvitec.Generic.DalvaRel
         public DataSet GetShopAcceptForMergSizeQuantity(string billId, OrderType orderType, ref int returnId, ref string returnMessage)
         {
             object[] objArray;
-            object[] @as = new object[4];
-            @as[0] = billId;
-            @as[1] = orderType;
-            @as[2] = returnId;
-            @as[3] = returnMessage;
-            objArray = base.Invoke("GetShopAcceptForMergSizeQuantity", @as);
+            object[] parameters = new object[4];
+            parameters[0] = billId;
+            parameters[1] = orderType;
+            parameters[2] = returnId;
+            parameters[3] = returnMessage;
+            objArray = base.Invoke("GetShopAcceptForMergSizeQuantity", parameters);
             returnId = (int)objArray[1];
             returnMessage = (string)objArray[2];
             return (DataSet)objArray[0];
@@ -561,13 +561,13 @@ namespace Dorvitec.Generic.DalvaRel
             {
                 this.GetShopAcceptForMergSizeQuantityOperationCompleted = new SendOrPostCallback(this.OnGetShopAcceptForMergSizeQuantityOperationCompleted);
             }
-            string by = "GetShopAcceptForMergSizeQuantity";
-            object[] @as = new object[4];
-            @as[0] = billId;
-            @as[1] = orderType;
-            @as[2] = returnId;
-            @as[3] = returnMessage;
-            this.InvokeAsync(by, @as, this.GetShopAcceptForMergSizeQuantityOperationCompleted, userState);
+            string methodName = "GetShopAcceptForMergSizeQuantity";
+            object[] parameters = new object[4];
+            parameters[0] = billId;
+            parameters[1] = orderType;
+            parameters[2] = returnId;
+            parameters[3] = returnMessage;
+            this.InvokeAsync(methodName, parameters, this.GetShopAcceptForMergSizeQuantityOperationCompleted, userState);
         }
         private void OnGetShopAcceptForMergSizeQuantityOperationCompleted(object arg)
         {
