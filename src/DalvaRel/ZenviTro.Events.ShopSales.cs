@@ -11,45 +11,45 @@ namespace Dorvitec.Generic.DalvaRel {
             add {
                 // Snapshot of the current list. It is null while nothing is subscribed, and
                 // Combine accepts that.
-                ShopSalesSelectByIDCompletedEventHandler h1 = this.shopSalesSelectByIDCompleted;
-                ShopSalesSelectByIDCompletedEventHandler h2;
+                ShopSalesSelectByIDCompletedEventHandler current = this.shopSalesSelectByIDCompleted;
+                ShopSalesSelectByIDCompletedEventHandler previous;
                 do {
-                    // h2 is the list this attempt is built on. The swap succeeds only if the field
+                    // previous is the list this attempt is built on. The swap succeeds only if the field
                     // still holds exactly this instance.
-                    h2 = h1;
-                    // Combine returns a new delegate and leaves h2 unchanged, so code that copied
+                    previous = current;
+                    // Combine returns a new delegate and leaves previous unchanged, so code that copied
                     // the old list keeps calling the old set of handlers. Combining onto a null
                     // list returns value itself, and a null value leaves the list as it was.
                     // Subscribing the same handler twice adds it twice, and it is then called
                     // twice.
-                    ShopSalesSelectByIDCompletedEventHandler h3 = (ShopSalesSelectByIDCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    // CompareExchange writes h3 only if the field still holds h2, and always
+                    ShopSalesSelectByIDCompletedEventHandler updated = (ShopSalesSelectByIDCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    // CompareExchange writes updated only if the field still holds previous, and always
                     // returns what the field held before the call. The loop test casts both sides
                     // to object so it compares references. The delegate == operator compares
                     // invocation lists, so an equal but different instance would end the loop
-                    // although the swap failed, and this subscription would be lost. On a miss, h1
+                    // although the swap failed, and this subscription would be lost. On a miss, current
                     // already holds the newer list, so the retry starts from it without reading
                     // the field again. Every retry means another thread's update succeeded, so the
                     // loop never spins without progress.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
                 // Same retry loop as add, with Remove in place of Combine.
-                ShopSalesSelectByIDCompletedEventHandler h1 = this.shopSalesSelectByIDCompleted;
-                ShopSalesSelectByIDCompletedEventHandler h2;
+                ShopSalesSelectByIDCompletedEventHandler current = this.shopSalesSelectByIDCompleted;
+                ShopSalesSelectByIDCompletedEventHandler previous;
                 do {
-                    h2 = h1;
+                    previous = current;
                     // Remove takes out only the last occurrence of value's invocation list, so a
                     // handler subscribed twice needs two unsubscribes. If value is not in the
-                    // list, h2 comes back unchanged and the swap writes the same instance back.
+                    // list, previous comes back unchanged and the swap writes the same instance back.
                     // Removing the only handler gives null, which puts the field back in its
                     // never-subscribed state.
-                    ShopSalesSelectByIDCompletedEventHandler h3 = (ShopSalesSelectByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
+                    ShopSalesSelectByIDCompletedEventHandler updated = (ShopSalesSelectByIDCompletedEventHandler) System.Delegate.Remove(previous, value);
                     // Same reference-equality retry as in add. A concurrent subscribe that lands
                     // between the read and this swap forces a retry, so it is kept and not undone.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.shopSalesSelectByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -59,23 +59,23 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event ShopSalesDeleteByIDCompletedEventHandler ShopSalesDeleteByIDCompleted {
             add {
-                ShopSalesDeleteByIDCompletedEventHandler h1 = this.shopSalesDeleteByIDCompleted;
-                ShopSalesDeleteByIDCompletedEventHandler h2;
+                ShopSalesDeleteByIDCompletedEventHandler current = this.shopSalesDeleteByIDCompleted;
+                ShopSalesDeleteByIDCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    ShopSalesDeleteByIDCompletedEventHandler h3 = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    // A failed swap hands back the newer list in h1, and the loop retries from it.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    ShopSalesDeleteByIDCompletedEventHandler updated = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    // A failed swap hands back the newer list in current, and the loop retries from it.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                ShopSalesDeleteByIDCompletedEventHandler h1 = this.shopSalesDeleteByIDCompleted;
-                ShopSalesDeleteByIDCompletedEventHandler h2;
+                ShopSalesDeleteByIDCompletedEventHandler current = this.shopSalesDeleteByIDCompleted;
+                ShopSalesDeleteByIDCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    ShopSalesDeleteByIDCompletedEventHandler h3 = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    ShopSalesDeleteByIDCompletedEventHandler updated = (ShopSalesDeleteByIDCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.shopSalesDeleteByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -85,22 +85,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSelectForCheckCompletedEventHandler CheckOrderSelectForCheckCompleted {
             add {
-                CheckOrderSelectForCheckCompletedEventHandler h1 = this.checkOrderSelectForCheckCompleted;
-                CheckOrderSelectForCheckCompletedEventHandler h2;
+                CheckOrderSelectForCheckCompletedEventHandler current = this.checkOrderSelectForCheckCompleted;
+                CheckOrderSelectForCheckCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSelectForCheckCompletedEventHandler h3 = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSelectForCheckCompletedEventHandler updated = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckOrderSelectForCheckCompletedEventHandler h1 = this.checkOrderSelectForCheckCompleted;
-                CheckOrderSelectForCheckCompletedEventHandler h2;
+                CheckOrderSelectForCheckCompletedEventHandler current = this.checkOrderSelectForCheckCompleted;
+                CheckOrderSelectForCheckCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSelectForCheckCompletedEventHandler h3 = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSelectForCheckCompletedEventHandler updated = (CheckOrderSelectForCheckCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectForCheckCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -110,22 +110,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSelectByIDCompletedEventHandler CheckOrderSelectByIDCompleted {
             add {
-                CheckOrderSelectByIDCompletedEventHandler h1 = this.checkOrderSelectByIDCompleted;
-                CheckOrderSelectByIDCompletedEventHandler h2;
+                CheckOrderSelectByIDCompletedEventHandler current = this.checkOrderSelectByIDCompleted;
+                CheckOrderSelectByIDCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSelectByIDCompletedEventHandler h3 = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSelectByIDCompletedEventHandler updated = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckOrderSelectByIDCompletedEventHandler h1 = this.checkOrderSelectByIDCompleted;
-                CheckOrderSelectByIDCompletedEventHandler h2;
+                CheckOrderSelectByIDCompletedEventHandler current = this.checkOrderSelectByIDCompleted;
+                CheckOrderSelectByIDCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSelectByIDCompletedEventHandler h3 = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSelectByIDCompletedEventHandler updated = (CheckOrderSelectByIDCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSelectByIDCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -135,22 +135,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderDeleteCompletedEventHandler CheckOrderDeleteCompleted {
             add {
-                CheckOrderDeleteCompletedEventHandler h1 = this.checkOrderDeleteCompleted;
-                CheckOrderDeleteCompletedEventHandler h2;
+                CheckOrderDeleteCompletedEventHandler current = this.checkOrderDeleteCompleted;
+                CheckOrderDeleteCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderDeleteCompletedEventHandler h3 = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderDeleteCompletedEventHandler updated = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckOrderDeleteCompletedEventHandler h1 = this.checkOrderDeleteCompleted;
-                CheckOrderDeleteCompletedEventHandler h2;
+                CheckOrderDeleteCompletedEventHandler current = this.checkOrderDeleteCompleted;
+                CheckOrderDeleteCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderDeleteCompletedEventHandler h3 = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderDeleteCompletedEventHandler updated = (CheckOrderDeleteCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderDeleteCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -159,22 +159,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSaveCompletedEventHandler CheckOrderSaveCompleted {
             add {
-                CheckOrderSaveCompletedEventHandler h1 = this.checkOrderSaveCompleted;
-                CheckOrderSaveCompletedEventHandler h2;
+                CheckOrderSaveCompletedEventHandler current = this.checkOrderSaveCompleted;
+                CheckOrderSaveCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSaveCompletedEventHandler h3 = (CheckOrderSaveCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSaveCompletedEventHandler updated = (CheckOrderSaveCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckOrderSaveCompletedEventHandler h1 = this.checkOrderSaveCompleted;
-                CheckOrderSaveCompletedEventHandler h2;
+                CheckOrderSaveCompletedEventHandler current = this.checkOrderSaveCompleted;
+                CheckOrderSaveCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSaveCompletedEventHandler h3 = (CheckOrderSaveCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSaveCompletedEventHandler updated = (CheckOrderSaveCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -184,22 +184,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckOrderSaveForMeiErMeiCompletedEventHandler CheckOrderSaveForMeiErMeiCompleted {
             add {
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.checkOrderSaveForMeiErMeiCompleted;
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h2;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler current = this.checkOrderSaveForMeiErMeiCompleted;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSaveForMeiErMeiCompletedEventHandler h3 = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSaveForMeiErMeiCompletedEventHandler updated = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h1 = this.checkOrderSaveForMeiErMeiCompleted;
-                CheckOrderSaveForMeiErMeiCompletedEventHandler h2;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler current = this.checkOrderSaveForMeiErMeiCompleted;
+                CheckOrderSaveForMeiErMeiCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckOrderSaveForMeiErMeiCompletedEventHandler h3 = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckOrderSaveForMeiErMeiCompletedEventHandler updated = (CheckOrderSaveForMeiErMeiCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkOrderSaveForMeiErMeiCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -208,22 +208,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetCheckOrderForSizeVerticalCompletedEventHandler GetCheckOrderForSizeVerticalCompleted {
             add {
-                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.getCheckOrderForSizeVerticalCompleted;
-                GetCheckOrderForSizeVerticalCompletedEventHandler h2;
+                GetCheckOrderForSizeVerticalCompletedEventHandler current = this.getCheckOrderForSizeVerticalCompleted;
+                GetCheckOrderForSizeVerticalCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetCheckOrderForSizeVerticalCompletedEventHandler h3 = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetCheckOrderForSizeVerticalCompletedEventHandler updated = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetCheckOrderForSizeVerticalCompletedEventHandler h1 = this.getCheckOrderForSizeVerticalCompleted;
-                GetCheckOrderForSizeVerticalCompletedEventHandler h2;
+                GetCheckOrderForSizeVerticalCompletedEventHandler current = this.getCheckOrderForSizeVerticalCompleted;
+                GetCheckOrderForSizeVerticalCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetCheckOrderForSizeVerticalCompletedEventHandler h3 = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetCheckOrderForSizeVerticalCompletedEventHandler updated = (GetCheckOrderForSizeVerticalCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCheckOrderForSizeVerticalCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -233,22 +233,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckReCallGetReCallListCompletedEventHandler CheckReCallGetReCallListCompleted {
             add {
-                CheckReCallGetReCallListCompletedEventHandler h1 = this.checkReCallGetReCallListCompleted;
-                CheckReCallGetReCallListCompletedEventHandler h2;
+                CheckReCallGetReCallListCompletedEventHandler current = this.checkReCallGetReCallListCompleted;
+                CheckReCallGetReCallListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckReCallGetReCallListCompletedEventHandler h3 = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckReCallGetReCallListCompletedEventHandler updated = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckReCallGetReCallListCompletedEventHandler h1 = this.checkReCallGetReCallListCompleted;
-                CheckReCallGetReCallListCompletedEventHandler h2;
+                CheckReCallGetReCallListCompletedEventHandler current = this.checkReCallGetReCallListCompleted;
+                CheckReCallGetReCallListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckReCallGetReCallListCompletedEventHandler h3 = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckReCallGetReCallListCompletedEventHandler updated = (CheckReCallGetReCallListCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkReCallGetReCallListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -257,22 +257,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event CheckReCallSaveCompletedEventHandler CheckReCallSaveCompleted {
             add {
-                CheckReCallSaveCompletedEventHandler h1 = this.checkReCallSaveCompleted;
-                CheckReCallSaveCompletedEventHandler h2;
+                CheckReCallSaveCompletedEventHandler current = this.checkReCallSaveCompleted;
+                CheckReCallSaveCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckReCallSaveCompletedEventHandler h3 = (CheckReCallSaveCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckReCallSaveCompletedEventHandler updated = (CheckReCallSaveCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                CheckReCallSaveCompletedEventHandler h1 = this.checkReCallSaveCompleted;
-                CheckReCallSaveCompletedEventHandler h2;
+                CheckReCallSaveCompletedEventHandler current = this.checkReCallSaveCompleted;
+                CheckReCallSaveCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    CheckReCallSaveCompletedEventHandler h3 = (CheckReCallSaveCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    CheckReCallSaveCompletedEventHandler updated = (CheckReCallSaveCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkReCallSaveCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -282,22 +282,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopSalesIdListCompletedEventHandler GetShopSalesIdListCompleted {
             add {
-                GetShopSalesIdListCompletedEventHandler h1 = this.getShopSalesIdListCompleted;
-                GetShopSalesIdListCompletedEventHandler h2;
+                GetShopSalesIdListCompletedEventHandler current = this.getShopSalesIdListCompleted;
+                GetShopSalesIdListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopSalesIdListCompletedEventHandler h3 = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopSalesIdListCompletedEventHandler updated = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetShopSalesIdListCompletedEventHandler h1 = this.getShopSalesIdListCompleted;
-                GetShopSalesIdListCompletedEventHandler h2;
+                GetShopSalesIdListCompletedEventHandler current = this.getShopSalesIdListCompleted;
+                GetShopSalesIdListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopSalesIdListCompletedEventHandler h3 = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopSalesIdListCompletedEventHandler updated = (GetShopSalesIdListCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesIdListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -306,22 +306,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesCompletedEventHandler SaveShopSalesCompleted {
             add {
-                SaveShopSalesCompletedEventHandler h1 = this.saveShopSalesCompleted;
-                SaveShopSalesCompletedEventHandler h2;
+                SaveShopSalesCompletedEventHandler current = this.saveShopSalesCompleted;
+                SaveShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesCompletedEventHandler h3 = (SaveShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesCompletedEventHandler updated = (SaveShopSalesCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                SaveShopSalesCompletedEventHandler h1 = this.saveShopSalesCompleted;
-                SaveShopSalesCompletedEventHandler h2;
+                SaveShopSalesCompletedEventHandler current = this.saveShopSalesCompleted;
+                SaveShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesCompletedEventHandler h3 = (SaveShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesCompletedEventHandler updated = (SaveShopSalesCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -331,22 +331,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesExCompletedEventHandler SaveShopSalesExCompleted {
             add {
-                SaveShopSalesExCompletedEventHandler h1 = this.saveShopSalesExCompleted;
-                SaveShopSalesExCompletedEventHandler h2;
+                SaveShopSalesExCompletedEventHandler current = this.saveShopSalesExCompleted;
+                SaveShopSalesExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesExCompletedEventHandler h3 = (SaveShopSalesExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesExCompletedEventHandler updated = (SaveShopSalesExCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                SaveShopSalesExCompletedEventHandler h1 = this.saveShopSalesExCompleted;
-                SaveShopSalesExCompletedEventHandler h2;
+                SaveShopSalesExCompletedEventHandler current = this.saveShopSalesExCompleted;
+                SaveShopSalesExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesExCompletedEventHandler h3 = (SaveShopSalesExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesExCompletedEventHandler updated = (SaveShopSalesExCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -355,22 +355,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event SaveShopSalesBatchCompletedEventHandler SaveShopSalesBatchCompleted {
             add {
-                SaveShopSalesBatchCompletedEventHandler h1 = this.saveShopSalesBatchCompleted;
-                SaveShopSalesBatchCompletedEventHandler h2;
+                SaveShopSalesBatchCompletedEventHandler current = this.saveShopSalesBatchCompleted;
+                SaveShopSalesBatchCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesBatchCompletedEventHandler h3 = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesBatchCompletedEventHandler updated = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                SaveShopSalesBatchCompletedEventHandler h1 = this.saveShopSalesBatchCompleted;
-                SaveShopSalesBatchCompletedEventHandler h2;
+                SaveShopSalesBatchCompletedEventHandler current = this.saveShopSalesBatchCompleted;
+                SaveShopSalesBatchCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    SaveShopSalesBatchCompletedEventHandler h3 = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    SaveShopSalesBatchCompletedEventHandler updated = (SaveShopSalesBatchCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveShopSalesBatchCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -379,22 +379,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsPostedShopSalesCompletedEventHandler IsPostedShopSalesCompleted {
             add {
-                IsPostedShopSalesCompletedEventHandler h1 = this.isPostedShopSalesCompleted;
-                IsPostedShopSalesCompletedEventHandler h2;
+                IsPostedShopSalesCompletedEventHandler current = this.isPostedShopSalesCompleted;
+                IsPostedShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsPostedShopSalesCompletedEventHandler h3 = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsPostedShopSalesCompletedEventHandler updated = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                IsPostedShopSalesCompletedEventHandler h1 = this.isPostedShopSalesCompleted;
-                IsPostedShopSalesCompletedEventHandler h2;
+                IsPostedShopSalesCompletedEventHandler current = this.isPostedShopSalesCompleted;
+                IsPostedShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsPostedShopSalesCompletedEventHandler h3 = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsPostedShopSalesCompletedEventHandler updated = (IsPostedShopSalesCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isPostedShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -403,22 +403,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsExistsShopSalesCompletedEventHandler IsExistsShopSalesCompleted {
             add {
-                IsExistsShopSalesCompletedEventHandler h1 = this.isExistsShopSalesCompleted;
-                IsExistsShopSalesCompletedEventHandler h2;
+                IsExistsShopSalesCompletedEventHandler current = this.isExistsShopSalesCompleted;
+                IsExistsShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsExistsShopSalesCompletedEventHandler h3 = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsExistsShopSalesCompletedEventHandler updated = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                IsExistsShopSalesCompletedEventHandler h1 = this.isExistsShopSalesCompleted;
-                IsExistsShopSalesCompletedEventHandler h2;
+                IsExistsShopSalesCompletedEventHandler current = this.isExistsShopSalesCompleted;
+                IsExistsShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsExistsShopSalesCompletedEventHandler h3 = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsExistsShopSalesCompletedEventHandler updated = (IsExistsShopSalesCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -427,22 +427,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event IsExistsShopSalesExCompletedEventHandler IsExistsShopSalesExCompleted {
             add {
-                IsExistsShopSalesExCompletedEventHandler h1 = this.isExistsShopSalesExCompleted;
-                IsExistsShopSalesExCompletedEventHandler h2;
+                IsExistsShopSalesExCompletedEventHandler current = this.isExistsShopSalesExCompleted;
+                IsExistsShopSalesExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsExistsShopSalesExCompletedEventHandler h3 = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsExistsShopSalesExCompletedEventHandler updated = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                IsExistsShopSalesExCompletedEventHandler h1 = this.isExistsShopSalesExCompleted;
-                IsExistsShopSalesExCompletedEventHandler h2;
+                IsExistsShopSalesExCompletedEventHandler current = this.isExistsShopSalesExCompleted;
+                IsExistsShopSalesExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    IsExistsShopSalesExCompletedEventHandler h3 = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    IsExistsShopSalesExCompletedEventHandler updated = (IsExistsShopSalesExCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isExistsShopSalesExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -451,22 +451,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetPosCompleteRateCompletedEventHandler GetPosCompleteRateCompleted {
             add {
-                GetPosCompleteRateCompletedEventHandler h1 = this.getPosCompleteRateCompleted;
-                GetPosCompleteRateCompletedEventHandler h2;
+                GetPosCompleteRateCompletedEventHandler current = this.getPosCompleteRateCompleted;
+                GetPosCompleteRateCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetPosCompleteRateCompletedEventHandler h3 = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetPosCompleteRateCompletedEventHandler updated = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetPosCompleteRateCompletedEventHandler h1 = this.getPosCompleteRateCompleted;
-                GetPosCompleteRateCompletedEventHandler h2;
+                GetPosCompleteRateCompletedEventHandler current = this.getPosCompleteRateCompleted;
+                GetPosCompleteRateCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetPosCompleteRateCompletedEventHandler h3 = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetPosCompleteRateCompletedEventHandler updated = (GetPosCompleteRateCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPosCompleteRateCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -475,22 +475,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesListCompletedEventHandler GetQueryShopSalesListCompleted {
             add {
-                GetQueryShopSalesListCompletedEventHandler h1 = this.getQueryShopSalesListCompleted;
-                GetQueryShopSalesListCompletedEventHandler h2;
+                GetQueryShopSalesListCompletedEventHandler current = this.getQueryShopSalesListCompleted;
+                GetQueryShopSalesListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesListCompletedEventHandler h3 = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesListCompletedEventHandler updated = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetQueryShopSalesListCompletedEventHandler h1 = this.getQueryShopSalesListCompleted;
-                GetQueryShopSalesListCompletedEventHandler h2;
+                GetQueryShopSalesListCompletedEventHandler current = this.getQueryShopSalesListCompleted;
+                GetQueryShopSalesListCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesListCompletedEventHandler h3 = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesListCompletedEventHandler updated = (GetQueryShopSalesListCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesListCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -499,22 +499,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesList2CompletedEventHandler GetQueryShopSalesList2Completed {
             add {
-                GetQueryShopSalesList2CompletedEventHandler h1 = this.getQueryShopSalesList2Completed;
-                GetQueryShopSalesList2CompletedEventHandler h2;
+                GetQueryShopSalesList2CompletedEventHandler current = this.getQueryShopSalesList2Completed;
+                GetQueryShopSalesList2CompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesList2CompletedEventHandler h3 = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesList2CompletedEventHandler updated = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetQueryShopSalesList2CompletedEventHandler h1 = this.getQueryShopSalesList2Completed;
-                GetQueryShopSalesList2CompletedEventHandler h2;
+                GetQueryShopSalesList2CompletedEventHandler current = this.getQueryShopSalesList2Completed;
+                GetQueryShopSalesList2CompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesList2CompletedEventHandler h3 = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesList2CompletedEventHandler updated = (GetQueryShopSalesList2CompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2Completed, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -523,22 +523,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetQueryShopSalesList2ExCompletedEventHandler GetQueryShopSalesList2ExCompleted {
             add {
-                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.getQueryShopSalesList2ExCompleted;
-                GetQueryShopSalesList2ExCompletedEventHandler h2;
+                GetQueryShopSalesList2ExCompletedEventHandler current = this.getQueryShopSalesList2ExCompleted;
+                GetQueryShopSalesList2ExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesList2ExCompletedEventHandler h3 = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesList2ExCompletedEventHandler updated = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetQueryShopSalesList2ExCompletedEventHandler h1 = this.getQueryShopSalesList2ExCompleted;
-                GetQueryShopSalesList2ExCompletedEventHandler h2;
+                GetQueryShopSalesList2ExCompletedEventHandler current = this.getQueryShopSalesList2ExCompleted;
+                GetQueryShopSalesList2ExCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetQueryShopSalesList2ExCompletedEventHandler h3 = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetQueryShopSalesList2ExCompletedEventHandler updated = (GetQueryShopSalesList2ExCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getQueryShopSalesList2ExCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -548,22 +548,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event PostedShopSalesCompletedEventHandler PostedShopSalesCompleted {
             add {
-                PostedShopSalesCompletedEventHandler h1 = this.postedShopSalesCompleted;
-                PostedShopSalesCompletedEventHandler h2;
+                PostedShopSalesCompletedEventHandler current = this.postedShopSalesCompleted;
+                PostedShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    PostedShopSalesCompletedEventHandler h3 = (PostedShopSalesCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    PostedShopSalesCompletedEventHandler updated = (PostedShopSalesCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                PostedShopSalesCompletedEventHandler h1 = this.postedShopSalesCompleted;
-                PostedShopSalesCompletedEventHandler h2;
+                PostedShopSalesCompletedEventHandler current = this.postedShopSalesCompleted;
+                PostedShopSalesCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    PostedShopSalesCompletedEventHandler h3 = (PostedShopSalesCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    PostedShopSalesCompletedEventHandler updated = (PostedShopSalesCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.postedShopSalesCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -572,22 +572,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopSalesListForRePrintCompletedEventHandler GetShopSalesListForRePrintCompleted {
             add {
-                GetShopSalesListForRePrintCompletedEventHandler h1 = this.getShopSalesListForRePrintCompleted;
-                GetShopSalesListForRePrintCompletedEventHandler h2;
+                GetShopSalesListForRePrintCompletedEventHandler current = this.getShopSalesListForRePrintCompleted;
+                GetShopSalesListForRePrintCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopSalesListForRePrintCompletedEventHandler h3 = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopSalesListForRePrintCompletedEventHandler updated = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetShopSalesListForRePrintCompletedEventHandler h1 = this.getShopSalesListForRePrintCompleted;
-                GetShopSalesListForRePrintCompletedEventHandler h2;
+                GetShopSalesListForRePrintCompletedEventHandler current = this.getShopSalesListForRePrintCompleted;
+                GetShopSalesListForRePrintCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopSalesListForRePrintCompletedEventHandler h3 = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopSalesListForRePrintCompletedEventHandler updated = (GetShopSalesListForRePrintCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopSalesListForRePrintCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -596,22 +596,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptContainsDetailCompletedEventHandler GetShopAcceptContainsDetailCompleted {
             add {
-                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.getShopAcceptContainsDetailCompleted;
-                GetShopAcceptContainsDetailCompletedEventHandler h2;
+                GetShopAcceptContainsDetailCompletedEventHandler current = this.getShopAcceptContainsDetailCompleted;
+                GetShopAcceptContainsDetailCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptContainsDetailCompletedEventHandler h3 = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptContainsDetailCompletedEventHandler updated = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetShopAcceptContainsDetailCompletedEventHandler h1 = this.getShopAcceptContainsDetailCompleted;
-                GetShopAcceptContainsDetailCompletedEventHandler h2;
+                GetShopAcceptContainsDetailCompletedEventHandler current = this.getShopAcceptContainsDetailCompleted;
+                GetShopAcceptContainsDetailCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptContainsDetailCompletedEventHandler h3 = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptContainsDetailCompletedEventHandler updated = (GetShopAcceptContainsDetailCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptContainsDetailCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -620,22 +620,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptCompletedEventHandler GetShopAcceptCompleted {
             add {
-                GetShopAcceptCompletedEventHandler h1 = this.getShopAcceptCompleted;
-                GetShopAcceptCompletedEventHandler h2;
+                GetShopAcceptCompletedEventHandler current = this.getShopAcceptCompleted;
+                GetShopAcceptCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptCompletedEventHandler h3 = (GetShopAcceptCompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptCompletedEventHandler updated = (GetShopAcceptCompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetShopAcceptCompletedEventHandler h1 = this.getShopAcceptCompleted;
-                GetShopAcceptCompletedEventHandler h2;
+                GetShopAcceptCompletedEventHandler current = this.getShopAcceptCompleted;
+                GetShopAcceptCompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptCompletedEventHandler h3 = (GetShopAcceptCompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptCompletedEventHandler updated = (GetShopAcceptCompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptCompleted, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
 
@@ -645,22 +645,22 @@ namespace Dorvitec.Generic.DalvaRel {
         /// </summary>
         public event GetShopAcceptDetail2CompletedEventHandler GetShopAcceptDetail2Completed {
             add {
-                GetShopAcceptDetail2CompletedEventHandler h1 = this.getShopAcceptDetail2Completed;
-                GetShopAcceptDetail2CompletedEventHandler h2;
+                GetShopAcceptDetail2CompletedEventHandler current = this.getShopAcceptDetail2Completed;
+                GetShopAcceptDetail2CompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptDetail2CompletedEventHandler h3 = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptDetail2CompletedEventHandler updated = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, updated, previous);
+                } while ((object) current != (object) previous);
             }
             remove {
-                GetShopAcceptDetail2CompletedEventHandler h1 = this.getShopAcceptDetail2Completed;
-                GetShopAcceptDetail2CompletedEventHandler h2;
+                GetShopAcceptDetail2CompletedEventHandler current = this.getShopAcceptDetail2Completed;
+                GetShopAcceptDetail2CompletedEventHandler previous;
                 do {
-                    h2 = h1;
-                    GetShopAcceptDetail2CompletedEventHandler h3 = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, h3, h2);
-                } while ((object) h1 != (object) h2);
+                    previous = current;
+                    GetShopAcceptDetail2CompletedEventHandler updated = (GetShopAcceptDetail2CompletedEventHandler) System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getShopAcceptDetail2Completed, updated, previous);
+                } while ((object) current != (object) previous);
             }
         }
     }

@@ -64,47 +64,47 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinSelectDeliveryListCompletedEventHandler MergeShopTinSelectDeliveryListCompleted {
             // Unsubscribing with a null value, or subscribing with one, leaves the list unchanged
-            // after one pass, because Combine and Remove both return h in that case.
+            // after one pass, because Combine and Remove both return previous in that case.
             add {
-                MergeShopTinSelectDeliveryListCompletedEventHandler h;
+                MergeShopTinSelectDeliveryListCompletedEventHandler previous;
                 // Takes a snapshot of the current list. It may already be stale by the time the
                 // new list is built, which is why the exchange below checks it again.
-                MergeShopTinSelectDeliveryListCompletedEventHandler x = this.mergeShopTinSelectDeliveryListCompleted;
+                MergeShopTinSelectDeliveryListCompletedEventHandler current = this.mergeShopTinSelectDeliveryListCompleted;
                 // Each pass builds a new list from the latest snapshot. The loop ends only when
                 // the exchange finds the field still holding that snapshot. If another thread
-                // changed the field in between, the value it wrote comes back in x and becomes the
+                // changed the field in between, the value it wrote comes back in current and becomes the
                 // next snapshot. No update is lost, although a busy field can take several passes.
                 do {
-                    h = x;
-                    // Combine never changes h. It returns a new delegate with value appended, so a
+                    previous = current;
+                    // Combine never changes previous. It returns a new delegate with value appended, so a
                     // thread already invoking the old list keeps a consistent copy. If the field
-                    // is null, the result is just value. If value is null, the result is h
+                    // is null, the result is just value. If value is null, the result is previous
                     // unchanged. Adding the same handler twice puts it in the list twice, and it
                     // then runs twice per completion.
-                    MergeShopTinSelectDeliveryListCompletedEventHandler t = ((MergeShopTinSelectDeliveryListCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    // The field is set to t only if it still refers to h. Either way the value it
+                    MergeShopTinSelectDeliveryListCompletedEventHandler updated = ((MergeShopTinSelectDeliveryListCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // The field is set to updated only if it still refers to previous. Either way the value it
                     // held before the exchange is returned, and that value decides whether the
                     // loop runs again.
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryListCompleted, t, h);
-                } while ((x != h));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryListCompleted, updated, previous);
+                } while ((current != previous));
             }
             // Mirrors add: build a shorter list from a snapshot, then publish it only if nothing
             // changed in between.
             remove {
-                MergeShopTinSelectDeliveryListCompletedEventHandler h;
-                MergeShopTinSelectDeliveryListCompletedEventHandler x = this.mergeShopTinSelectDeliveryListCompleted;
+                MergeShopTinSelectDeliveryListCompletedEventHandler previous;
+                MergeShopTinSelectDeliveryListCompletedEventHandler current = this.mergeShopTinSelectDeliveryListCompleted;
                 do {
-                    h = x;
+                    previous = current;
                     // Remove takes out only the last occurrence of value. A handler added twice
-                    // must be removed twice. If value is not in the list, the result is h itself
+                    // must be removed twice. If value is not in the list, the result is previous itself
                     // and the exchange just writes back the same list. Removing the only handler
                     // leaves null, which means no subscribers.
-                    MergeShopTinSelectDeliveryListCompletedEventHandler t = ((MergeShopTinSelectDeliveryListCompletedEventHandler)(System.Delegate.Remove(h, value)));
+                    MergeShopTinSelectDeliveryListCompletedEventHandler updated = ((MergeShopTinSelectDeliveryListCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // A failed exchange returns the list another thread just published. The next
                     // pass removes from that list, so a handler added meanwhile by another thread
                     // is kept.
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryListCompleted, t, h);
-                } while ((x != h));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryListCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -114,22 +114,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinSelectDeliveryDataCompletedEventHandler MergeShopTinSelectDeliveryDataCompleted {
             add {
-                MergeShopTinSelectDeliveryDataCompletedEventHandler h;
-                MergeShopTinSelectDeliveryDataCompletedEventHandler x = this.mergeShopTinSelectDeliveryDataCompleted;
+                MergeShopTinSelectDeliveryDataCompletedEventHandler previous;
+                MergeShopTinSelectDeliveryDataCompletedEventHandler current = this.mergeShopTinSelectDeliveryDataCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSelectDeliveryDataCompletedEventHandler t = ((MergeShopTinSelectDeliveryDataCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryDataCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSelectDeliveryDataCompletedEventHandler updated = ((MergeShopTinSelectDeliveryDataCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryDataCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinSelectDeliveryDataCompletedEventHandler h;
-                MergeShopTinSelectDeliveryDataCompletedEventHandler x = this.mergeShopTinSelectDeliveryDataCompleted;
+                MergeShopTinSelectDeliveryDataCompletedEventHandler previous;
+                MergeShopTinSelectDeliveryDataCompletedEventHandler current = this.mergeShopTinSelectDeliveryDataCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSelectDeliveryDataCompletedEventHandler t = ((MergeShopTinSelectDeliveryDataCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryDataCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSelectDeliveryDataCompletedEventHandler updated = ((MergeShopTinSelectDeliveryDataCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectDeliveryDataCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -139,22 +139,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinSelectByIDCompletedEventHandler MergeShopTinSelectByIDCompleted {
             add {
-                MergeShopTinSelectByIDCompletedEventHandler h;
-                MergeShopTinSelectByIDCompletedEventHandler x = this.mergeShopTinSelectByIDCompleted;
+                MergeShopTinSelectByIDCompletedEventHandler previous;
+                MergeShopTinSelectByIDCompletedEventHandler current = this.mergeShopTinSelectByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSelectByIDCompletedEventHandler t = ((MergeShopTinSelectByIDCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSelectByIDCompletedEventHandler updated = ((MergeShopTinSelectByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinSelectByIDCompletedEventHandler h;
-                MergeShopTinSelectByIDCompletedEventHandler x = this.mergeShopTinSelectByIDCompleted;
+                MergeShopTinSelectByIDCompletedEventHandler previous;
+                MergeShopTinSelectByIDCompletedEventHandler current = this.mergeShopTinSelectByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSelectByIDCompletedEventHandler t = ((MergeShopTinSelectByIDCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSelectByIDCompletedEventHandler updated = ((MergeShopTinSelectByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSelectByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -164,22 +164,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinDeleteByIDCompletedEventHandler MergeShopTinDeleteByIDCompleted {
             add {
-                MergeShopTinDeleteByIDCompletedEventHandler h;
-                MergeShopTinDeleteByIDCompletedEventHandler x = this.mergeShopTinDeleteByIDCompleted;
+                MergeShopTinDeleteByIDCompletedEventHandler previous;
+                MergeShopTinDeleteByIDCompletedEventHandler current = this.mergeShopTinDeleteByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinDeleteByIDCompletedEventHandler t = ((MergeShopTinDeleteByIDCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinDeleteByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinDeleteByIDCompletedEventHandler updated = ((MergeShopTinDeleteByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinDeleteByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinDeleteByIDCompletedEventHandler h;
-                MergeShopTinDeleteByIDCompletedEventHandler x = this.mergeShopTinDeleteByIDCompleted;
+                MergeShopTinDeleteByIDCompletedEventHandler previous;
+                MergeShopTinDeleteByIDCompletedEventHandler current = this.mergeShopTinDeleteByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinDeleteByIDCompletedEventHandler t = ((MergeShopTinDeleteByIDCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinDeleteByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinDeleteByIDCompletedEventHandler updated = ((MergeShopTinDeleteByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinDeleteByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -188,22 +188,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinSaveCompletedEventHandler MergeShopTinSaveCompleted {
             add {
-                MergeShopTinSaveCompletedEventHandler h;
-                MergeShopTinSaveCompletedEventHandler x = this.mergeShopTinSaveCompleted;
+                MergeShopTinSaveCompletedEventHandler previous;
+                MergeShopTinSaveCompletedEventHandler current = this.mergeShopTinSaveCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSaveCompletedEventHandler t = ((MergeShopTinSaveCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSaveCompletedEventHandler updated = ((MergeShopTinSaveCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinSaveCompletedEventHandler h;
-                MergeShopTinSaveCompletedEventHandler x = this.mergeShopTinSaveCompleted;
+                MergeShopTinSaveCompletedEventHandler previous;
+                MergeShopTinSaveCompletedEventHandler current = this.mergeShopTinSaveCompleted;
                 do {
-                    h = x;
-                    MergeShopTinSaveCompletedEventHandler t = ((MergeShopTinSaveCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinSaveCompletedEventHandler updated = ((MergeShopTinSaveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -212,22 +212,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinCompleteBillCompletedEventHandler MergeShopTinCompleteBillCompleted {
             add {
-                MergeShopTinCompleteBillCompletedEventHandler h;
-                MergeShopTinCompleteBillCompletedEventHandler x = this.mergeShopTinCompleteBillCompleted;
+                MergeShopTinCompleteBillCompletedEventHandler previous;
+                MergeShopTinCompleteBillCompletedEventHandler current = this.mergeShopTinCompleteBillCompleted;
                 do {
-                    h = x;
-                    MergeShopTinCompleteBillCompletedEventHandler t = ((MergeShopTinCompleteBillCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinCompleteBillCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinCompleteBillCompletedEventHandler updated = ((MergeShopTinCompleteBillCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinCompleteBillCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinCompleteBillCompletedEventHandler h;
-                MergeShopTinCompleteBillCompletedEventHandler x = this.mergeShopTinCompleteBillCompleted;
+                MergeShopTinCompleteBillCompletedEventHandler previous;
+                MergeShopTinCompleteBillCompletedEventHandler current = this.mergeShopTinCompleteBillCompleted;
                 do {
-                    h = x;
-                    MergeShopTinCompleteBillCompletedEventHandler t = ((MergeShopTinCompleteBillCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinCompleteBillCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinCompleteBillCompletedEventHandler updated = ((MergeShopTinCompleteBillCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinCompleteBillCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -236,22 +236,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxFindCompletedEventHandler MergeShopTinByBoxFindCompleted {
             add {
-                MergeShopTinByBoxFindCompletedEventHandler h;
-                MergeShopTinByBoxFindCompletedEventHandler x = this.mergeShopTinByBoxFindCompleted;
+                MergeShopTinByBoxFindCompletedEventHandler previous;
+                MergeShopTinByBoxFindCompletedEventHandler current = this.mergeShopTinByBoxFindCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxFindCompletedEventHandler t = ((MergeShopTinByBoxFindCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxFindCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxFindCompletedEventHandler updated = ((MergeShopTinByBoxFindCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxFindCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxFindCompletedEventHandler h;
-                MergeShopTinByBoxFindCompletedEventHandler x = this.mergeShopTinByBoxFindCompleted;
+                MergeShopTinByBoxFindCompletedEventHandler previous;
+                MergeShopTinByBoxFindCompletedEventHandler current = this.mergeShopTinByBoxFindCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxFindCompletedEventHandler t = ((MergeShopTinByBoxFindCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxFindCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxFindCompletedEventHandler updated = ((MergeShopTinByBoxFindCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxFindCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -260,22 +260,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler MergeShopTinByBoxCheckDeliveryAdviceCompleted {
             add {
-                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler h;
-                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler x = this.mergeShopTinByBoxCheckDeliveryAdviceCompleted;
+                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler previous;
+                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler current = this.mergeShopTinByBoxCheckDeliveryAdviceCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler t = ((MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCheckDeliveryAdviceCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler updated = ((MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCheckDeliveryAdviceCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler h;
-                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler x = this.mergeShopTinByBoxCheckDeliveryAdviceCompleted;
+                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler previous;
+                MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler current = this.mergeShopTinByBoxCheckDeliveryAdviceCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler t = ((MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCheckDeliveryAdviceCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler updated = ((MergeShopTinByBoxCheckDeliveryAdviceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCheckDeliveryAdviceCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -284,22 +284,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxSelectBoxListCompletedEventHandler MergeShopTinByBoxSelectBoxListCompleted {
             add {
-                MergeShopTinByBoxSelectBoxListCompletedEventHandler h;
-                MergeShopTinByBoxSelectBoxListCompletedEventHandler x = this.mergeShopTinByBoxSelectBoxListCompleted;
+                MergeShopTinByBoxSelectBoxListCompletedEventHandler previous;
+                MergeShopTinByBoxSelectBoxListCompletedEventHandler current = this.mergeShopTinByBoxSelectBoxListCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectBoxListCompletedEventHandler t = ((MergeShopTinByBoxSelectBoxListCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxListCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectBoxListCompletedEventHandler updated = ((MergeShopTinByBoxSelectBoxListCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxListCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxSelectBoxListCompletedEventHandler h;
-                MergeShopTinByBoxSelectBoxListCompletedEventHandler x = this.mergeShopTinByBoxSelectBoxListCompleted;
+                MergeShopTinByBoxSelectBoxListCompletedEventHandler previous;
+                MergeShopTinByBoxSelectBoxListCompletedEventHandler current = this.mergeShopTinByBoxSelectBoxListCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectBoxListCompletedEventHandler t = ((MergeShopTinByBoxSelectBoxListCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxListCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectBoxListCompletedEventHandler updated = ((MergeShopTinByBoxSelectBoxListCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxListCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -308,22 +308,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxSelectBoxDataCompletedEventHandler MergeShopTinByBoxSelectBoxDataCompleted {
             add {
-                MergeShopTinByBoxSelectBoxDataCompletedEventHandler h;
-                MergeShopTinByBoxSelectBoxDataCompletedEventHandler x = this.mergeShopTinByBoxSelectBoxDataCompleted;
+                MergeShopTinByBoxSelectBoxDataCompletedEventHandler previous;
+                MergeShopTinByBoxSelectBoxDataCompletedEventHandler current = this.mergeShopTinByBoxSelectBoxDataCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectBoxDataCompletedEventHandler t = ((MergeShopTinByBoxSelectBoxDataCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxDataCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectBoxDataCompletedEventHandler updated = ((MergeShopTinByBoxSelectBoxDataCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxDataCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxSelectBoxDataCompletedEventHandler h;
-                MergeShopTinByBoxSelectBoxDataCompletedEventHandler x = this.mergeShopTinByBoxSelectBoxDataCompleted;
+                MergeShopTinByBoxSelectBoxDataCompletedEventHandler previous;
+                MergeShopTinByBoxSelectBoxDataCompletedEventHandler current = this.mergeShopTinByBoxSelectBoxDataCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectBoxDataCompletedEventHandler t = ((MergeShopTinByBoxSelectBoxDataCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxDataCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectBoxDataCompletedEventHandler updated = ((MergeShopTinByBoxSelectBoxDataCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectBoxDataCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -333,22 +333,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxSelectByIDCompletedEventHandler MergeShopTinByBoxSelectByIDCompleted {
             add {
-                MergeShopTinByBoxSelectByIDCompletedEventHandler h;
-                MergeShopTinByBoxSelectByIDCompletedEventHandler x = this.mergeShopTinByBoxSelectByIDCompleted;
+                MergeShopTinByBoxSelectByIDCompletedEventHandler previous;
+                MergeShopTinByBoxSelectByIDCompletedEventHandler current = this.mergeShopTinByBoxSelectByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectByIDCompletedEventHandler t = ((MergeShopTinByBoxSelectByIDCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectByIDCompletedEventHandler updated = ((MergeShopTinByBoxSelectByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxSelectByIDCompletedEventHandler h;
-                MergeShopTinByBoxSelectByIDCompletedEventHandler x = this.mergeShopTinByBoxSelectByIDCompleted;
+                MergeShopTinByBoxSelectByIDCompletedEventHandler previous;
+                MergeShopTinByBoxSelectByIDCompletedEventHandler current = this.mergeShopTinByBoxSelectByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSelectByIDCompletedEventHandler t = ((MergeShopTinByBoxSelectByIDCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSelectByIDCompletedEventHandler updated = ((MergeShopTinByBoxSelectByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSelectByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -358,22 +358,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxDeleteByIDCompletedEventHandler MergeShopTinByBoxDeleteByIDCompleted {
             add {
-                MergeShopTinByBoxDeleteByIDCompletedEventHandler h;
-                MergeShopTinByBoxDeleteByIDCompletedEventHandler x = this.mergeShopTinByBoxDeleteByIDCompleted;
+                MergeShopTinByBoxDeleteByIDCompletedEventHandler previous;
+                MergeShopTinByBoxDeleteByIDCompletedEventHandler current = this.mergeShopTinByBoxDeleteByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxDeleteByIDCompletedEventHandler t = ((MergeShopTinByBoxDeleteByIDCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxDeleteByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxDeleteByIDCompletedEventHandler updated = ((MergeShopTinByBoxDeleteByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxDeleteByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxDeleteByIDCompletedEventHandler h;
-                MergeShopTinByBoxDeleteByIDCompletedEventHandler x = this.mergeShopTinByBoxDeleteByIDCompleted;
+                MergeShopTinByBoxDeleteByIDCompletedEventHandler previous;
+                MergeShopTinByBoxDeleteByIDCompletedEventHandler current = this.mergeShopTinByBoxDeleteByIDCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxDeleteByIDCompletedEventHandler t = ((MergeShopTinByBoxDeleteByIDCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxDeleteByIDCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxDeleteByIDCompletedEventHandler updated = ((MergeShopTinByBoxDeleteByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxDeleteByIDCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -382,22 +382,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxSaveCompletedEventHandler MergeShopTinByBoxSaveCompleted {
             add {
-                MergeShopTinByBoxSaveCompletedEventHandler h;
-                MergeShopTinByBoxSaveCompletedEventHandler x = this.mergeShopTinByBoxSaveCompleted;
+                MergeShopTinByBoxSaveCompletedEventHandler previous;
+                MergeShopTinByBoxSaveCompletedEventHandler current = this.mergeShopTinByBoxSaveCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSaveCompletedEventHandler t = ((MergeShopTinByBoxSaveCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSaveCompletedEventHandler updated = ((MergeShopTinByBoxSaveCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxSaveCompletedEventHandler h;
-                MergeShopTinByBoxSaveCompletedEventHandler x = this.mergeShopTinByBoxSaveCompleted;
+                MergeShopTinByBoxSaveCompletedEventHandler previous;
+                MergeShopTinByBoxSaveCompletedEventHandler current = this.mergeShopTinByBoxSaveCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxSaveCompletedEventHandler t = ((MergeShopTinByBoxSaveCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxSaveCompletedEventHandler updated = ((MergeShopTinByBoxSaveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -406,22 +406,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MergeShopTinByBoxCompleteBillCompletedEventHandler MergeShopTinByBoxCompleteBillCompleted {
             add {
-                MergeShopTinByBoxCompleteBillCompletedEventHandler h;
-                MergeShopTinByBoxCompleteBillCompletedEventHandler x = this.mergeShopTinByBoxCompleteBillCompleted;
+                MergeShopTinByBoxCompleteBillCompletedEventHandler previous;
+                MergeShopTinByBoxCompleteBillCompletedEventHandler current = this.mergeShopTinByBoxCompleteBillCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxCompleteBillCompletedEventHandler t = ((MergeShopTinByBoxCompleteBillCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCompleteBillCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxCompleteBillCompletedEventHandler updated = ((MergeShopTinByBoxCompleteBillCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCompleteBillCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MergeShopTinByBoxCompleteBillCompletedEventHandler h;
-                MergeShopTinByBoxCompleteBillCompletedEventHandler x = this.mergeShopTinByBoxCompleteBillCompleted;
+                MergeShopTinByBoxCompleteBillCompletedEventHandler previous;
+                MergeShopTinByBoxCompleteBillCompletedEventHandler current = this.mergeShopTinByBoxCompleteBillCompleted;
                 do {
-                    h = x;
-                    MergeShopTinByBoxCompleteBillCompletedEventHandler t = ((MergeShopTinByBoxCompleteBillCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCompleteBillCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MergeShopTinByBoxCompleteBillCompletedEventHandler updated = ((MergeShopTinByBoxCompleteBillCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mergeShopTinByBoxCompleteBillCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -431,22 +431,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSaleSelectAllCompletedEventHandler MonthSaleSelectAllCompleted {
             add {
-                MonthSaleSelectAllCompletedEventHandler h;
-                MonthSaleSelectAllCompletedEventHandler x = this.monthSaleSelectAllCompleted;
+                MonthSaleSelectAllCompletedEventHandler previous;
+                MonthSaleSelectAllCompletedEventHandler current = this.monthSaleSelectAllCompleted;
                 do {
-                    h = x;
-                    MonthSaleSelectAllCompletedEventHandler t = ((MonthSaleSelectAllCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSelectAllCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleSelectAllCompletedEventHandler updated = ((MonthSaleSelectAllCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSelectAllCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSaleSelectAllCompletedEventHandler h;
-                MonthSaleSelectAllCompletedEventHandler x = this.monthSaleSelectAllCompleted;
+                MonthSaleSelectAllCompletedEventHandler previous;
+                MonthSaleSelectAllCompletedEventHandler current = this.monthSaleSelectAllCompleted;
                 do {
-                    h = x;
-                    MonthSaleSelectAllCompletedEventHandler t = ((MonthSaleSelectAllCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSelectAllCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleSelectAllCompletedEventHandler updated = ((MonthSaleSelectAllCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSelectAllCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -455,22 +455,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSaleSaveCompletedEventHandler MonthSaleSaveCompleted {
             add {
-                MonthSaleSaveCompletedEventHandler h;
-                MonthSaleSaveCompletedEventHandler x = this.monthSaleSaveCompleted;
+                MonthSaleSaveCompletedEventHandler previous;
+                MonthSaleSaveCompletedEventHandler current = this.monthSaleSaveCompleted;
                 do {
-                    h = x;
-                    MonthSaleSaveCompletedEventHandler t = ((MonthSaleSaveCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleSaveCompletedEventHandler updated = ((MonthSaleSaveCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSaleSaveCompletedEventHandler h;
-                MonthSaleSaveCompletedEventHandler x = this.monthSaleSaveCompleted;
+                MonthSaleSaveCompletedEventHandler previous;
+                MonthSaleSaveCompletedEventHandler current = this.monthSaleSaveCompleted;
                 do {
-                    h = x;
-                    MonthSaleSaveCompletedEventHandler t = ((MonthSaleSaveCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleSaveCompletedEventHandler updated = ((MonthSaleSaveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -480,22 +480,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSaleOfBrandSelectAllCompletedEventHandler MonthSaleOfBrandSelectAllCompleted {
             add {
-                MonthSaleOfBrandSelectAllCompletedEventHandler h;
-                MonthSaleOfBrandSelectAllCompletedEventHandler x = this.monthSaleOfBrandSelectAllCompleted;
+                MonthSaleOfBrandSelectAllCompletedEventHandler previous;
+                MonthSaleOfBrandSelectAllCompletedEventHandler current = this.monthSaleOfBrandSelectAllCompleted;
                 do {
-                    h = x;
-                    MonthSaleOfBrandSelectAllCompletedEventHandler t = ((MonthSaleOfBrandSelectAllCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSelectAllCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleOfBrandSelectAllCompletedEventHandler updated = ((MonthSaleOfBrandSelectAllCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSelectAllCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSaleOfBrandSelectAllCompletedEventHandler h;
-                MonthSaleOfBrandSelectAllCompletedEventHandler x = this.monthSaleOfBrandSelectAllCompleted;
+                MonthSaleOfBrandSelectAllCompletedEventHandler previous;
+                MonthSaleOfBrandSelectAllCompletedEventHandler current = this.monthSaleOfBrandSelectAllCompleted;
                 do {
-                    h = x;
-                    MonthSaleOfBrandSelectAllCompletedEventHandler t = ((MonthSaleOfBrandSelectAllCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSelectAllCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleOfBrandSelectAllCompletedEventHandler updated = ((MonthSaleOfBrandSelectAllCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSelectAllCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -504,22 +504,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSaleOfBrandSaveCompletedEventHandler MonthSaleOfBrandSaveCompleted {
             add {
-                MonthSaleOfBrandSaveCompletedEventHandler h;
-                MonthSaleOfBrandSaveCompletedEventHandler x = this.monthSaleOfBrandSaveCompleted;
+                MonthSaleOfBrandSaveCompletedEventHandler previous;
+                MonthSaleOfBrandSaveCompletedEventHandler current = this.monthSaleOfBrandSaveCompleted;
                 do {
-                    h = x;
-                    MonthSaleOfBrandSaveCompletedEventHandler t = ((MonthSaleOfBrandSaveCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleOfBrandSaveCompletedEventHandler updated = ((MonthSaleOfBrandSaveCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSaleOfBrandSaveCompletedEventHandler h;
-                MonthSaleOfBrandSaveCompletedEventHandler x = this.monthSaleOfBrandSaveCompleted;
+                MonthSaleOfBrandSaveCompletedEventHandler previous;
+                MonthSaleOfBrandSaveCompletedEventHandler current = this.monthSaleOfBrandSaveCompleted;
                 do {
-                    h = x;
-                    MonthSaleOfBrandSaveCompletedEventHandler t = ((MonthSaleOfBrandSaveCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSaveCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSaleOfBrandSaveCompletedEventHandler updated = ((MonthSaleOfBrandSaveCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSaleOfBrandSaveCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -529,22 +529,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSalePlanSelectMonthSaleByRightCompletedEventHandler MonthSalePlanSelectMonthSaleByRightCompleted {
             add {
-                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler h;
-                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler x = this.monthSalePlanSelectMonthSaleByRightCompleted;
+                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler previous;
+                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler current = this.monthSalePlanSelectMonthSaleByRightCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSelectMonthSaleByRightCompletedEventHandler t = ((MonthSalePlanSelectMonthSaleByRightCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleByRightCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSelectMonthSaleByRightCompletedEventHandler updated = ((MonthSalePlanSelectMonthSaleByRightCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleByRightCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler h;
-                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler x = this.monthSalePlanSelectMonthSaleByRightCompleted;
+                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler previous;
+                MonthSalePlanSelectMonthSaleByRightCompletedEventHandler current = this.monthSalePlanSelectMonthSaleByRightCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSelectMonthSaleByRightCompletedEventHandler t = ((MonthSalePlanSelectMonthSaleByRightCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleByRightCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSelectMonthSaleByRightCompletedEventHandler updated = ((MonthSalePlanSelectMonthSaleByRightCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleByRightCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -554,22 +554,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler MonthSalePlanSelectMonthSaleOfBrandByRightCompleted {
             add {
-                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler h;
-                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler x = this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted;
+                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler previous;
+                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler current = this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler t = ((MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler updated = ((MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler h;
-                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler x = this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted;
+                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler previous;
+                MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler current = this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler t = ((MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler updated = ((MonthSalePlanSelectMonthSaleOfBrandByRightCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSelectMonthSaleOfBrandByRightCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -578,22 +578,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSalePlanSaveMonthSaleCompletedEventHandler MonthSalePlanSaveMonthSaleCompleted {
             add {
-                MonthSalePlanSaveMonthSaleCompletedEventHandler h;
-                MonthSalePlanSaveMonthSaleCompletedEventHandler x = this.monthSalePlanSaveMonthSaleCompleted;
+                MonthSalePlanSaveMonthSaleCompletedEventHandler previous;
+                MonthSalePlanSaveMonthSaleCompletedEventHandler current = this.monthSalePlanSaveMonthSaleCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSaveMonthSaleCompletedEventHandler t = ((MonthSalePlanSaveMonthSaleCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSaveMonthSaleCompletedEventHandler updated = ((MonthSalePlanSaveMonthSaleCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSalePlanSaveMonthSaleCompletedEventHandler h;
-                MonthSalePlanSaveMonthSaleCompletedEventHandler x = this.monthSalePlanSaveMonthSaleCompleted;
+                MonthSalePlanSaveMonthSaleCompletedEventHandler previous;
+                MonthSalePlanSaveMonthSaleCompletedEventHandler current = this.monthSalePlanSaveMonthSaleCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSaveMonthSaleCompletedEventHandler t = ((MonthSalePlanSaveMonthSaleCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSaveMonthSaleCompletedEventHandler updated = ((MonthSalePlanSaveMonthSaleCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -603,22 +603,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler MonthSalePlanSaveMonthSaleOfBrandCompleted {
             add {
-                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler h;
-                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler x = this.monthSalePlanSaveMonthSaleOfBrandCompleted;
+                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler previous;
+                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler current = this.monthSalePlanSaveMonthSaleOfBrandCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler t = ((MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleOfBrandCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler updated = ((MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleOfBrandCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler h;
-                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler x = this.monthSalePlanSaveMonthSaleOfBrandCompleted;
+                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler previous;
+                MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler current = this.monthSalePlanSaveMonthSaleOfBrandCompleted;
                 do {
-                    h = x;
-                    MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler t = ((MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleOfBrandCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler updated = ((MonthSalePlanSaveMonthSaleOfBrandCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.monthSalePlanSaveMonthSaleOfBrandCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
         
@@ -629,22 +629,22 @@ namespace Dorvitec.Generic.WsElmeTor {
         /// </summary>
         public event OccupyStockSaveSortingOccupyBySizeCompletedEventHandler OccupyStockSaveSortingOccupyBySizeCompleted {
             add {
-                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler h;
-                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler x = this.occupyStockSaveSortingOccupyBySizeCompleted;
+                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler previous;
+                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler current = this.occupyStockSaveSortingOccupyBySizeCompleted;
                 do {
-                    h = x;
-                    OccupyStockSaveSortingOccupyBySizeCompletedEventHandler t = ((OccupyStockSaveSortingOccupyBySizeCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.occupyStockSaveSortingOccupyBySizeCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    OccupyStockSaveSortingOccupyBySizeCompletedEventHandler updated = ((OccupyStockSaveSortingOccupyBySizeCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.occupyStockSaveSortingOccupyBySizeCompleted, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler h;
-                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler x = this.occupyStockSaveSortingOccupyBySizeCompleted;
+                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler previous;
+                OccupyStockSaveSortingOccupyBySizeCompletedEventHandler current = this.occupyStockSaveSortingOccupyBySizeCompleted;
                 do {
-                    h = x;
-                    OccupyStockSaveSortingOccupyBySizeCompletedEventHandler t = ((OccupyStockSaveSortingOccupyBySizeCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    x = System.Threading.Interlocked.CompareExchange(ref this.occupyStockSaveSortingOccupyBySizeCompleted, t, h);
-                } while ((x != h));
+                    previous = current;
+                    OccupyStockSaveSortingOccupyBySizeCompletedEventHandler updated = ((OccupyStockSaveSortingOccupyBySizeCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.occupyStockSaveSortingOccupyBySizeCompleted, updated, previous);
+                } while ((current != previous));
             }
         }
     }
