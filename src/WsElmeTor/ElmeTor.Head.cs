@@ -5659,6 +5659,14 @@ namespace Dorvitec.Generic.WsElmeTor {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+        
+        /// <remarks/>
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
     
     /// <remarks/>
@@ -6349,6 +6357,14 @@ namespace Dorvitec.Generic.WsElmeTor {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+        
+        /// <remarks/>
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
     
     /// <remarks/>
@@ -6902,6 +6918,14 @@ namespace Dorvitec.Generic.WsElmeTor {
         internal SmartOweSortingSelectSortingDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+        
+        /// <remarks/>
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
         }
     }
     

@@ -2,6 +2,16 @@ namespace Dorvitec.Generic.WsElmeTor {
     /// <remarks/>
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CartonSearch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: global::System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        [global::System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        public byte[] CartonSearch([global::System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] dsBtFindCondition) {
+            object[] results = this.Invoke("CartonSearch", new object[] {
+                        dsBtFindCondition});
+            return ((byte[])(results[0]));
+        }
+
+        /// <remarks/>
         public void CartonSearchAsync(byte[] dsBtFindCondition, object userState) {
             // The callback delegate is created only on the first asynchronous call and then
             // reused. Every later call to this operation shares the same completion handler.

@@ -1,5 +1,16 @@
 namespace Dorvitec.Generic.WsElmeTor {
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ReceiveStockWorkSelectPurchaseDataByIDEx", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ReceiveStockWorkSelectPurchaseDataByIDEx(string billType, string billID) {
+            object[] results = this.Invoke("ReceiveStockWorkSelectPurchaseDataByIDEx", new object[] {
+                        billType,
+                        billID});
+            return ((byte[])(results[0]));
+        }
+        
         /// <summary>
         /// Passing the same non-null userState to a call that is still running makes InvokeAsync
         /// throw, so each overlapping call needs its own state object. That object is also the key

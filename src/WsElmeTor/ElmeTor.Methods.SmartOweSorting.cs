@@ -12,6 +12,20 @@ namespace Dorvitec.Generic.WsElmeTor {
     public partial class ElmeTor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SmartOweSortingSelectSortingData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] SmartOweSortingSelectSortingData(string warehouse_no, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] btCustomer, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] btGoods, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] btFindCondition, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] btInformation) {
+            object[] results = this.Invoke("SmartOweSortingSelectSortingData", new object[] {
+                        warehouse_no,
+                        btCustomer,
+                        btGoods,
+                        btFindCondition,
+                        btInformation});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
         public void SmartOweSortingSelectSortingDataAsync(string warehouse_no, byte[] btCustomer, byte[] btGoods, byte[] btFindCondition, byte[] btInformation) {
             this.SmartOweSortingSelectSortingDataAsync(warehouse_no, btCustomer, btGoods, btFindCondition, btInformation, null);
         }

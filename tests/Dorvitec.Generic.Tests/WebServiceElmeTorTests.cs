@@ -170,6 +170,27 @@ namespace Dorvitec.Generic.Tests
         }
 
         [Fact]
+        public void CartonReceiptAndSortingSearchesComplete()
+        {
+            ElmeTor proxy = new ElmeTor { CredentialSoapHeaderValue = new CredentialSoapHeader { UserName = StandIn.Account, Password = StandIn.Password } };
+            proxy.Url = Torvoza.Core.CommonService.GetServerUrl(proxy.Url, Torvoza.Common.GlobalObject.ServiceUrl);
+            System.Collections.Concurrent.BlockingCollection<Exception> errors = new System.Collections.Concurrent.BlockingCollection<Exception>();
+            proxy.CartonSearchCompleted += (s, e) => errors.Add(e.Error);
+            proxy.ReceiveStockWorkSelectPurchaseDataByIDExCompleted += (s, e) => errors.Add(e.Error);
+            proxy.SmartOweSortingSelectSortingDataCompleted += (s, e) => errors.Add(e.Error);
+
+            proxy.CartonSearchAsync(new byte[0], 1);
+            proxy.ReceiveStockWorkSelectPurchaseDataByIDExAsync("PO", "PO1", 2);
+            proxy.SmartOweSortingSelectSortingDataAsync("W1", new byte[0], new byte[0], new byte[0], new byte[0], 3);
+            for (int i = 0; i < 3; i++)
+            {
+                Exception error;
+                Assert.True(errors.TryTake(out error, 10000));
+                Assert.Null(error);
+            }
+        }
+
+        [Fact]
         public void StringTrimOfBillDetailsKeepsNull()
         {
             WebServiceElmeTor ws = new WebServiceElmeTor();
