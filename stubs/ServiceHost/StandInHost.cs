@@ -327,7 +327,7 @@ namespace ServiceHost
         }
 
         /// <summary>Keeps the plain arguments of a write that sent no object, as a row of its subject's table.</summary>
-        void Record(string operation, Dictionary<string, string> values)
+        public void Record(string operation, Dictionary<string, string> values)
         {
             string subject = Subject(operation);
             DataTable table = records.Tables.Contains(subject) ? records.Tables[subject] : records.Tables.Add(subject);

@@ -30,6 +30,12 @@ namespace Dorvitec.Generic.Tests
             host.Keep(value);
         }
 
+        /// <summary>Seeds the stand-in with a row of the operation's subject, as a write of plain arguments keeps it.</summary>
+        public void Record(string operation, string column, string value)
+        {
+            host.Record(operation, new System.Collections.Generic.Dictionary<string, string> { { column, value } });
+        }
+
         /// <summary>Points the library at the stand-in with the listed account, online.</summary>
         public void Use()
         {

@@ -42,6 +42,8 @@ namespace Dorvitec.Generic.Tests
             Assert.Equal(new[] { "Retail", "Wholesale" }, ws.GetModeList(ref returnId, ref returnMessage));
             Assert.True(ws.IsExistsMode("Retail"));
             Assert.False(ws.IsExistsMode("Barter"));
+            standIn.Record("SaveFreightCorp", "corp", "Express");
+            Assert.Equal(new[] { "Express" }, ws.GetFreightCorp());
 
             StandIn.BackEndDown();
             Assert.Null(ws.GetBaseDataSet());
